@@ -1,0 +1,54 @@
+using System;
+using Android.Runtime;
+using Java.Lang;
+using Java.Lang.Reflect;
+using Java.Interop;
+using Java.IO;
+using Java.Net;
+using Java.Nio;
+using Java.Nio.Channels;
+using Java.Security;
+using Java.Security.Cert;
+using Java.Util;
+using Java.Util.Concurrent;
+using Java.Util.Jar;
+using Java.Util.Regex;
+using Javax.Security.Cert;
+
+internal delegate IntPtr _JniMarshal_PPBBB_L (IntPtr jnienv, IntPtr klass, sbyte p0, sbyte p1, sbyte p2);
+internal delegate IntPtr _JniMarshal_PPBI_L (IntPtr jnienv, IntPtr klass, sbyte p0, int p1);
+/// <summary>
+/// C maps to char because Java char and C# char are both 16-bit UTF-16 code units.
+/// </summary>
+internal delegate IntPtr _JniMarshal_PPCCCCCCCCCCCCCC_L (IntPtr jnienv, IntPtr klass, char p0, char p1, char p2, char p3, char p4, char p5, char p6, char p7, char p8, char p9, char p10, char p11, char p12, char p13);
+internal delegate IntPtr _JniMarshal_PPCCLI_L (IntPtr jnienv, IntPtr klass, char p0, char p1, IntPtr p2, int p3);
+internal delegate IntPtr _JniMarshal_PPCIIL_L (IntPtr jnienv, IntPtr klass, char p0, int p1, int p2, IntPtr p3);
+internal delegate IntPtr _JniMarshal_PPCLC_L (IntPtr jnienv, IntPtr klass, char p0, IntPtr p1, char p2);
+internal delegate bool _JniMarshal_PPFFII_Z (IntPtr jnienv, IntPtr klass, float p0, float p1, int p2, int p3);
+internal delegate bool _JniMarshal_PPIIIIIIIIIIIIII_Z (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, int p3, int p4, int p5, int p6, int p7, int p8, int p9, int p10, int p11, int p12, int p13);
+internal delegate bool _JniMarshal_PPIIILFFII_Z (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, IntPtr p3, float p4, float p5, int p6, int p7);
+internal delegate bool _JniMarshal_PPIIILL_Z (IntPtr jnienv, IntPtr klass, int p0, int p1, int p2, IntPtr p3, IntPtr p4);
+internal delegate bool _JniMarshal_PPIILIII_Z (IntPtr jnienv, IntPtr klass, int p0, int p1, IntPtr p2, int p3, int p4, int p5);
+internal delegate bool _JniMarshal_PPIILI_Z (IntPtr jnienv, IntPtr klass, int p0, int p1, IntPtr p2, int p3);
+internal delegate bool _JniMarshal_PPILLLL_Z (IntPtr jnienv, IntPtr klass, int p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4);
+internal delegate IntPtr _JniMarshal_PPLCIILCCC_L (IntPtr jnienv, IntPtr klass, IntPtr p0, char p1, int p2, int p3, IntPtr p4, char p5, char p6, char p7);
+internal delegate IntPtr _JniMarshal_PPLCIILCICL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, char p1, int p2, int p3, IntPtr p4, char p5, int p6, char p7, IntPtr p8);
+internal delegate IntPtr _JniMarshal_PPLCIILCIC_L (IntPtr jnienv, IntPtr klass, IntPtr p0, char p1, int p2, int p3, IntPtr p4, char p5, int p6, char p7);
+internal delegate bool _JniMarshal_PPLIIII_Z (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2, int p3, int p4);
+internal delegate bool _JniMarshal_PPLIIILIIIIL_Z (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2, int p3, IntPtr p4, int p5, int p6, int p7, int p8, IntPtr p9);
+internal delegate IntPtr _JniMarshal_PPLIIILIIIL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2, int p3, IntPtr p4, int p5, int p6, int p7, IntPtr p8);
+internal delegate bool _JniMarshal_PPLIIILIIIL_Z (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2, int p3, IntPtr p4, int p5, int p6, int p7, IntPtr p8);
+internal delegate IntPtr _JniMarshal_PPLIIILIII_L (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2, int p3, IntPtr p4, int p5, int p6, int p7);
+internal delegate bool _JniMarshal_PPLIIILIII_Z (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2, int p3, IntPtr p4, int p5, int p6, int p7);
+internal delegate bool _JniMarshal_PPLIIILIIL_Z (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2, int p3, IntPtr p4, int p5, int p6, IntPtr p7);
+internal delegate IntPtr _JniMarshal_PPLIIILL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2, int p3, IntPtr p4, IntPtr p5);
+internal delegate bool _JniMarshal_PPLIIILL_Z (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2, int p3, IntPtr p4, IntPtr p5);
+internal delegate IntPtr _JniMarshal_PPLIIIL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2, int p3, IntPtr p4);
+internal delegate bool _JniMarshal_PPLIIIL_Z (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2, int p3, IntPtr p4);
+internal delegate bool _JniMarshal_PPLIILLL_Z (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2, IntPtr p3, IntPtr p4, IntPtr p5);
+internal delegate void _JniMarshal_PPLLLLLLIL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4, IntPtr p5, int p6, IntPtr p7);
+internal delegate int _JniMarshal_PPLZZ_I (IntPtr jnienv, IntPtr klass, IntPtr p0, bool p1, bool p2);
+internal delegate void _JniMarshal_PPZILI_V (IntPtr jnienv, IntPtr klass, bool p0, int p1, IntPtr p2, int p3);
+internal delegate void _JniMarshal_PPZLII_V (IntPtr jnienv, IntPtr klass, bool p0, IntPtr p1, int p2, int p3);
+internal delegate void _JniMarshal_PPZLI_V (IntPtr jnienv, IntPtr klass, bool p0, IntPtr p1, int p2);
+internal delegate void _JniMarshal_PPZZZZZZZ_V (IntPtr jnienv, IntPtr klass, bool p0, bool p1, bool p2, bool p3, bool p4, bool p5, bool p6);

@@ -1,0 +1,6 @@
+namespace Com.Android.Server.Scanner.Mtk
+{
+    public partial class ScannerInterface
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Com.Dorvivex.Team.Mtk.Callback
+{
+    public partial class Constants
+    {
+    }
+}

@@ -1,0 +1,153 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+// Metadata.xml XPath class reference: path="/api/package[@name='com.seltetec.labelprinter.charset']/class[@name='Cp850']"
+namespace Com.Seltetec.Labelprinter.Charset {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.seltetec.labelprinter.charset']/class[@name='Cp850']"
+	[global::Android.Runtime.Register ("com/seltetec/labelprinter/charset/Cp850", DoNotGenerateAcw=true)]
+	public partial class Cp850 : global::Java.Nio.Charset.Charset {
+		/// <summary>
+		/// Binds the Java class com/seltetec/labelprinter/charset/Cp850 as a java.nio Charset. This
+		/// name must match the Register attribute, or member lookups fail at runtime.
+		/// </summary>
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/seltetec/labelprinter/charset/Cp850", typeof (Cp850));
+		/// <summary>
+		/// Each delegate is built on first use and then cached, so Java callbacks reuse one
+		/// marshalling stub per method.
+		/// </summary>
+		static global::System.Delegate cb_contains_Ljava_nio_charset_Charset_;
+		static global::System.Delegate cb_newDecoder;
+		static global::System.Delegate cb_newEncoder;
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			// Together with ThresholdType, this lets the runtime tell this bound type from a
+			// managed subclass when it chooses how to invoke Java methods.
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		/// <summary>
+		/// The runtime uses this constructor to wrap an existing Java instance instead of creating
+		/// a new one.
+		/// </summary>
+		protected Cp850 (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.seltetec.labelprinter.charset']/class[@name='Cp850']/constructor[@name='Cp850' and count(parameter)=0]"
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
+		public unsafe Cp850 ()
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// A handle that is already set means the Java object exists, and a second one would be
+			// left unowned.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			// Passing GetType() gives a managed subclass its own Java peer class rather than plain
+			// Cp850.
+			global::Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+			// The wrapper takes over the local reference. The handle must be set before
+			// FinishCreateInstance, which may run the Java constructor and call back into this
+			// object.
+			SetHandle (reference.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
+
+		static Delegate GetContains_Ljava_nio_charset_Charset_Handler ()
+		{
+			if (cb_contains_Ljava_nio_charset_Charset_ == null)
+				cb_contains_Ljava_nio_charset_Charset_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_Contains_Ljava_nio_charset_Charset_);
+			return cb_contains_Ljava_nio_charset_Charset_;
+		}
+
+		/// <summary>
+		/// Java calls this when contains is overridden in a managed subclass. Java still owns both
+		/// references, so neither is transferred.
+		/// </summary>
+		static bool n_Contains_Ljava_nio_charset_Charset_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			Cp850 __this = global::Java.Lang.Object.GetObject<Com.Seltetec.Labelprinter.Charset.Cp850> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Java.Nio.Charset.Charset p0 = global::Java.Lang.Object.GetObject<global::Java.Nio.Charset.Charset> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			bool __ret = __this.Contains (p0);
+			return __ret;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.seltetec.labelprinter.charset']/class[@name='Cp850']/method[@name='contains' and count(parameter)=1 and parameter[1][@type='java.nio.charset.Charset']]"
+		[global::Android.Runtime.Register ("contains", "(Ljava/nio/charset/Charset;)Z", "GetContains_Ljava_nio_charset_Charset_Handler")]
+		public override unsafe bool Contains (global::Java.Nio.Charset.Charset? p0)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				// A null charset reaches Java as a null reference.
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				// The key is the method name plus its JNI signature, and it must match the Java
+				// method exactly.
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("contains.(Ljava/nio/charset/Charset;)Z", this, __args);
+			} finally {
+				// Keeps p0 from being collected while Java still uses its handle.
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		static Delegate GetNewDecoderHandler ()
+		{
+			if (cb_newDecoder == null)
+				cb_newDecoder = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_NewDecoder);
+			return cb_newDecoder;
+		}
+
+		static IntPtr n_NewDecoder (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Seltetec.Labelprinter.Charset.Cp850 __this = global::Java.Lang.Object.GetObject<Com.Seltetec.Labelprinter.Charset.Cp850> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			// Gives Java a new local reference for it to own.
+			return JNIEnv.ToLocalJniHandle (__this.NewDecoder ());
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.seltetec.labelprinter.charset']/class[@name='Cp850']/method[@name='newDecoder' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("newDecoder", "()Ljava/nio/charset/CharsetDecoder;", "GetNewDecoderHandler")]
+		public override unsafe global::Java.Nio.Charset.CharsetDecoder? NewDecoder ()
+		{
+			// The new wrapper owns the returned local reference and releases it.
+			return global::Java.Lang.Object.GetObject<Java.Nio.Charset.CharsetDecoder> (_members.InstanceMethods.InvokeVirtualObjectMethod ("newDecoder.()Ljava/nio/charset/CharsetDecoder;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+
+		static Delegate GetNewEncoderHandler ()
+		{
+			if (cb_newEncoder == null)
+				cb_newEncoder = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_NewEncoder);
+			return cb_newEncoder;
+		}
+
+		static IntPtr n_NewEncoder (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Seltetec.Labelprinter.Charset.Cp850 __this = global::Java.Lang.Object.GetObject<Com.Seltetec.Labelprinter.Charset.Cp850> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.NewEncoder ());
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.seltetec.labelprinter.charset']/class[@name='Cp850']/method[@name='newEncoder' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("newEncoder", "()Ljava/nio/charset/CharsetEncoder;", "GetNewEncoderHandler")]
+		public override unsafe global::Java.Nio.Charset.CharsetEncoder? NewEncoder ()
+		{
+			return global::Java.Lang.Object.GetObject<Java.Nio.Charset.CharsetEncoder> (_members.InstanceMethods.InvokeVirtualObjectMethod ("newEncoder.()Ljava/nio/charset/CharsetEncoder;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+
+	}
+}

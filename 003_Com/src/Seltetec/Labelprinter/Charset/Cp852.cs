@@ -1,0 +1,151 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+// Metadata.xml XPath class reference: path="/api/package[@name='com.seltetec.labelprinter.charset']/class[@name='Cp852']"
+namespace Com.Seltetec.Labelprinter.Charset {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.seltetec.labelprinter.charset']/class[@name='Cp852']"
+	[global::Android.Runtime.Register ("com/seltetec/labelprinter/charset/Cp852", DoNotGenerateAcw=true)]
+	public partial class Cp852 : global::Java.Nio.Charset.Charset {
+		/// <summary>
+		/// Binds the Java class com/seltetec/labelprinter/charset/Cp852 as a java.nio Charset. This
+		/// name must match the Register attribute, or member lookups fail at runtime.
+		/// </summary>
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/seltetec/labelprinter/charset/Cp852", typeof (Cp852));
+		/// <summary>
+		/// Each delegate is created on first use and cached, so every Java callback to a method
+		/// goes through the same marshalling stub.
+		/// </summary>
+		static global::System.Delegate cb_contains_Ljava_nio_charset_Charset_;
+		static global::System.Delegate cb_newDecoder;
+		static global::System.Delegate cb_newEncoder;
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			// With ThresholdType, this lets the runtime distinguish this bound type from a managed
+			// subclass when it dispatches calls into Java.
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		/// <summary>
+		/// The runtime uses this constructor to wrap a Java instance that already exists.
+		/// </summary>
+		protected Cp852 (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.seltetec.labelprinter.charset']/class[@name='Cp852']/constructor[@name='Cp852' and count(parameter)=0]"
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
+		public unsafe Cp852 ()
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// Skips creation when a handle is already present, so the object never gets a second
+			// Java peer.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			// Using GetType() lets a managed subclass get its own Java peer class instead of
+			// Cp852.
+			global::Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+			// Ownership of the local reference moves to this wrapper. Setting it before
+			// FinishCreateInstance lets constructor callbacks from Java find this object.
+			SetHandle (reference.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
+
+		static Delegate GetContains_Ljava_nio_charset_Charset_Handler ()
+		{
+			if (cb_contains_Ljava_nio_charset_Charset_ == null)
+				cb_contains_Ljava_nio_charset_Charset_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_Contains_Ljava_nio_charset_Charset_);
+			return cb_contains_Ljava_nio_charset_Charset_;
+		}
+
+		/// <summary>
+		/// Entry point for Java calling contains on a managed subclass. The references still belong
+		/// to Java, so nothing is transferred.
+		/// </summary>
+		static bool n_Contains_Ljava_nio_charset_Charset_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			Cp852 __this = global::Java.Lang.Object.GetObject<Com.Seltetec.Labelprinter.Charset.Cp852> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Java.Nio.Charset.Charset p0 = global::Java.Lang.Object.GetObject<global::Java.Nio.Charset.Charset> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			bool __ret = __this.Contains (p0);
+			return __ret;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.seltetec.labelprinter.charset']/class[@name='Cp852']/method[@name='contains' and count(parameter)=1 and parameter[1][@type='java.nio.charset.Charset']]"
+		[global::Android.Runtime.Register ("contains", "(Ljava/nio/charset/Charset;)Z", "GetContains_Ljava_nio_charset_Charset_Handler")]
+		public override unsafe bool Contains (global::Java.Nio.Charset.Charset? p0)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				// Null is sent to Java as a null reference.
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				// The name and JNI signature must match the Java method exactly for the lookup to
+				// succeed.
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("contains.(Ljava/nio/charset/Charset;)Z", this, __args);
+			} finally {
+				// Holds p0 alive until the Java call has returned.
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		static Delegate GetNewDecoderHandler ()
+		{
+			if (cb_newDecoder == null)
+				cb_newDecoder = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_NewDecoder);
+			return cb_newDecoder;
+		}
+
+		static IntPtr n_NewDecoder (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Seltetec.Labelprinter.Charset.Cp852 __this = global::Java.Lang.Object.GetObject<Com.Seltetec.Labelprinter.Charset.Cp852> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			// Returns a new local reference that the Java caller owns.
+			return JNIEnv.ToLocalJniHandle (__this.NewDecoder ());
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.seltetec.labelprinter.charset']/class[@name='Cp852']/method[@name='newDecoder' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("newDecoder", "()Ljava/nio/charset/CharsetDecoder;", "GetNewDecoderHandler")]
+		public override unsafe global::Java.Nio.Charset.CharsetDecoder? NewDecoder ()
+		{
+			// The returned local reference passes to the new wrapper, which releases it.
+			return global::Java.Lang.Object.GetObject<Java.Nio.Charset.CharsetDecoder> (_members.InstanceMethods.InvokeVirtualObjectMethod ("newDecoder.()Ljava/nio/charset/CharsetDecoder;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+
+		static Delegate GetNewEncoderHandler ()
+		{
+			if (cb_newEncoder == null)
+				cb_newEncoder = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_NewEncoder);
+			return cb_newEncoder;
+		}
+
+		static IntPtr n_NewEncoder (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Seltetec.Labelprinter.Charset.Cp852 __this = global::Java.Lang.Object.GetObject<Com.Seltetec.Labelprinter.Charset.Cp852> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.NewEncoder ());
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.seltetec.labelprinter.charset']/class[@name='Cp852']/method[@name='newEncoder' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("newEncoder", "()Ljava/nio/charset/CharsetEncoder;", "GetNewEncoderHandler")]
+		public override unsafe global::Java.Nio.Charset.CharsetEncoder? NewEncoder ()
+		{
+			return global::Java.Lang.Object.GetObject<Java.Nio.Charset.CharsetEncoder> (_members.InstanceMethods.InvokeVirtualObjectMethod ("newEncoder.()Ljava/nio/charset/CharsetEncoder;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+
+	}
+}

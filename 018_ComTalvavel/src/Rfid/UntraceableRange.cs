@@ -1,0 +1,10 @@
+using Com.Talvavel.Rfid;
+using System.Runtime.InteropServices;
+
+namespace Com.Talvavel.Rfid
+{
+    [StructLayout (LayoutKind.Sequential)]
+    public partial class UntraceableRange
+    {
+    }
+}

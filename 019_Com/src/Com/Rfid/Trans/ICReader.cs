@@ -1,0 +1,6 @@
+using Android.Runtime;
+
+namespace Com.Rfid.Trans {
+    public partial interface ICReader {
+    }
+}
