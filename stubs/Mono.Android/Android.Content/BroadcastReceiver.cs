@@ -1,0 +1,12 @@
+// Stand-in for the Android host (Android.Content), written from what the bindings call.
+using System;
+using Android.Runtime;
+
+namespace Android.Content {
+	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
+	public abstract class BroadcastReceiver : Java.Lang.Object {
+		protected BroadcastReceiver () { }
+		protected BroadcastReceiver (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public abstract void OnReceive (Context? context, Intent? intent);
+	}
+}

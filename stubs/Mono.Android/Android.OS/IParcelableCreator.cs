@@ -1,0 +1,8 @@
+// Stand-in for the Android host (Android.OS), written from what the bindings call.
+using Android.Runtime;
+
+namespace Android.OS {
+	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
+	public interface IParcelableCreator : IJavaObject {
+	}
+}

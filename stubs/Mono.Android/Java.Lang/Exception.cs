@@ -1,0 +1,13 @@
+// Stand-in for the Android host (Java.Lang), written from what the bindings call.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang {
+	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
+	public class Exception : Throwable {
+		public Exception () { }
+		public Exception (string? message) : base (message) { }
+		public Exception (string? message, Throwable? cause) : base (message, cause) { }
+		public Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
