@@ -93,5 +93,18 @@ namespace Android.App {
 			OnDetachedFromWindow ();
 			OnDestroy ();
 		}
+
+		Window? window;
+		public Window Window => window ??= new Window (this);
+
+		/// <summary>Granted unless the Java side answers otherwise (PERMISSION_DENIED = -1).</summary>
+		public virtual Android.Content.PM.Permission CheckSelfPermission (string permission) =>
+			(Android.Content.PM.Permission) (StandIn.Jvm.As<int?> (StandIn.Jvm.Call ("android/content/Context", "checkSelfPermission", "(Ljava/lang/String;)I", this, permission)) ?? 0);
+
+		/// <summary>Recorded; the answer comes back through OnRequestPermissionsResult (a Java-side callback).</summary>
+		public void RequestPermissions (string [] permissions, int requestCode) =>
+			StandIn.Jvm.Call ("android/app/Activity", "requestPermissions", "([Ljava/lang/String;I)V", this, permissions, requestCode);
+
+		public virtual void OnRequestPermissionsResult (int requestCode, string [] permissions, Android.Content.PM.Permission [] grantResults) { }
 	}
 }

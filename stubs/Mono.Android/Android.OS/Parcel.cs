@@ -39,5 +39,7 @@ namespace Android.OS {
 			if (code != 0)
 				throw new Java.Lang.RuntimeException (ReadString ());
 		}
+
+		public override string ToString () => "[" + string.Join (", ", values.ConvertAll (v => v is string s ? "\"" + s + "\"" : v?.ToString () ?? "null")) + "]";
 	}
 }

@@ -35,6 +35,7 @@ namespace Android.Runtime {
 
 		public static IntPtr FindClass (string classname) => JavaVM.ClassHandle (classname.Replace ('.', '/'));
 		public static IntPtr FindClass (Type type) => JavaVM.ClassHandle (JavaVM.JniNameOf (type));
+		public static IntPtr FindClass (string classname, ref IntPtr cachedJniClassHandle) => cachedJniClassHandle != IntPtr.Zero ? cachedJniClassHandle : (cachedJniClassHandle = FindClass (classname));
 		public static IntPtr GetObjectClass (IntPtr jobject) => JavaVM.ClassHandle (JavaVM.ClassOf (jobject) ?? "java/lang/Object");
 		public static string GetClassNameFromInstance (IntPtr jobject) => (JavaVM.ClassOf (jobject) ?? "java/lang/Object").Replace ('/', '.');
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => JavaVM.IsInstanceOf (obj, JavaVM.ClassNameOf (clazz));

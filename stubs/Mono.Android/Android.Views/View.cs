@@ -55,5 +55,7 @@ namespace Android.Views {
 			if (Visibility == ViewStates.Visible)
 				sb.Append (' ', 2 * depth).AppendLine (Describe ());
 		}
+
+		public virtual StatusBarVisibility SystemUiVisibility { get; set; }
 	}
 }

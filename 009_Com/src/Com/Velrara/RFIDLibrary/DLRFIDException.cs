@@ -58,12 +58,13 @@ namespace Com.Velrara.RFIDLibrary {
 			var native_p1 = global::Android.Runtime.JavaList.ToLocalJniHandle (p1);
 			try {
 				const string __id = "(Ljava/lang/String;Ljava/util/ArrayList;)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2] { new JniArgumentValue (native_p0), new JniArgumentValue (native_p1) };
 				// StartCreateInstance allocates the Java object, and FinishCreateInstance runs its
 				// constructor after SetHandle has bound this peer. Reversing the order would leave
 				// the Java constructor running with no managed peer attached.
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), new JniArgumentValue* (stackalloc JniArgumentValue [2] { new JniArgumentValue (native_p0), new JniArgumentValue (native_p1) }));
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, new JniArgumentValue* (stackalloc JniArgumentValue [2] { new JniArgumentValue (native_p0), new JniArgumentValue (native_p1) }));
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 				// The JNI local references for the arguments are deleted in finally, so they are
 				// released even when construction throws. Leaking them would exhaust the local
@@ -85,9 +86,10 @@ namespace Com.Velrara.RFIDLibrary {
 			var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 			try {
 				const string __id = "(Ljava/lang/String;)V";
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), new JniArgumentValue* (stackalloc JniArgumentValue [1] { new JniArgumentValue (native_p0) }));
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1] { new JniArgumentValue (native_p0) };
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, new JniArgumentValue* (stackalloc JniArgumentValue [1] { new JniArgumentValue (native_p0) }));
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 			}
