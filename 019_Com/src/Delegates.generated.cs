@@ -189,3 +189,30 @@ internal delegate int _JniMarshal_PPLIILBLLL_I(IntPtr jnienv, IntPtr klass, IntP
 /// changes the whole signature.
 /// </summary>
 internal delegate int _JniMarshal_PPLIILIZZI_I(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2, IntPtr p3, int p4, bool p5, bool p6, int p7);
+internal delegate int _JniMarshal_PPLIIL_I(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2, IntPtr p3);
+internal delegate int _JniMarshal_PPLII_I(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2);
+internal delegate IntPtr _JniMarshal_PPLII_L(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2);
+internal delegate int _JniMarshal_PPLILLBL_I(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, IntPtr p2, IntPtr p3, sbyte p4, IntPtr p5);
+internal delegate int _JniMarshal_PPLILL_I(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, IntPtr p2, IntPtr p3);
+internal delegate bool _JniMarshal_PPLIL_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, IntPtr p2);
+internal delegate void _JniMarshal_PPLI_V(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1);
+internal delegate bool _JniMarshal_PPLI_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1);
+internal delegate int _JniMarshal_PPLLBIL_I(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, sbyte p2, int p3, IntPtr p4);
+internal delegate int _JniMarshal_PPLLB_I(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, sbyte p2);
+internal delegate int _JniMarshal_PPLLLLL_I(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4);
+internal delegate int _JniMarshal_PPLLLL_I(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);
+internal delegate void _JniMarshal_PPLLLL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);
+internal delegate int _JniMarshal_PPLLL_I(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);
+internal delegate int _JniMarshal_PPLL_I(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+internal delegate void _JniMarshal_PPLL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+internal delegate void _JniMarshal_PPLZ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, bool p1);
+internal delegate int _JniMarshal_PPL_I(IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate IntPtr _JniMarshal_PPL_L(IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate void _JniMarshal_PPL_V(IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate int _JniMarshal_PPZ_I(IntPtr jnienv, IntPtr klass, bool p0);
+internal delegate bool _JniMarshal_PPZ_Z(IntPtr jnienv, IntPtr klass, bool p0);
+internal delegate sbyte _JniMarshal_PP_B(IntPtr jnienv, IntPtr klass);
+internal delegate int _JniMarshal_PP_I(IntPtr jnienv, IntPtr klass);
+internal delegate IntPtr _JniMarshal_PP_L(IntPtr jnienv, IntPtr klass);
+internal delegate void _JniMarshal_PP_V(IntPtr jnienv, IntPtr klass);
+internal delegate bool _JniMarshal_PP_Z(IntPtr jnienv, IntPtr klass);

@@ -671,7 +671,7 @@ namespace Com.Zebra.Scannercontrol {
 			/// constructor.
 			/// </summary>
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public Styleable () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Styleable () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// If the handle is already set, the Java side created this object first and the
 				// peer is being attached to it. Making a second Java instance here would leave the

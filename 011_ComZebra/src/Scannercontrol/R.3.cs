@@ -106,7 +106,7 @@ namespace Com.Zebra.Scannercontrol
 			/// signature of a method that takes no parameters and returns void.
 			/// </summary>
 			[Register (".ctor", "()V", "")]
-			public Attr () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Attr () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// The runtime may attach a Java object to this peer before the constructor body
 				// runs, as happens when the object is created from Java. In that case the
@@ -211,7 +211,7 @@ namespace Com.Zebra.Scannercontrol
 			/// This is the same no-argument Java constructor binding used in Attr.
 			/// </summary>
 			[Register (".ctor", "()V", "")]
-			public Bool () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Bool () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Returning early keeps a peer that already has a Java object from being given a
 				// second one.
@@ -876,7 +876,7 @@ namespace Com.Zebra.Scannercontrol
 			/// This is the same no-argument Java constructor binding used in Attr.
 			/// </summary>
 			[Register (".ctor", "()V", "")]
-			public Color () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Color () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Returning early keeps a peer that already has a Java object from being given a
 				// second one.

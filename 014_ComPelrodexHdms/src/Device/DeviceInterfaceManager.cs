@@ -45,7 +45,7 @@ namespace Com.Pelrodex.Hdms.Device
 
 #pragma warning disable CA1422
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public DeviceInterfaceManager () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DeviceInterfaceManager () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the Java object already exists, as when Java itself creates
 			// this peer. Creating another here would give one peer two Java objects.

@@ -1,10 +1,22 @@
+using System;
+using Android.Runtime;
 using Com.Talvavel.Rfid;
+using Java.Interop;
 using System.Runtime.InteropServices;
 
 namespace Com.Talvavel.Rfid
 {
-    [StructLayout (LayoutKind.Sequential)]
-    public partial class AllGen2Settings
+    [global::Android.Runtime.Register ("com/talvavel/rfid/AllGen2Settings", DoNotGenerateAcw=true)]
+    public partial class AllGen2Settings : global::Java.Lang.Object
     {
+        static readonly JniPeerMembers _members = new XAPeerMembers ("com/talvavel/rfid/AllGen2Settings", typeof (AllGen2Settings));
+
+        public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+
+        protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+        protected override global::System.Type ThresholdType => _members.ManagedPeerType;
+
+        protected AllGen2Settings (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 }

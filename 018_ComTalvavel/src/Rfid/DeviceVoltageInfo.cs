@@ -1,10 +1,22 @@
+using System;
+using Android.Runtime;
 using Com.Talvavel.Rfid;
+using Java.Interop;
 using System.Runtime.InteropServices;
 
 namespace Com.Talvavel.Rfid
 {
-    [StructLayout(LayoutKind.Sequential)]
-    public partial class DeviceVoltageInfo
+    [global::Android.Runtime.Register ("com/talvavel/rfid/DeviceVoltageInfo", DoNotGenerateAcw=true)]
+    public partial class DeviceVoltageInfo : global::Java.Lang.Object
     {
+        static readonly JniPeerMembers _members = new XAPeerMembers ("com/talvavel/rfid/DeviceVoltageInfo", typeof (DeviceVoltageInfo));
+
+        public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+
+        protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+        protected override global::System.Type ThresholdType => _members.ManagedPeerType;
+
+        protected DeviceVoltageInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 }

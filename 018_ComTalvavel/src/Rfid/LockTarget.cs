@@ -1,10 +1,22 @@
+using System;
+using Android.Runtime;
 using Com.Talvavel.Rfid;
+using Java.Interop;
 using System.Runtime.InteropServices;
 
 namespace Com.Talvavel.Rfid
 {
-    [StructLayout (LayoutKind.Sequential)]
-    public partial class LockTarget
+    [global::Android.Runtime.Register ("com/talvavel/rfid/LockTarget", DoNotGenerateAcw=true)]
+    public sealed partial class LockTarget : global::Java.Lang.Enum
     {
+        static readonly JniPeerMembers _members = new XAPeerMembers ("com/talvavel/rfid/LockTarget", typeof (LockTarget));
+
+        public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+
+        protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+        protected override global::System.Type ThresholdType => _members.ManagedPeerType;
+
+        internal LockTarget (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 }

@@ -1,10 +1,22 @@
+using System;
+using Android.Runtime;
 using Com.Talvavel.Rfid;
+using Java.Interop;
 using System.Runtime.InteropServices;
 
 namespace Com.Talvavel.Rfid
 {
-    [StructLayout (LayoutKind.Sequential)]
-    public partial class RfidOutputConfiguration
+    [global::Android.Runtime.Register ("com/talvavel/rfid/RfidOutputConfiguration", DoNotGenerateAcw=true)]
+    public partial class RfidOutputConfiguration : global::Java.Lang.Object
     {
+        static readonly JniPeerMembers _members = new XAPeerMembers ("com/talvavel/rfid/RfidOutputConfiguration", typeof (RfidOutputConfiguration));
+
+        public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+
+        protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+        protected override global::System.Type ThresholdType => _members.ManagedPeerType;
+
+        protected RfidOutputConfiguration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 }

@@ -7,7 +7,6 @@ using Android.Views;
 using Android.Widget;
 
 using Java.Lang;
-using static Android.Renderscripts.ScriptGroup;
 namespace Com.Talvavel.Rfid
 {
 	/// <summary>
@@ -15,7 +14,7 @@ namespace Com.Talvavel.Rfid
 	/// emitted for this type, so the vendor's class must be present in the app at run time.
 	/// </summary>
 	[global::Android.Runtime.Register("com/talvavel/rfid/EPCEncodingScheme", DoNotGenerateAcw=true)]
-	public class EPCEncodingScheme : global::Java.Lang.Object, global::Android.OS.IParcelable
+	public partial class EPCEncodingScheme : global::Java.Lang.Object, global::Android.OS.IParcelable
 	{
 
 		/// <summary>

@@ -67,15 +67,19 @@ namespace StandIn {
 			posted.Set ();
 		}
 
-		/// <summary>Runs the main thread's queue until it stays empty for idleMs (background work may still post).</summary>
+		/// <summary>
+		/// Runs the main thread's queue until it stays empty for idleMs with no background work
+		/// waiting to start (that work may still post), or for at most 30 s.
+		/// </summary>
 		public static void Pump (int idleMs = 300)
 		{
 			uiThread ??= Thread.CurrentThread;
-			while (true) {
+			var end = DateTime.UtcNow.AddSeconds (30);
+			while (DateTime.UtcNow < end) {
 				Action? next = null;
 				lock (queue) if (queue.Count > 0) next = queue.Dequeue ();
 				if (next != null) { next (); continue; }
-				if (!posted.WaitOne (idleMs))
+				if (!posted.WaitOne (idleMs) && ThreadPool.PendingWorkItemCount == 0)
 					return;
 			}
 		}

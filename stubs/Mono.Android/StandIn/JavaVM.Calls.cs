@@ -70,7 +70,7 @@ namespace StandIn {
 			var (connector, declaring) = FindConnector (peer.GetType (), member, signature, args.Length)
 				?? throw new MissingMethodException ($"No registered Java member '{member}' on {peer.GetType ()}.");
 			var parts = connector.Split (new [] { ':' }, 2);
-			var handlerType = parts.Length > 1 ? (Type.GetType (parts [1].Trim ()) ?? FindType (parts [1])) : declaring;
+			var handlerType = parts.Length > 1 ? (Type.GetType (parts [1].Trim ().Replace ('/', '+')) ?? FindType (parts [1])) : declaring;
 			var getHandler = handlerType?.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
 				?? throw new MissingMethodException ($"No handler '{connector}' for '{member}'.");
 			var d = (Delegate) getHandler.Invoke (null, null)!;
@@ -94,7 +94,7 @@ namespace StandIn {
 
 		static Type? FindType (string assemblyQualified)
 		{
-			var name = assemblyQualified.Split (',') [0].Trim ();
+			var name = assemblyQualified.Split (',') [0].Trim ().Replace ('/', '+'); // nested types are written Outer/Inner in connectors
 			return AppDomain.CurrentDomain.GetAssemblies ().Select (a => a.GetType (name)).FirstOrDefault (t => t != null);
 		}
 

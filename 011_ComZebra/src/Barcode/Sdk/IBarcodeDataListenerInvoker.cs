@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Zebra.Barcode.Sdk {
 	[global::Android.Runtime.Register ("com/zebra/barcode/sdk/BarcodeDataListener", DoNotGenerateAcw=true)]

@@ -45,7 +45,7 @@ namespace Com.Galvorio.Hms.Framework.Common {
 		/// &lt;init&gt;
 		/// </java-name>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public SecurityBase64Utils () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SecurityBase64Utils () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// If a Java peer is already attached to this object, return so a second Java instance
 			// is not created.

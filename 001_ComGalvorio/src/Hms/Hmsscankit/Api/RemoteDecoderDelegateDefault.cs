@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Galvorio.Hms.Hmsscankit.Api {
 	public partial class RemoteDecoderDelegateDefault {

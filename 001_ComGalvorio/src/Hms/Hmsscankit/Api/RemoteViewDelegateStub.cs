@@ -5,6 +5,7 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
+using Java.Interop;
 using Android.Views;
 using Android.Widget;
 using Com.Galvorio.Hms.ML.Scan;

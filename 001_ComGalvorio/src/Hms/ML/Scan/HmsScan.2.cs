@@ -55,6 +55,7 @@ namespace Com.Galvorio.Hms.ML.Scan
         [global::Android.Runtime.RegisterAttribute("com/galvorio/hms/ml/scan/HmsScan$DriverInfo", DoNotGenerateAcw=true)]
         public partial class DriverInfo : global::Java.Lang.Object, global::Android.OS.IParcelable
         {
+            static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/hms/ml/scan/HmsScan$DriverInfo", typeof (global::Com.Galvorio.Hms.ML.Scan.HmsScan.DriverInfo));
 
             /// <summary>
             /// These hold the delegates Java uses to call into managed code. Each is created on

@@ -31,7 +31,7 @@ namespace Com.Galvorio.Hms.ML.Scan
         }
         
         [Register(".ctor", "()V", "")]
-        public HmsScan() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe HmsScan() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A managed peer that Java is activating already has its handle set by the base
             // constructor. Returning here keeps a second Java instance from being created and the

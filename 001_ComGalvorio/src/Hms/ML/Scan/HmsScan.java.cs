@@ -437,6 +437,7 @@ namespace Com.Galvorio.Hms.ML.Scan {
 		[global::Android.Runtime.Register ("com/galvorio/hms/ml/scan/HmsScan$BookMarkInfo", DoNotGenerateAcw=true)]
 		public partial class BookMarkInfo : global::Java.Lang.Object, global::Android.OS.IParcelable
 		{
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/hms/ml/scan/HmsScan$BookMarkInfo", typeof (global::Com.Galvorio.Hms.ML.Scan.HmsScan.BookMarkInfo));
 
 
 			static Delegate cb_getBookNum;

@@ -65,7 +65,7 @@ namespace Com.Galvorio.Hms.Scankit.P
         }
 
         [Register("a", "()Lcom/galvorio/hms/scankit/p/Ba;", "")]
-        public unsafe global::Com.Galvorio.Hms.Scankit.P.Ba A()
+        public unsafe global::Com.Galvorio.Hms.Scankit.Processing.ScanFrame A()
         {
             try
             {
@@ -74,7 +74,7 @@ namespace Com.Galvorio.Hms.Scankit.P
                 global::Java.Interop.JniObjectReference __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(
                     "a.()Lcom/galvorio/hms/scankit/p/Ba;", this, null);
                 // A null Java result yields a null managed value.
-                return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Hms.Scankit.P.Ba>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Hms.Scankit.Processing.ScanFrame>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {

@@ -1,6 +1,7 @@
 using System;
 
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Galvorio.Hms.Scankit.Processing {
 	[global::Android.Runtime.Register ("com/galvorio/hms/scankit/p/Ba", DoNotGenerateAcw=true)]

@@ -1,6 +1,7 @@
 using System;
 
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Galvorio.Hms.Scankit.Processing {
 	[Register ("com/galvorio/hms/scankit/p/Bb", DoNotGenerateAcw=true)]

@@ -26,7 +26,7 @@ namespace Com.Rfid.Rxobserver
         /// Only managed-side construction goes through this body.
         /// </summary>
         [Register(".ctor", "()V", "")]
-        public RXObserver() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe RXObserver() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // When the Java side creates the instance first, the handle is already set here.
             // Creating a second Java object would leave two peers for one managed instance.

@@ -272,7 +272,7 @@ namespace Com.Rfid.Rxobserver
 		}
 
 		[Register("newInstance", "()Lcom/rfid/rxobserver/ReaderSetting;", "")]
-		public static ReaderSetting NewInstance()
+		public static unsafe ReaderSetting NewInstance()
 		{
 			// Instances come from the Java static factory. The wrapper takes ownership of the
 			// returned local reference.

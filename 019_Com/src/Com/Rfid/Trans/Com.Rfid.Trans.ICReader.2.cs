@@ -7,7 +7,7 @@ namespace Com.Rfid.Trans {
 	/// spellings, must be kept as written.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/rfid/trans/CReader", "", "Com.Rfid.Trans.ICReaderInvoker")]
-	public interface ICReader : global::Android.Runtime.IJavaObject {
+	public partial interface ICReader : global::Android.Runtime.IJavaObject {
 		string? DeviceID {
 			// Exposed as a read-only property because only the Java GetDeviceID getter is bound.
 			[Register ("GetDeviceID", "()Ljava/lang/String;", "GetGetDeviceIDHandler:Com.Rfid.Trans.ICReaderInvoker, BelviRia")] get;

@@ -392,7 +392,7 @@ using Java.Interop;
 			global::Com.Rfid.Trans.ReaderHelp __this = global::Java.Lang.Object.GetObject<global::Com.Rfid.Trans.ReaderHelp> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// FromJniHandle wraps the java.util.List, so the override works on the Java list
 			// itself.
-			global::System.Collections.Generic.IList<global::Com.Rfid.Model.ReadTag>? tagList = global::Android.Runtime.JavaList<global::Com.Rfid.Model.ReadTag>.FromJniHandle (native_tagList, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::Com.Rfid.Trans.ReadTag>? tagList = global::Android.Runtime.JavaList<global::Com.Rfid.Trans.ReadTag>.FromJniHandle (native_tagList, JniHandleOwnership.DoNotTransfer);
 			int __result;
 			__result = __this.Inventory_GB (tagList);
 			return __result;
@@ -400,12 +400,12 @@ using Java.Interop;
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("Inventory_GB", "(Ljava/util/List;)I", "GetInventory_GB_Ljava_util_List_Handler")]
-		public virtual unsafe int Inventory_GB (global::System.Collections.Generic.IList<global::Com.Rfid.Model.ReadTag>? tagList)
+		public virtual unsafe int Inventory_GB (global::System.Collections.Generic.IList<global::Com.Rfid.Trans.ReadTag>? tagList)
 		{
 			// ToLocalJniHandle yields a local reference to a Java list for tagList. The caller
 			// reads tags from tagList after the call, so it should pass a list that the Java side
 			// can fill.
-			IntPtr native_tagList = global::Android.Runtime.JavaList<global::Com.Rfid.Model.ReadTag>.ToLocalJniHandle (tagList);
+			IntPtr native_tagList = global::Android.Runtime.JavaList<global::Com.Rfid.Trans.ReadTag>.ToLocalJniHandle (tagList);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_tagList);
@@ -432,7 +432,7 @@ using Java.Interop;
 		static int n_Inventory_GJB_BLjava_util_List_ (IntPtr jnienv, IntPtr native__this, sbyte Algo, IntPtr native_tagList)
 		{
 			global::Com.Rfid.Trans.ReaderHelp __this = global::Java.Lang.Object.GetObject<global::Com.Rfid.Trans.ReaderHelp> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::System.Collections.Generic.IList<global::Com.Rfid.Model.ReadTag>? tagList = global::Android.Runtime.JavaList<global::Com.Rfid.Model.ReadTag>.FromJniHandle (native_tagList, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::Com.Rfid.Trans.ReadTag>? tagList = global::Android.Runtime.JavaList<global::Com.Rfid.Trans.ReadTag>.FromJniHandle (native_tagList, JniHandleOwnership.DoNotTransfer);
 			int __result;
 			__result = __this.Inventory_GJB (Algo, tagList);
 			return __result;
@@ -443,9 +443,9 @@ using Java.Interop;
 		/// "(BLjava/util/List;)I" means a byte followed by a List, returning int.
 		/// </summary>
 		[global::Android.Runtime.Register ("Inventory_GJB", "(BLjava/util/List;)I", "GetInventory_GJB_BLjava_util_List_Handler")]
-		public virtual unsafe int Inventory_GJB (sbyte Algo, global::System.Collections.Generic.IList<global::Com.Rfid.Model.ReadTag>? tagList)
+		public virtual unsafe int Inventory_GJB (sbyte Algo, global::System.Collections.Generic.IList<global::Com.Rfid.Trans.ReadTag>? tagList)
 		{
-			IntPtr native_tagList = global::Android.Runtime.JavaList<global::Com.Rfid.Model.ReadTag>.ToLocalJniHandle (tagList);
+			IntPtr native_tagList = global::Android.Runtime.JavaList<global::Com.Rfid.Trans.ReadTag>.ToLocalJniHandle (tagList);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (Algo);
