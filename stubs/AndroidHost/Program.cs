@@ -1,6 +1,6 @@
 // The host program: plays Android for the app on the stand-in. It starts the app's launcher
 // activity as the launcher would (or delivers the boot broadcast), then runs its steps - from the
-// command line, then standard input when that is not a terminal - and prints the screen after each.
+// command line, else from standard input when that is not a terminal - and prints the screen after each.
 //   launch | boot | tap TEXT-OR-ID | back | scan BARCODE | broadcast ACTION [key=value ...]
 //   transact CODE [INTERFACE-TOKEN] | pref key=value ... | screen
 // Settings: ANDROID_MANUFACTURER, ANDROID_MODEL, ANDROID_DISPLAY, ANDROID_SDK_INT (the device),
@@ -14,7 +14,7 @@ using StandIn;
 
 var app = typeof (Alnotor.Warehouse.Compact.BaseForm).Assembly;
 var steps = new List<string> (args);
-if (Console.IsInputRedirected)
+if (args.Length == 0 && Console.IsInputRedirected)
 	for (string? line; (line = Console.ReadLine ()) != null;)
 		if (line.Trim ().Length > 0 && !line.TrimStart ().StartsWith ("#"))
 			steps.Add (line.Trim ());

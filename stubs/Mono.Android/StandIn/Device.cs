@@ -154,27 +154,31 @@ namespace StandIn {
 		/// <summary>
 		/// Delivers a broadcast as the device would: to the receivers registered for its action, and
 		/// to the receivers the app declares for it ([BroadcastReceiver] + [IntentFilter]), each made new.
+		/// A broadcast for another app's package reaches none.
 		/// Gives the number of receivers reached.
 		/// </summary>
 		public static int Broadcast (Intent intent, Assembly? app = null)
 		{
 			uiThread ??= Thread.CurrentThread;
-			List<BroadcastReceiver> targets;
+			var targets = new List<BroadcastReceiver> ();
+			// A broadcast for another app's package does not reach this app (no other app is installed here).
+			if (intent.Package != null && intent.Package != PackageName)
+				return 0;
 			lock (receivers)
-				targets = receivers.Where (x => x.Filter.HasAction (intent.Action)).Select (x => x.Receiver).ToList ();
-			if (intent.Package == null || intent.Package == PackageName)
-				foreach (var asm in app != null ? new [] { app } : AppAssemblies ())
-					foreach (var t in asm.GetTypes ())
-						if (typeof (BroadcastReceiver).IsAssignableFrom (t) && t.GetCustomAttribute<BroadcastReceiverAttribute> () != null &&
-								t.GetCustomAttributes<IntentFilterAttribute> ().Any (f => f.Actions.Contains (intent.Action)))
-							targets.Add ((BroadcastReceiver) Activator.CreateInstance (t)!);
+				targets.AddRange (receivers.Where (x => x.Filter.HasAction (intent.Action)).Select (x => x.Receiver));
+			foreach (var asm in app != null ? new [] { app } : AppAssemblies ())
+				foreach (var t in asm.GetTypes ())
+					if (typeof (BroadcastReceiver).IsAssignableFrom (t) && t.GetCustomAttribute<BroadcastReceiverAttribute> () != null &&
+							t.GetCustomAttributes<IntentFilterAttribute> ().Any (f => f.Actions.Contains (intent.Action)))
+						targets.Add ((BroadcastReceiver) Activator.CreateInstance (t)!);
 			foreach (var r in targets)
 				RunOnUi (() => r.OnReceive (Application.Context, intent));
 			return targets.Count;
 		}
 
+		/// <summary>The loaded apps: assemblies that ship Android resources (Resources/...).</summary>
 		static IEnumerable<Assembly> AppAssemblies () =>
-			AppDomain.CurrentDomain.GetAssemblies ().Where (a => a.GetTypes ().Any (t => t.GetCustomAttribute<ActivityAttribute> () != null));
+			AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic && a.GetManifestResourceNames ().Any (n => n.StartsWith ("Resources/")));
 
 		internal static SharedPreferencesImpl Preferences (string name)
 		{

@@ -50,8 +50,11 @@ namespace StandIn {
 		public static void Reset ()
 		{
 			lock (gate) {
+				// Class objects outlive a reset: bindings cache their handles in static fields.
+				var kept = classes.Values.Select (h => heap [h]).ToList ();
 				heap.Clear ();
-				classes.Clear ();
+				foreach (var c in kept)
+					heap [c.Handle] = c;
 				staticFields.Clear ();
 				calls.Clear ();
 				answers.Clear ();
