@@ -62,7 +62,7 @@ namespace CO.KR.Cydevik.Sled
 		/// the descriptor changes here, the runtime can no longer match the Java constructor.
 		/// </summary>
 		[Register (".ctor", "()V", "")]
-		public AbstractReader () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe AbstractReader () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 
@@ -286,6 +286,14 @@ namespace CO.KR.Cydevik.Sled
 		/// </summary>
 		[Register ("BC_ResumeBarcode", "(Lco/kr/cydevik/sled/BCResumeListener;)V", "GetBC_ResumeBarcode_Lco_kr_cydevik_sled_BCResumeListener_Handler")]
 		public abstract void BC_ResumeBarcode (global::CO.KR.Cydevik.Sled.IBCResumeListener? p0);
+
+		/// <summary>
+		/// Event form of BC_ResumeBarcode (BCResumeListener): the handler gets the code of onCompleted.
+		/// </summary>
+		public void BC_ResumeBarcode (global::System.EventHandler<global::CO.KR.Cydevik.Sled.BCResumeEventArgs> handler)
+		{
+			BC_ResumeBarcode (new global::CO.KR.Cydevik.Sled.IBCResumeListenerImplementor (this) { Handler = handler });
+		}
 
 		static  Delegate cb_BC_SetBarcodeKeyFormat_I;
 #pragma warning disable 0169

@@ -13,7 +13,12 @@ namespace CO.KR.Cydevik.Sled
 	// Metadata.xml XPath class reference: path="/api/package[@name='co.kr.cydevik.sled']/class[@name='SDConsts']"
 	public partial class SDConsts : global::Java.Lang.Object {
 		// Metadata.xml XPath class reference: path="/api/package[@name='co.kr.cydevik.sled']/class[@name='SDConsts$SBParam']"
+		[global::Android.Runtime.Register ("co/kr/cydevik/sled/SDConsts$SBParam", DoNotGenerateAcw=true)]
 		public partial class SBParam : global::Java.Lang.Object {
+			internal static IntPtr class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
 			[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never), global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
 			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 				// All JNI field and method access for this type goes through this single static

@@ -12,7 +12,7 @@ namespace CO.KR.Cydevik.Sled
         /// checking it.
         /// </summary>
         [Register("RF_GetRFMode", "()I", "GetRF_GetRFModeHandler")]
-        public override int RF_GetRFMode()
+        public unsafe override int RF_GetRFMode()
         {
             // No arguments, so a null argument pointer is passed instead of an empty block.
             return _members.InstanceMethods.InvokeVirtualInt32Method("RF_GetRFMode.()I", this, null);
@@ -36,7 +36,7 @@ namespace CO.KR.Cydevik.Sled
         }
 
         [Register("RF_GetRadioPowerState", "()I", "GetRF_GetRadioPowerStateHandler")]
-        public override int RF_GetRadioPowerState()
+        public unsafe override int RF_GetRadioPowerState()
         {
             return _members.InstanceMethods.InvokeVirtualInt32Method("RF_GetRadioPowerState.()I", this, null);
         }
@@ -54,7 +54,7 @@ namespace CO.KR.Cydevik.Sled
         }
 
         [Register("RF_GetRegion", "()I", "GetRF_GetRegionHandler")]
-        public override int RF_GetRegion()
+        public unsafe override int RF_GetRegion()
         {
             return _members.InstanceMethods.InvokeVirtualInt32Method("RF_GetRegion.()I", this, null);
         }
@@ -72,7 +72,7 @@ namespace CO.KR.Cydevik.Sled
         }
 
         [Register("RF_GetRssiTrackingState", "()I", "GetRF_GetRssiTrackingStateHandler")]
-        public override int RF_GetRssiTrackingState()
+        public unsafe override int RF_GetRssiTrackingState()
         {
             return _members.InstanceMethods.InvokeVirtualInt32Method("RF_GetRssiTrackingState.()I", this, null);
         }
@@ -98,7 +98,7 @@ namespace CO.KR.Cydevik.Sled
         /// how JNI resolves the descriptor.
         /// </summary>
         [Register("RF_GetSelection", "()Lco/kr/cydevik/sled/SelectionCriterias;", "GetRF_GetSelectionHandler")]
-        public override SelectionCriterias RF_GetSelection()
+        public unsafe override SelectionCriterias RF_GetSelection()
         {
             // TransferLocalRef gives the managed wrapper ownership of the local reference the Java
             // call returned, so it is not deleted here.
@@ -118,7 +118,7 @@ namespace CO.KR.Cydevik.Sled
         }
 
         [Register("RF_GetSelectionFlag", "()I", "GetRF_GetSelectionFlagHandler")]
-        public override int RF_GetSelectionFlag()
+        public unsafe override int RF_GetSelectionFlag()
         {
             return _members.InstanceMethods.InvokeVirtualInt32Method("RF_GetSelectionFlag.()I", this, null);
         }
@@ -136,7 +136,7 @@ namespace CO.KR.Cydevik.Sled
         }
 
         [Register("RF_GetSession", "()I", "GetRF_GetSessionHandler")]
-        public override int RF_GetSession()
+        public unsafe override int RF_GetSession()
         {
             return _members.InstanceMethods.InvokeVirtualInt32Method("RF_GetSession.()I", this, null);
         }
@@ -154,7 +154,7 @@ namespace CO.KR.Cydevik.Sled
         }
 
         [Register("RF_GetSingulationControl", "()I", "GetRF_GetSingulationControlHandler")]
-        public override int RF_GetSingulationControl()
+        public unsafe override int RF_GetSingulationControl()
         {
             return _members.InstanceMethods.InvokeVirtualInt32Method("RF_GetSingulationControl.()I", this, null);
         }
@@ -172,7 +172,7 @@ namespace CO.KR.Cydevik.Sled
         }
 
         [Register("RF_GetToggle", "()I", "GetRF_GetToggleHandler")]
-        public override int RF_GetToggle()
+        public unsafe override int RF_GetToggle()
         {
             return _members.InstanceMethods.InvokeVirtualInt32Method("RF_GetToggle.()I", this, null);
         }
@@ -300,7 +300,7 @@ namespace CO.KR.Cydevik.Sled
         }
 
         [Register("RF_ModuleReboot", "()I", "GetRF_ModuleRebootHandler")]
-        public override int RF_ModuleReboot()
+        public unsafe override int RF_ModuleReboot()
         {
             return _members.InstanceMethods.InvokeVirtualInt32Method("RF_ModuleReboot.()I", this, null);
         }
@@ -322,7 +322,7 @@ namespace CO.KR.Cydevik.Sled
         }
 
         [Register("RF_NXP_DNA_Authenticate_TAM1", "()I", "GetRF_NXP_DNA_Authenticate_TAM1Handler")]
-        public override int RF_NXP_DNA_Authenticate_TAM1()
+        public unsafe override int RF_NXP_DNA_Authenticate_TAM1()
         {
             return _members.InstanceMethods.InvokeVirtualInt32Method("RF_NXP_DNA_Authenticate_TAM1.()I", this, null);
         }

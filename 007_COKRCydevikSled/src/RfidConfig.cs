@@ -6,6 +6,7 @@ using Java.Interop;
 
 namespace CO.KR.Cydevik.Sled
 {
+#if IRFIDCONFIG_BARE_COPY // the fuller IRfidConfig is built from ApiDefinition.cs
     // Metadata.xml XPath interface reference: path="/api/package[@name='co.kr.cydevik.sled']/interface[@name='IRfidConfig']"
     [Register ("co/kr/cydevik/sled/IRfidConfig", "", "CO.KR.Cydevik.Sled.IRfidConfigInvoker")]
     public interface IRfidConfig : IJavaObject
@@ -114,6 +115,7 @@ namespace CO.KR.Cydevik.Sled
 		bool RF_checkRegionISO(string p0);
 		
     }
+#endif
 
     /// <summary>
     /// Managed wrapper around a Java object that implements co.kr.cydevik.sled.IRfidConfig. Calls

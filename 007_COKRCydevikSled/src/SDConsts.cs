@@ -705,10 +705,11 @@ namespace CO.KR.Cydevik.Sled {
 			public const int Paused = (int) 1;
 
 			/// <summary>
-			/// Unlike its sibling classes, this partial class declares no _members in this file. It
-			/// also has no public no-argument constructor, so it can only be wrapped, not created
-			/// from managed code.
+			/// This class has no public no-argument constructor, so it can only be wrapped, not
+			/// created from managed code.
 			/// </summary>
+			static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("co/kr/cydevik/sled/SDConsts$BCState", typeof (BCState));
+
 			internal static new IntPtr class_ref {
 				get {
 					return _members.JniPeerType.PeerReference.Handle;

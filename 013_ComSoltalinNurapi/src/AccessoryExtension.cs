@@ -7,7 +7,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;
-using Android.Webkit;
 using Android.Widget;
 
 using Java.Lang;
@@ -252,7 +251,7 @@ namespace Com.Soltalin.Nurapi
             }
         }
 
-        public virtual string BattState
+        public virtual unsafe string BattState
         {
             [global::Android.Runtime.Register("getBattState", "()Ljava/lang/String;", "GetGetBattStateHandler")]
             get
@@ -261,7 +260,7 @@ namespace Com.Soltalin.Nurapi
             }
         }
 
-        public virtual int BattVoltage
+        public virtual unsafe int BattVoltage
         {
             [global::Android.Runtime.Register("getBattVoltage", "()I", "GetGetBattVoltageHandler")]
             get
@@ -274,7 +273,7 @@ namespace Com.Soltalin.Nurapi
         /// Returns the Java AccBattery wrapped as a managed object, taking over the returned local
         /// reference.
         /// </summary>
-        public virtual AccBattery BatteryInfo
+        public virtual unsafe AccBattery BatteryInfo
         {
             [global::Android.Runtime.Register("getBatteryInfo", "()Lcom/soltalin/nurapi/AccBattery;", "GetGetBatteryInfoHandler")]
             get
@@ -309,7 +308,7 @@ namespace Com.Soltalin.Nurapi
             }
         }
 
-        public virtual string ConnectionInfo
+        public virtual unsafe string ConnectionInfo
         {
             [global::Android.Runtime.Register("getConnectionInfo", "()Ljava/lang/String;", "GetGetConnectionInfoHandler")]
             get
@@ -321,7 +320,7 @@ namespace Com.Soltalin.Nurapi
         /// <summary>
         /// A version object from Java; MakeIntegerVersion takes a version as a string instead.
         /// </summary>
-        public virtual AccVersionInfo FwVersion
+        public virtual unsafe AccVersionInfo FwVersion
         {
             [global::Android.Runtime.Register("getFwVersion", "()Lcom/soltalin/nurapi/AccVersionInfo;", "GetGetFwVersionHandler")]
             get
@@ -333,7 +332,7 @@ namespace Com.Soltalin.Nurapi
         /// <summary>
         /// A Java boolean read through the primitive path, so no reference is involved.
         /// </summary>
-        public virtual bool IsSupported
+        public virtual unsafe bool IsSupported
         {
             [global::Android.Runtime.Register("isSupported", "()Z", "GetIsSupportedHandler")]
             get
@@ -342,7 +341,7 @@ namespace Com.Soltalin.Nurapi
             }
         }
 
-        public virtual string ModelInfo
+        public virtual unsafe string ModelInfo
         {
             [global::Android.Runtime.Register("getModelInfo", "()Ljava/lang/String;", "GetGetModelInfoHandler")]
             get
@@ -355,7 +354,7 @@ namespace Com.Soltalin.Nurapi
         /// The status is a Java object, not a C# enum, so it is compared as an object rather than
         /// by numeric value.
         /// </summary>
-        public virtual ACC_WIRELESS_CHARGE_STATUS WirelessChargeStatus
+        public virtual unsafe ACC_WIRELESS_CHARGE_STATUS WirelessChargeStatus
         {
             [global::Android.Runtime.Register("getWirelessChargeStatus", "()Lcom/soltalin/nurapi/ACC_WIRELESS_CHARGE_STATUS;", "GetGetWirelessChargeStatusHandler")]
             get
@@ -429,7 +428,7 @@ namespace Com.Soltalin.Nurapi
         }
 
         [Register("accSensorEnumerate", "()Ljava/util/ArrayList;", "GetAccSensorEnumerateHandler")]
-        public virtual IList<AccSensorConfig> AccSensorEnumerate()
+        public virtual unsafe IList<AccSensorConfig> AccSensorEnumerate()
         {
             // The Java method promises an ArrayList; its local reference is handed to JavaList
             // with TransferLocalRef and exposed as IList<AccSensorConfig>.

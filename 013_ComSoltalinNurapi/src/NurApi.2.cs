@@ -217,7 +217,7 @@ namespace Com.Soltalin.Nurapi
         }
 
         [Register("ping", "()Ljava/lang/String;", "GetPingHandler")]
-        public virtual string Ping()
+        public virtual unsafe string Ping()
         {
             const string __id = "ping.()Ljava/lang/String;";
             // Ping has no parameters, so no argument buffer is passed. TransferLocalRef lets
@@ -461,7 +461,7 @@ namespace Com.Soltalin.Nurapi
         }
 
         [Register("queryEthDevices", "()Ljava/util/ArrayList;", "GetQueryEthDevicesHandler")]
-        public virtual global::System.Collections.Generic.IList<global::Com.Soltalin.Nurapi.NurEthConfig> QueryEthDevices()
+        public virtual unsafe global::System.Collections.Generic.IList<global::Com.Soltalin.Nurapi.NurEthConfig> QueryEthDevices()
         {
             const string __id = "queryEthDevices.()Ljava/util/ArrayList;";
             // TransferLocalRef hands the returned local reference to the JavaList wrapper, so it
