@@ -1,10 +1,8 @@
 using System;
-using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
-using Android.Widget;
 using Com.Dorvivex.Deviceapi;
 using Com.Dorvivex.Deviceapi.Entity;
 using Java.Interop;
@@ -80,7 +78,7 @@ namespace Com.Dorvivex.Barcode
                     var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, null);
                     // TransferLocalRef hands the returned local reference to GetString, which
                     // releases it after reading the string.
-                    return Android.Runtime.JNIEnv.GetString(__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                    return global::Android.Runtime.JNIEnv.GetString(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -253,7 +251,7 @@ namespace Com.Dorvivex.Barcode
             global::Com.Dorvivex.Barcode.BarcodeDecoder __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Barcode.BarcodeDecoder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             // The managed string is turned into a new Java string whose reference is returned to
             // the Java caller.
-            return Android.Runtime.JNIEnv.NewString(__this.DecoderSVersionInfo);
+            return global::Android.Runtime.JNIEnv.NewString(__this.DecoderSVersionInfo);
         }
 
         static Delegate cb_isOpen;

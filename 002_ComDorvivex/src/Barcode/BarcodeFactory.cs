@@ -23,7 +23,7 @@ namespace Com.Dorvivex.Barcode
         protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override System.Type ThresholdType => _members.ManagedPeerType;
+        protected override global::System.Type ThresholdType => _members.ManagedPeerType;
         protected BarcodeFactory(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
 

@@ -60,7 +60,7 @@ namespace Com.Dorvivex.Custom
         /// <summary>
         /// Returns the Java-side shared instance; each access calls getInstance again.
         /// </summary>
-        public static UHFTemperatureTagsAPI Instance
+        public static unsafe UHFTemperatureTagsAPI Instance
         {
             [Register("getInstance", "()Lcom/dorvivex/custom/UHFTemperatureTagsAPI;", "")]
             get
@@ -92,7 +92,7 @@ namespace Com.Dorvivex.Custom
             return JNIEnv.ToLocalJniHandle(self.RFIDWithUHFA4);
         }
 
-        public virtual IRFIDWithUHFA4 RFIDWithUHFA4
+        public virtual unsafe IRFIDWithUHFA4 RFIDWithUHFA4
         {
             [Register("getRFIDWithUHFA4", "()Lcom/dorvivex/deviceapi/interfaces/IRFIDWithUHFA4;", "GetGetRFIDWithUHFA4Handler")]
             get
@@ -114,16 +114,16 @@ namespace Com.Dorvivex.Custom
             var self = Java.Lang.Object.GetObject<UHFTemperatureTagsAPI>(jnienv, nativeThis, JniHandleOwnership.DoNotTransfer);
             // The list is converted to a Java list and returned as a local reference owned by the
             // Java caller.
-            return Android.Runtime.JavaList<TagState>.ToLocalJniHandle(self.CheckTagState());
+            return global::Android.Runtime.JavaList<TagState>.ToLocalJniHandle(self.CheckTagState());
         }
 
         [Register("checkTagState", "()Ljava/util/List;", "GetCheckTagStateHandler")]
-        public virtual IList<TagState> CheckTagState()
+        public virtual unsafe IList<TagState> CheckTagState()
         {
             JniObjectReference listRef = _members.InstanceMethods.InvokeVirtualObjectMethod("checkTagState.()Ljava/util/List;", this, null);
             // The Java list is wrapped without being copied, and the wrapper takes over the local
             // reference.
-            return Android.Runtime.JavaList<TagState>.FromJniHandle(listRef.Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Android.Runtime.JavaList<TagState>.FromJniHandle(listRef.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         private static Delegate GetCheckTagState_IIILjava_lang_String_Handler()
@@ -138,7 +138,7 @@ namespace Com.Dorvivex.Custom
             var self = Java.Lang.Object.GetObject<UHFTemperatureTagsAPI>(jnienv, nativeThis, JniHandleOwnership.DoNotTransfer);
             // The string is only read here; the Java caller keeps ownership of its reference.
             string text = JNIEnv.GetString(nativeP3, JniHandleOwnership.DoNotTransfer);
-            return Android.Runtime.JavaList<TagState>.ToLocalJniHandle(self.CheckTagState(p0, p1, p2, text));
+            return global::Android.Runtime.JavaList<TagState>.ToLocalJniHandle(self.CheckTagState(p0, p1, p2, text));
         }
 
         [Register("checkTagState", "(IIILjava/lang/String;)Ljava/util/List;", "GetCheckTagState_IIILjava_lang_String_Handler")]
@@ -156,7 +156,7 @@ namespace Com.Dorvivex.Custom
                 args[2] = new JniArgumentValue(p2);
                 args[3] = new JniArgumentValue(nativeP3);
                 JniObjectReference listRef = _members.InstanceMethods.InvokeVirtualObjectMethod("checkTagState.(IIILjava/lang/String;)Ljava/util/List;", this, args);
-                return Android.Runtime.JavaList<TagState>.FromJniHandle(listRef.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Android.Runtime.JavaList<TagState>.FromJniHandle(listRef.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -266,7 +266,7 @@ namespace Com.Dorvivex.Custom
         }
 
         [Register("setEPCAndTemperatureMode", "()Z", "GetSetEPCAndTemperatureModeHandler")]
-        public virtual bool SetEPCAndTemperatureMode()
+        public virtual unsafe bool SetEPCAndTemperatureMode()
         {
             return _members.InstanceMethods.InvokeVirtualBooleanMethod("setEPCAndTemperatureMode.()Z", this, null);
         }
@@ -593,7 +593,7 @@ namespace Com.Dorvivex.Custom
             }
 
             [Register("values", "()[Lcom/dorvivex/custom/UHFTemperatureTagsAPI$TagState;", "")]
-            public static TagState[] Values()
+            public static unsafe TagState[] Values()
             {
                 JniObjectReference arrayRef = _members.StaticMethods.InvokeObjectMethod("values.()[Lcom/dorvivex/custom/UHFTemperatureTagsAPI$TagState;", null);
                 // The Java array is copied into a new managed array, and its local reference is
@@ -643,7 +643,7 @@ namespace Com.Dorvivex.Custom
             /// a new managed object creates its Java instance here.
             /// </summary>
             [Register(".ctor", "()V", "")]
-            public TempertureInfo() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe TempertureInfo() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != IntPtr.Zero)
                     return;

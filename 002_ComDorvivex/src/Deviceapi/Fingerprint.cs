@@ -57,7 +57,7 @@ namespace Com.Dorvivex.Deviceapi
 		/// stops the lookup from resolving the constructor.
 		/// </summary>
 		[Register (".ctor", "()V", "")]
-		protected Fingerprint () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		protected unsafe Fingerprint () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 

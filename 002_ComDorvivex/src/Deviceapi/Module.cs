@@ -55,7 +55,7 @@ namespace Com.Dorvivex.Deviceapi {
 		/// </summary>
 		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/dorvivex/deviceapi/Module", typeof (Module));
 
-		public static global::Com.Dorvivex.Deviceapi.Module Instance {
+		public static unsafe global::Com.Dorvivex.Deviceapi.Module Instance {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='Module']/method[@name='getInstance' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getInstance", "()Lcom/dorvivex/deviceapi/Module;", "")]
 			get {

@@ -433,7 +433,7 @@ namespace Com.Dorvivex.Deviceapi
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, null);
                 // FromJniHandle wraps the Java list and takes ownership of its local reference.
                 // The `!` asserts a non-null result but does not check for one.
-                return Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo>.FromJniHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo>.FromJniHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
         }
 
@@ -451,7 +451,7 @@ namespace Com.Dorvivex.Deviceapi
             var __this = Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithUHFBLE>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // The managed list returned by an override is converted into a new Java list handle,
             // which Java receives as the return value.
-            var __ret = Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo>.ToLocalJniHandle(__this.TagDataFromFlash);
+            var __ret = global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo>.ToLocalJniHandle(__this.TagDataFromFlash);
             return __ret;
         }
 
@@ -716,7 +716,7 @@ namespace Com.Dorvivex.Deviceapi
             const string __id = "generateLockCode.(Ljava/util/ArrayList;I)Ljava/lang/String;";
 
             // The managed list is copied into a new Java ArrayList. A null p0 gives a null handle.
-            var native_p0 = Android.Runtime.JavaList<Java.Lang.Integer?>.ToLocalJniHandle(p0);
+            var native_p0 = global::Android.Runtime.JavaList<Java.Lang.Integer?>.ToLocalJniHandle(p0);
             try
             {
                 var __args = stackalloc JniArgumentValue[2];
@@ -753,7 +753,7 @@ namespace Com.Dorvivex.Deviceapi
             var __this = Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithUHFBLE>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // This wraps the caller's Java list without taking it over. The override works on a
             // view backed by the Java object, not a copy.
-            var p0 = Android.Runtime.JavaList<Java.Lang.Integer?>.FromJniHandle(native_p0, JniHandleOwnership.DoNotTransfer);
+            var p0 = global::Android.Runtime.JavaList<Java.Lang.Integer?>.FromJniHandle(native_p0, JniHandleOwnership.DoNotTransfer);
             var __ret = JNIEnv.NewString(__this.GenerateLockCode(p0, p1));
             return __ret;
         }
@@ -1129,7 +1129,7 @@ namespace Com.Dorvivex.Deviceapi
             var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, null);
             // This is a nullable list wrapper. A null Java list gives null rather than an empty
             // list.
-            return Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo>.FromJniHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo>.FromJniHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         static Delegate? cb_readTagFromBufferList;
@@ -1144,7 +1144,7 @@ namespace Com.Dorvivex.Deviceapi
         static IntPtr n_ReadTagFromBufferList(IntPtr jnienv, IntPtr native__this)
         {
             var __this = Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithUHFBLE>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            var __ret = Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo>.ToLocalJniHandle(__this.ReadTagFromBufferList());
+            var __ret = global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo>.ToLocalJniHandle(__this.ReadTagFromBufferList());
             return __ret;
         }
 
@@ -1157,7 +1157,7 @@ namespace Com.Dorvivex.Deviceapi
             var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, null);
             // The same ownership rules apply as in ReadTagFromBufferList: the wrapper takes over
             // the local reference.
-            return Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo>.FromJniHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo>.FromJniHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         static Delegate? cb_readTagFromBufferList_EpcTidUser;
@@ -1172,7 +1172,7 @@ namespace Com.Dorvivex.Deviceapi
         static IntPtr n_ReadTagFromBufferList_EpcTidUser(IntPtr jnienv, IntPtr native__this)
         {
             var __this = Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithUHFBLE>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            var __ret = Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo>.ToLocalJniHandle(__this.ReadTagFromBufferList_EpcTidUser());
+            var __ret = global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.UHFTAGInfo>.ToLocalJniHandle(__this.ReadTagFromBufferList_EpcTidUser());
             return __ret;
         }
 

@@ -127,7 +127,7 @@ namespace Com.Dorvivex.Deviceapi
         /// </summary>
         static IntPtr n_GetANT(IntPtr jnienv, IntPtr native__this)
         {
-            return Android.Runtime.JavaList<AntennaState>.ToLocalJniHandle(Self(jnienv, native__this).ANT);
+            return global::Android.Runtime.JavaList<AntennaState>.ToLocalJniHandle(Self(jnienv, native__this).ANT);
         }
 
         /// <summary>
@@ -143,7 +143,7 @@ namespace Com.Dorvivex.Deviceapi
                 // TransferLocalRef makes the list wrapper responsible for the local reference
                 // returned by the call. With DoNotTransfer, every read would leak one local
                 // reference.
-                return Android.Runtime.JavaList<AntennaState>.FromJniHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Android.Runtime.JavaList<AntennaState>.FromJniHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -721,7 +721,7 @@ namespace Com.Dorvivex.Deviceapi
             var instance = Self(jnienv, native__this);
             // DoNotTransfer, since the JVM owns the list reference for the duration of the
             // callback.
-            IList<Java.Lang.Integer> arg0 = Android.Runtime.JavaList<Java.Lang.Integer>.FromJniHandle(native_p0, JniHandleOwnership.DoNotTransfer);
+            IList<Java.Lang.Integer> arg0 = global::Android.Runtime.JavaList<Java.Lang.Integer>.FromJniHandle(native_p0, JniHandleOwnership.DoNotTransfer);
             return JNIEnv.NewString(instance.GenerateLockCode(arg0, p1));
         }
 
@@ -734,7 +734,7 @@ namespace Com.Dorvivex.Deviceapi
         {
             // The list's JNI handle is a local reference owned by this method and is deleted in
             // finally.
-            IntPtr native_p0 = Android.Runtime.JavaList<Java.Lang.Integer>.ToLocalJniHandle(p0);
+            IntPtr native_p0 = global::Android.Runtime.JavaList<Java.Lang.Integer>.ToLocalJniHandle(p0);
             try
             {
                 JniArgumentValue* args = stackalloc JniArgumentValue[2];
@@ -1422,7 +1422,7 @@ namespace Com.Dorvivex.Deviceapi
         static bool n_SetANT_Ljava_util_List_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             var instance = Self(jnienv, native__this);
-            IList<AntennaState> arg0 = Android.Runtime.JavaList<AntennaState>.FromJniHandle(native_p0, JniHandleOwnership.DoNotTransfer);
+            IList<AntennaState> arg0 = global::Android.Runtime.JavaList<AntennaState>.FromJniHandle(native_p0, JniHandleOwnership.DoNotTransfer);
             return instance.SetANT(arg0);
         }
 
@@ -1431,7 +1431,7 @@ namespace Com.Dorvivex.Deviceapi
         {
             // The list is turned into a Java list handle for the call. That local reference is
             // deleted in finally, and p0 is kept alive until then.
-            IntPtr native_p0 = Android.Runtime.JavaList<AntennaState>.ToLocalJniHandle(p0);
+            IntPtr native_p0 = global::Android.Runtime.JavaList<AntennaState>.ToLocalJniHandle(p0);
             try
             {
                 JniArgumentValue* args = stackalloc JniArgumentValue[1];

@@ -242,7 +242,7 @@ namespace Com.Dorvivex.Deviceapi {
 		/// Static accessor for the library's shared instance; it has no cached callback because
 		/// static methods cannot be overridden from Java.
 		/// </summary>
-		public static global::Com.Dorvivex.Deviceapi.RFIDWithUHFUrxUart Instance {
+		public static unsafe global::Com.Dorvivex.Deviceapi.RFIDWithUHFUrxUart Instance {
 			[global::Android.Runtime.Register ("getInstance", "()Lcom/dorvivex/deviceapi/RFIDWithUHFUrxUart;", "")]
 			get {
 				const string __id = "getInstance.()Lcom/dorvivex/deviceapi/RFIDWithUHFUrxUart;";

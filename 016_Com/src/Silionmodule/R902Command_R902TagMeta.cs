@@ -141,7 +141,7 @@ namespace Com.Silionmodule {
 			{
 				// The only argument is the outer r902Command instance, which inner-class
 				// constructors require.
-				string __id = "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) this).GetType ().DeclaringType) + ";)V";
+				string __id = "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) this.GetType ()).DeclaringType) + ";)V";
 				if (((global::Java.Lang.Object) (object) this).Handle != IntPtr.Zero)
 					return;
 
@@ -162,7 +162,7 @@ namespace Com.Silionmodule {
 			public unsafe R902TagMeta (global::Com.Silionmodule.R902Command __self, byte[] fre, byte[] tag, sbyte rsi, sbyte ant)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				string __id = "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) this).GetType ().DeclaringType) + ";[B[BBB)V";
+				string __id = "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) this.GetType ()).DeclaringType) + ";[B[BBB)V";
 				if (((global::Java.Lang.Object) (object) this).Handle != IntPtr.Zero)
 					return;
 

@@ -46,7 +46,7 @@ namespace Com.Silionmodule {
 				// The Java class is a non-static inner class, so its constructor takes the outer
 				// r902Command first. The signature is built from the declaring type's JNI name to
 				// match that hidden parameter.
-				string __id = "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) this).GetType ().DeclaringType) + ";[BI)V";
+				string __id = "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) this.GetType ()).DeclaringType) + ";[BI)V";
 				// A non-zero handle means the Java peer already exists, so a second Java object is
 				// not created.
 				if (((global::Java.Lang.Object) (object) this).Handle != IntPtr.Zero)
@@ -85,7 +85,7 @@ namespace Com.Silionmodule {
 			{
 				// Same outer-instance-first signature as the three-argument overload, extended by
 				// the metadata array and the flag object.
-				string __id = "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) this).GetType ().DeclaringType) + ";[BI[BLcom/silionmodule/r902Command$R902MetadataFlag;)V";
+				string __id = "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) this.GetType ()).DeclaringType) + ";[BI[BLcom/silionmodule/r902Command$R902MetadataFlag;)V";
 				if (((global::Java.Lang.Object) (object) this).Handle != IntPtr.Zero)
 					return;
 

@@ -40,7 +40,7 @@ namespace Com.Silionmodule {
 			{
 				// Signature is the outer instance followed by one byte array, matching the
 				// Register attribute above.
-				string __id = "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) this).GetType ().DeclaringType) + ";[B)V";
+				string __id = "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) this.GetType ()).DeclaringType) + ";[B)V";
 				if (((global::Java.Lang.Object) (object) this).Handle != IntPtr.Zero)
 					return;
 

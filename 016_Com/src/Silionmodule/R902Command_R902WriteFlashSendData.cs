@@ -40,7 +40,7 @@ namespace Com.Silionmodule {
 			{
 				// Signature is the outer instance, two ints and a byte array, in that order. It
 				// must match the Register attribute.
-				string __id = "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) this).GetType ().DeclaringType) + ";II[B)V";
+				string __id = "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) this.GetType ()).DeclaringType) + ";II[B)V";
 				if (((global::Java.Lang.Object) (object) this).Handle != IntPtr.Zero)
 					return;
 

@@ -6,11 +6,9 @@ using Java.Interop;
 namespace Com.Thingmagic
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.thingmagic']/class[@name='SLWelverexReader']"
-	[global::Android.Runtime.Register ("com/thingmagic/SLWelverexReader", DoNotGenerateAcw=true)]
 	public partial class SLWelverexReader : global::Java.Lang.Object {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.thingmagic']/class[@name='SLWelverexReader.StatusE']"
-		[global::Android.Runtime.Register ("com/thingmagic/SLWelverexReader$StatusE", DoNotGenerateAcw=true)]
 		public sealed partial class StatusE : global::Java.Lang.Enum {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.thingmagic']/class[@name='SLWelverexReader.StatusE']/field[@name='CMD_FF08_FAILED']"

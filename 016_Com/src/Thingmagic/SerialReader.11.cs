@@ -689,6 +689,8 @@ namespace Com.Thingmagic {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.thingmagic']/class[@name='SerialReader.Message']"
 		[Register ("com/thingmagic/SerialReader$Message", DoNotGenerateAcw=true)]
 		public partial class Message : global::Java.Lang.Object {
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/thingmagic/SerialReader$Message", typeof (Message));
+
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.thingmagic']/class[@name='SerialReader.Message']/constructor[@name='SerialReader.Message' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
 			public unsafe Message () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -942,6 +944,14 @@ namespace Com.Thingmagic {
 				__this.Settimeout (val);
 			}
 #pragma warning restore 0169
+
+			[Register ("Settimeout", "(I)V", "GetSettimeout_IHandler")]
+			public virtual unsafe void Settimeout (int val)
+			{
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (val);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("Settimeout.(I)V", this, __args);
+			}
 
 		}
 	}

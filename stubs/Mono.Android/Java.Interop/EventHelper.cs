@@ -24,7 +24,7 @@ namespace Java.Interop {
 				return;
 			remove (impl);
 			if (empty (impl)) {
-				unsetListener (default);
+				unsetListener (impl);
 				implementor = null;
 			}
 		}

@@ -94,6 +94,8 @@ namespace StandIn {
 				return map.ToDictionary (e => ToValue (e.Key) ?? "", e => ToValue (e.Value));
 			case null:
 				return o.Peer ?? (object) handle;
+			case object v when IsPrimitive (v):
+				return v;
 			default:
 				return o.Peer ?? (o.ClassName == "java/lang/Class" ? handle : o.Value);
 			}

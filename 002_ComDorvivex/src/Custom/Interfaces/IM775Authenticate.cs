@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Com.Dorvivex.Custom.Interfaces {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.dorvivex.custom.interfaces']/interface[@name='IM775Authenticate']"
-	[global::Android.Runtime.Register ("com/dorvivex/custom/interfaces/IM775Authenticate", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/dorvivex/custom/interfaces/IM775Authenticate", "", "Com.Dorvivex.Custom.Interfaces.IM775AuthenticateInvoker")]
 	public partial interface IM775Authenticate : global::Com.Dorvivex.Deviceapi.Interfaces.IUHFOfAndroidUart {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.custom.interfaces']/interface[@name='IM775Authenticate']/method[@name='UHFAuthenticate' and count(parameter)=0]"
@@ -15,6 +15,15 @@ namespace Com.Dorvivex.Custom.Interfaces {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.custom.interfaces']/interface[@name='IM775Authenticate']/method[@name='UHFAuthenticate' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("UHFAuthenticate", "(IIILjava/lang/String;)Lcom/dorvivex/custom/M775Authenticate$AuthenticateInfo;", "GetUHFAuthenticate_IIILjava_lang_String_Handler:Com.Dorvivex.Custom.Interfaces.IM775AuthenticateInvoker, WeltaLia")]
 		global::Com.Dorvivex.Custom.M775Authenticate.AuthenticateInfo? UHFAuthenticate (int p0, int p1, int p2, string? p3);
+
+		// Also implemented by IM775AuthenticateInvoker (its handlers call them on this interface).
+		global::Com.Dorvivex.Deviceapi.Entity.InventoryModeEntity? EPCAndTIDUserMode { [Register ("getEPCAndTIDUserMode", "()Lcom/dorvivex/deviceapi/entity/InventoryModeEntity;", "GetGetEPCAndTIDUserModeHandler:Com.Dorvivex.Custom.Interfaces.IM775AuthenticateInvoker, WeltaLia")] get; }
+		global::Com.Dorvivex.Deviceapi.Entity.Gen2Entity? Gen2 { [Register ("getGen2", "()Lcom/dorvivex/deviceapi/entity/Gen2Entity;", "GetGetGen2Handler:Com.Dorvivex.Custom.Interfaces.IM775AuthenticateInvoker, WeltaLia")] get; }
+		[Register ("setGen2", "(Lcom/dorvivex/deviceapi/entity/Gen2Entity;)Z", "GetSetGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_Handler:Com.Dorvivex.Custom.Interfaces.IM775AuthenticateInvoker, WeltaLia")]
+		bool SetGen2 (global::Com.Dorvivex.Deviceapi.Entity.Gen2Entity? p0);
+		[Register ("uhfJump2Boot", "(I)Z", "GetUhfJump2Boot_IHandler:Com.Dorvivex.Custom.Interfaces.IM775AuthenticateInvoker, WeltaLia")]
+		bool UhfJump2Boot (int p0);
+		string? HardwareVersion { [Register ("getHardwareVersion", "()Ljava/lang/String;", "GetGetHardwareVersionHandler:Com.Dorvivex.Custom.Interfaces.IM775AuthenticateInvoker, WeltaLia")] get; }
 
 	}
 
@@ -543,7 +552,7 @@ namespace Com.Dorvivex.Custom.Interfaces {
 
 		static IntPtr n_GetEPCAndTIDUserMode (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IUHF> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Custom.Interfaces.IM775Authenticate> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.EPCAndTIDUserMode);
 		}
 #pragma warning restore 0169
@@ -596,7 +605,7 @@ namespace Com.Dorvivex.Custom.Interfaces {
 
 		static IntPtr n_GetGen2 (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IUHF> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Custom.Interfaces.IM775Authenticate> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.Gen2);
 		}
 #pragma warning restore 0169
@@ -1594,7 +1603,7 @@ namespace Com.Dorvivex.Custom.Interfaces {
 
 		static bool n_SetGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IUHF> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Custom.Interfaces.IM775Authenticate> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			global::Com.Dorvivex.Deviceapi.Entity.Gen2Entity? p0 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Entity.Gen2Entity> (native_p0, JniHandleOwnership.DoNotTransfer);
 			return __this.SetGen2 (p0);
 		}
@@ -1914,7 +1923,7 @@ namespace Com.Dorvivex.Custom.Interfaces {
 
 		static bool n_UhfJump2Boot_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Interfaces.IUHF> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Custom.Interfaces.IM775Authenticate> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			return __this.UhfJump2Boot (p0);
 		}
 #pragma warning restore 0169

@@ -1,8 +1,6 @@
 using System;
 using Android.Runtime;
-using Java.Net;
 using Com.Dorvivex.Deviceapi.Interfaces;
-using Android.App;
 using Android.Views;
 
 namespace Com.Dorvivex.Deviceapi.Interfaces

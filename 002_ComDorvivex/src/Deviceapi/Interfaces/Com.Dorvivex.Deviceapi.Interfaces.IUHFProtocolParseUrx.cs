@@ -4,7 +4,7 @@ namespace Com.Dorvivex.Deviceapi.Interfaces
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi.interfaces']/interface[@name='IUHFProtocolParseUrx']"
 	[Register ("com/dorvivex/deviceapi/interfaces/IUHFProtocolParseUrx", DoNotGenerateAcw=true)]
-	internal partial class IUHFProtocolParseUrxInvoker : Java.Lang.Object, IUHFProtocolParseUrx, IUHFProtocolParse, Android.Runtime.IJavaObject, global::System.IDisposable, Java.Interop.IJavaPeerable {
+	internal partial class IUHFProtocolParseUrxInvoker : Java.Lang.Object, IUHFProtocolParseUrx, IUHFProtocolParse, global::Android.Runtime.IJavaObject, global::System.IDisposable, Java.Interop.IJavaPeerable {
 		static IntPtr n_ParseVersionData_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			// The peer is fetched as IUHFProtocolParseUrx but held as its base IUHFProtocolParse,

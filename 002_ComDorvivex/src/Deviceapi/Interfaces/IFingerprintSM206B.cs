@@ -7,7 +7,7 @@ namespace Com.Dorvivex.Deviceapi.Interfaces
 	/// this interface, so renaming that class breaks the binding.
 	/// </summary>
 	[Register("com/dorvivex/deviceapi/interfaces/IFingerprintSM206B", "", "Com.Dorvivex.Deviceapi.Interfaces.IFingerprintSM206BInvoker")]
-	public interface IFingerprintSM206B : Android.Runtime.IJavaObject, global::System.IDisposable, Java.Interop.IJavaPeerable
+	public interface IFingerprintSM206B : global::Android.Runtime.IJavaObject, global::System.IDisposable, Java.Interop.IJavaPeerable
 	{
 		string DeviceVersion
 		{
@@ -36,6 +36,6 @@ namespace Com.Dorvivex.Deviceapi.Interfaces
 		/// lookup fails at runtime.
 		/// </summary>
 		[Register("init", "(Landroid/content/Context;)Z", "GetInit_Landroid_content_Context_Handler:Com.Dorvivex.Deviceapi.Interfaces.IFingerprintSM206BInvoker, WeltaLia")]
-		bool Init(Android.Content.Context p0);
+		bool Init(global::Android.Content.Context p0);
 	}
 }

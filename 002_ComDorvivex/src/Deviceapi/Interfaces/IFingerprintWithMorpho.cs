@@ -11,8 +11,8 @@ namespace Com.Dorvivex.Deviceapi.Interfaces
 	/// <para>Fingerprint operation interface</para>
 	/// </summary>
 	/// <?xml version="1.0" encoding="utf-8"?><java-source-info><package name="com.dorvivex.deviceapi.interfaces" /><import name="android.os.Parcelable" /><import name="com.dorvivex.deviceapi.FingerprintWithMorpho" /><doc>&lt;p&gt;Fingerprint operation interface&lt;/p&gt;</doc></java-source-info>
-	[global::Android.Runtime.Register ("com/dorvivex/deviceapi/interfaces/IFingerprintWithMorpho", DoNotGenerateAcw=true)]
-	public partial interface IFingerprintWithMorpho : IJavaObject {
+	[global::Android.Runtime.Register ("com/dorvivex/deviceapi/interfaces/IFingerprintWithMorpho", "", "Com.Dorvivex.Deviceapi.Interfaces.IFingerprintWithMorphoInvoker")]
+	public partial interface IFingerprintWithMorpho : IJavaObject, global::Java.Interop.IJavaPeerable {
 		/// <summary>
 		/// <para>gets the status of the fingerprint device</para><para>before turning on the power, you cannot get many information from fingerprint device such as serial number, version number and etc</para>
 		/// </summary>

@@ -3,7 +3,7 @@ using Android.Runtime;
 namespace Com.Dorvivex.Deviceapi.Interfaces
 {
 	[Register("com/dorvivex/deviceapi/interfaces/IGPIStateCallback", "", "Com.Dorvivex.Deviceapi.Interfaces.IGPIStateCallbackInvoker")]
-	public interface IGPIStateCallback : Android.Runtime.IJavaObject, global::System.IDisposable, Java.Interop.IJavaPeerable
+	public interface IGPIStateCallback : global::Android.Runtime.IJavaObject, global::System.IDisposable, Java.Interop.IJavaPeerable
 	{
 		/// <summary>
 		/// Java passes a java.util.List, which is marshalled to a managed IList of GPIStateEntity.

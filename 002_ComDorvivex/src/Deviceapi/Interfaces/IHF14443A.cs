@@ -3,7 +3,7 @@ using Android.Runtime;
 namespace Com.Dorvivex.Deviceapi.Interfaces
 {
 	[Register("com/dorvivex/deviceapi/interfaces/IHF14443A", "", "Com.Dorvivex.Deviceapi.Interfaces.IHF14443AInvoker")]
-	public interface IHF14443A : Android.Runtime.IJavaObject, global::System.IDisposable, Java.Interop.IJavaPeerable
+	public interface IHF14443A : global::Android.Runtime.IJavaObject, global::System.IDisposable, Java.Interop.IJavaPeerable
 	{
 		/// <summary>
 		/// Signature (BB[B)Z: the two Java bytes surface as sbyte, so values above 127 must be

@@ -3,7 +3,7 @@ using Android.Runtime;
 namespace Com.Dorvivex.Deviceapi.Interfaces
 {
 	[Register("com/dorvivex/deviceapi/interfaces/IHF14443B", "", "Com.Dorvivex.Deviceapi.Interfaces.IHF14443BInvoker")]
-	public interface IHF14443B : Android.Runtime.IJavaObject, global::System.IDisposable, Java.Interop.IJavaPeerable
+	public interface IHF14443B : global::Android.Runtime.IJavaObject, global::System.IDisposable, Java.Interop.IJavaPeerable
 	{
 		/// <summary>
 		/// Each method returns a Java byte[] marshalled to a managed array.

@@ -3,7 +3,7 @@ using Android.Runtime;
 namespace Com.Dorvivex.Deviceapi.Interfaces
 {
 	[Register("com/dorvivex/deviceapi/interfaces/IHF15693", "", "Com.Dorvivex.Deviceapi.Interfaces.IHF15693Invoker")]
-	public interface IHF15693 : Android.Runtime.IJavaObject, global::System.IDisposable, Java.Interop.IJavaPeerable
+	public interface IHF15693 : global::Android.Runtime.IJavaObject, global::System.IDisposable, Java.Interop.IJavaPeerable
 	{
 		[Register("lockAFI", "()Z", "GetLockAFIHandler:Com.Dorvivex.Deviceapi.Interfaces.IHF15693Invoker, WeltaLia")]
 		bool LockAFI();

@@ -254,16 +254,16 @@ namespace Com.Dorvivex.Deviceapi.Interfaces
 			Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA4Uart __this = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA4Uart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The returned list is turned into a new local reference, which JNI frees when the
 			// native call returns to Java.
-			return Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.GPIStateEntity>.ToLocalJniHandle (__this.InputStatus ());
+			return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.GpioInputState>.ToLocalJniHandle (__this.InputStatus ());
 		}
 
-		public global::System.Collections.Generic.IList<global::Com.Dorvivex.Deviceapi.Entity.GPIStateEntity>? InputStatus()
+		public global::System.Collections.Generic.IList<global::Com.Dorvivex.Deviceapi.Entity.GpioInputState>? InputStatus()
 		{
 			if (id_inputStatus == IntPtr.Zero)
 				id_inputStatus = JNIEnv.GetMethodID(class_ref, "inputStatus", "()Ljava/util/List;");
 			// CallObjectMethod returns a local reference, and TransferLocalRef passes its
 			// ownership to the wrapper, so it is not deleted separately here.
-			return Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.GPIStateEntity>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_inputStatus), JniHandleOwnership.TransferLocalRef)!;
+			return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.GpioInputState>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_inputStatus), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		private static Delegate GetOutput1OffHandler()
@@ -516,7 +516,7 @@ namespace Com.Dorvivex.Deviceapi.Interfaces
 		private static IntPtr n_GetANT(IntPtr jnienv, IntPtr native__this)
 		{
 			Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA4Uart __this = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA4Uart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaState>.ToLocalJniHandle (__this.ANT);
+			return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaState>.ToLocalJniHandle (__this.ANT);
 		}
 
 		public global::System.Collections.Generic.IList<global::Com.Dorvivex.Deviceapi.Entity.AntennaState>? ANT {
@@ -525,7 +525,7 @@ namespace Com.Dorvivex.Deviceapi.Interfaces
 					id_getANT = JNIEnv.GetMethodID (class_ref, "getANT", "()Ljava/util/List;");
 				// The list comes back as a local reference whose ownership moves into the managed
 				// wrapper. A null Java list gives null.
-				return Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaState>.FromJniHandle(JNIEnv.CallObjectMethod(Handle, id_getANT), JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaState>.FromJniHandle(JNIEnv.CallObjectMethod(Handle, id_getANT), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -539,14 +539,14 @@ namespace Com.Dorvivex.Deviceapi.Interfaces
 		private static IntPtr n_GetAntennaPower(IntPtr jnienv, IntPtr native__this)
 		{
 			Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA4Uart __this = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA4Uart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaPowerEntity>.ToLocalJniHandle (__this.AntennaPower);
+			return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaPowerEntity>.ToLocalJniHandle (__this.AntennaPower);
 		}
 
 		public global::System.Collections.Generic.IList<global::Com.Dorvivex.Deviceapi.Entity.AntennaPowerEntity>? AntennaPower {
 			get {
 				if (id_getAntennaPower == IntPtr.Zero)
 					id_getAntennaPower = JNIEnv.GetMethodID (class_ref, "getAntennaPower", "()Ljava/util/List;");
-				return Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaPowerEntity>.FromJniHandle(JNIEnv.CallObjectMethod(Handle, id_getAntennaPower), JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaPowerEntity>.FromJniHandle(JNIEnv.CallObjectMethod(Handle, id_getAntennaPower), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -592,7 +592,7 @@ namespace Com.Dorvivex.Deviceapi.Interfaces
 			Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA4Uart __this = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA4Uart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The Java list is wrapped without taking ownership, so changes made through p0 go to
 			// the caller's list.
-			global::System.Collections.Generic.IList<global::Com.Dorvivex.Deviceapi.Entity.AntennaState>? p0 = Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaState>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::Com.Dorvivex.Deviceapi.Entity.AntennaState>? p0 = global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaState>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.SetANT (p0);
 			return __ret;
 		}
@@ -603,7 +603,7 @@ namespace Com.Dorvivex.Deviceapi.Interfaces
 				id_setANT_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setANT", "(Ljava/util/List;)Z");
 			// The managed list is copied into a new Java local reference, which is deleted right
 			// after the call so that repeated calls do not use up local reference slots.
-			IntPtr native_p0 = Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaState>.ToLocalJniHandle (p0);
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.AntennaState>.ToLocalJniHandle (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
 			bool __ret = JNIEnv.CallBooleanMethod(Handle, id_setANT_Ljava_util_List_, __args);
@@ -1036,7 +1036,7 @@ namespace Com.Dorvivex.Deviceapi.Interfaces
 			Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA4Uart __this = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFA4Uart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The incoming ArrayList is wrapped as an IList of boxed Java integers, without taking
 			// ownership.
-			global::System.Collections.Generic.IList<global::Java.Lang.Integer>? p0 = Android.Runtime.JavaList<global::Java.Lang.Integer>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::Java.Lang.Integer>? p0 = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			string? __ret = __this.GenerateLockCode (p0, p1);
 			return JNIEnv.NewString (__ret);
 		}
@@ -1048,7 +1048,7 @@ namespace Com.Dorvivex.Deviceapi.Interfaces
 			// The list is sent as a Java list handle. The signature declares java.util.ArrayList,
 			// so whatever ToLocalJniHandle produces has to be acceptable to a method that takes an
 			// ArrayList.
-			IntPtr native_p0 = Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (p0);
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (p0);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);

@@ -144,7 +144,7 @@ namespace Com.Dorvivex.Deviceapi.Interfaces
 			var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA8Uart>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The cast picks the interface that declares InputStatus. The list is converted into a
 			// new local reference, which JNI then hands back to the Java caller.
-			return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.GPIStateEntity>.ToLocalJniHandle(((IRFIDWithUHFA8)__this).InputStatus());
+			return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.GpioInputState>.ToLocalJniHandle(((IRFIDWithUHFA8)__this).InputStatus());
 		}
 
 		/// <summary>
@@ -157,13 +157,13 @@ namespace Com.Dorvivex.Deviceapi.Interfaces
 		/// This calls the Java inputStatus method. A null Java result comes back as null rather
 		/// than as an empty list.
 		/// </summary>
-		public unsafe global::System.Collections.Generic.IList<global::Com.Dorvivex.Deviceapi.Entity.GPIStateEntity>? InputStatus()
+		public unsafe global::System.Collections.Generic.IList<global::Com.Dorvivex.Deviceapi.Entity.GpioInputState>? InputStatus()
 		{
 			if (id_inputStatus == IntPtr.Zero)
 				id_inputStatus = JNIEnv.GetMethodID(class_ref, "inputStatus", "()Ljava/util/List;");
 			// TransferLocalRef passes ownership of the returned local reference to the wrapper
 			// list, so this method does not delete it itself.
-			return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.GPIStateEntity>.FromJniHandle(global::Android.Runtime.JNIEnv.CallObjectMethod(Handle, id_inputStatus), JniHandleOwnership.TransferLocalRef);
+			return global::Android.Runtime.JavaList<global::Com.Dorvivex.Deviceapi.Entity.GpioInputState>.FromJniHandle(global::Android.Runtime.JNIEnv.CallObjectMethod(Handle, id_inputStatus), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate? cb_output3Off;
@@ -540,7 +540,7 @@ namespace Com.Dorvivex.Deviceapi.Interfaces
 		static IntPtr n_GetEPCAndTIDUserMode(IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA8Uart>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle(((IUHF)__this).EPCAndTIDUserMode);
+			return JNIEnv.ToLocalJniHandle(__this.EPCAndTIDUserMode);
 		}
 
 		IntPtr id_getEPCAndTIDUserMode;
@@ -594,7 +594,7 @@ namespace Com.Dorvivex.Deviceapi.Interfaces
 		static IntPtr n_GetGen2(IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA8Uart>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle(((IUHF)__this).Gen2);
+			return JNIEnv.ToLocalJniHandle(__this.Gen2);
 		}
 
 		IntPtr id_getGen2;
@@ -1559,7 +1559,7 @@ namespace Com.Dorvivex.Deviceapi.Interfaces
 		{
 			var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA8Uart>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Entity.Gen2Entity>(native_p0, JniHandleOwnership.DoNotTransfer);
-			return ((IUHF)__this).SetGen2(p0);
+			return __this.SetGen2(p0);
 		}
 
 		IntPtr id_setGen2_Lcom_dorvivex_deviceapi_entity_Gen2Entity_;
@@ -1862,7 +1862,7 @@ namespace Com.Dorvivex.Deviceapi.Interfaces
 		static bool n_UhfJump2Boot_I(IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA8Uart>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return ((IUHF)__this).UhfJump2Boot(p0);
+			return __this.UhfJump2Boot(p0);
 		}
 
 		IntPtr id_uhfJump2Boot_I;
@@ -2176,7 +2176,7 @@ namespace Com.Dorvivex.Deviceapi.Interfaces
 		static IntPtr n_GetHardwareVersion(IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IRFIDWithUHFA8Uart>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewString(((IUHFOfAndroidUart)__this).HardwareVersion);
+			return JNIEnv.NewString(__this.HardwareVersion);
 		}
 
 		IntPtr id_getHardwareVersion;

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Dorvivex.Deviceapi.Interfaces;
 
 [Register ("com/dorvivex/deviceapi/interfaces/IRFIDWithUHFRLM", "", "Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFRLMInvoker")]
-public partial interface IRFIDWithUHFRLM : global::Com.Dorvivex.Deviceapi.Interfaces.IUHFOfAndroidUart
+public partial interface IRFIDWithUHFRLM : global::Com.Dorvivex.Deviceapi.Interfaces.IUHFOfAndroidUart, global::Com.Dorvivex.Deviceapi.Interfaces.IUHF
 {
 
 	/// <summary>

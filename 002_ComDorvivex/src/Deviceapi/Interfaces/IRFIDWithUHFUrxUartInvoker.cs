@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 namespace Com.Dorvivex.Deviceapi.Interfaces {
 	[global::Android.Runtime.Register ("com/dorvivex/deviceapi/interfaces/IRFIDWithUHFUrxUart", DoNotGenerateAcw=true)]
 	internal partial class IRFIDWithUHFUrxUartInvoker : global::Java.Lang.Object, global::Com.Dorvivex.Deviceapi.Interfaces.IRFIDWithUHFUrxUart, IJavaPeerable {

@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Dorvivex.Deviceapi.Interfaces {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi.interfaces']/interface[@name='IUHFProtocolParseUrx']"
-	[global::Android.Runtime.Register ("com/dorvivex/deviceapi/interfaces/IUHFProtocolParseUrx", DoNotGenerateAcw=true)]
 	internal partial class IUHFProtocolParseUrxInvoker : global::Java.Lang.Object, global::Com.Dorvivex.Deviceapi.Interfaces.IUHFProtocolParseUrx {
 
 		/// <summary>

@@ -3,7 +3,6 @@ using Android.Runtime;
 using Com.Dorvivex.Deviceapi.Entity;
 
 namespace Com.Dorvivex.Deviceapi.Interfaces {
-	[global::Android.Runtime.Register ("com/dorvivex/deviceapi/interfaces/IUHFProtocolParseUrx", DoNotGenerateAcw=true)]
 	internal partial class IUHFProtocolParseUrxInvoker : global::Java.Lang.Object, global::Com.Dorvivex.Deviceapi.Interfaces.IUHFProtocolParseUrx {
 		/// <summary>
 		/// Each method pair follows the same layout. A cached callback delegate and a cached JNI

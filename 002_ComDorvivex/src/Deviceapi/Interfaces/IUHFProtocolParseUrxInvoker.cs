@@ -4,7 +4,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Dorvivex.Deviceapi.Interfaces {
-	[global::Android.Runtime.Register ("com/dorvivex/deviceapi/interfaces/IUHFProtocolParseUrx", DoNotGenerateAcw=true)]
 	internal partial class IUHFProtocolParseUrxInvoker : global::Java.Lang.Object, IUHFProtocolParseUrx {
 		static IntPtr java_class_ref {
 			// This is the interface class, used only by Validate. It differs from class_ref, which

@@ -17,7 +17,7 @@ namespace Com.Dorvivex.Team.Mtk
 				// copies the characters and then releases it. Every read goes to the Java static
 				// field, so a value written from Java shows up here. A Java null gives null.
 				var __v = _members.StaticFields.GetObjectValue ("C4000_6582.Ljava/lang/String;");
-				return JNIEnv.GetString (__v.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// NewString makes a fresh local reference for this one call. A null value gives
@@ -41,7 +41,7 @@ namespace Com.Dorvivex.Team.Mtk
 		public  static  string C40006577 {
 			get {
 				var __v = _members.StaticFields.GetObjectValue ("C4000_6577.Ljava/lang/String;");
-				return JNIEnv.GetString (__v.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -58,7 +58,7 @@ namespace Com.Dorvivex.Team.Mtk
 		public  static  string C40506582 {
 			get {
 				var __v = _members.StaticFields.GetObjectValue ("C4050_6582.Ljava/lang/String;");
-				return JNIEnv.GetString (__v.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -75,7 +75,7 @@ namespace Com.Dorvivex.Team.Mtk
 		public  static  string C40508909 {
 			get {
 				var __v = _members.StaticFields.GetObjectValue ("C4050_8909.Ljava/lang/String;");
-				return JNIEnv.GetString (__v.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -92,7 +92,7 @@ namespace Com.Dorvivex.Team.Mtk
 		public  static  string C60006735 {
 			get {
 				var __v = _members.StaticFields.GetObjectValue ("C6000_6735.Ljava/lang/String;");
-				return JNIEnv.GetString (__v.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -116,7 +116,7 @@ namespace Com.Dorvivex.Team.Mtk
 		public  static  string C60008909 {
 			get {
 				var __v = _members.StaticFields.GetObjectValue ("C6000_8909.Ljava/lang/String;");
-				return JNIEnv.GetString (__v.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -133,7 +133,7 @@ namespace Com.Dorvivex.Team.Mtk
 		public  static  string C706735 {
 			get {
 				var __v = _members.StaticFields.GetObjectValue ("C70_6735.Ljava/lang/String;");
-				return JNIEnv.GetString (__v.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -150,7 +150,7 @@ namespace Com.Dorvivex.Team.Mtk
 		public  static  string C706763 {
 			get {
 				var __v = _members.StaticFields.GetObjectValue ("C70_6763.Ljava/lang/String;");
-				return JNIEnv.GetString (__v.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -167,7 +167,7 @@ namespace Com.Dorvivex.Team.Mtk
 		public  static  string C706765 {
 			get {
 				var __v = _members.StaticFields.GetObjectValue ("C70_6765.Ljava/lang/String;");
-				return JNIEnv.GetString (__v.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -184,7 +184,7 @@ namespace Com.Dorvivex.Team.Mtk
 		public  static  string C716763 {
 			get {
 				var __v = _members.StaticFields.GetObjectValue ("C71_6763.Ljava/lang/String;");
-				return JNIEnv.GetString (__v.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -201,7 +201,7 @@ namespace Com.Dorvivex.Team.Mtk
 		public  static  string C716765 {
 			get {
 				var __v = _members.StaticFields.GetObjectValue ("C71_6765.Ljava/lang/String;");
-				return JNIEnv.GetString (__v.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -218,7 +218,7 @@ namespace Com.Dorvivex.Team.Mtk
 		public  static  string C726735 {
 			get {
 				var __v = _members.StaticFields.GetObjectValue ("C72_6735.Ljava/lang/String;");
-				return JNIEnv.GetString (__v.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -235,7 +235,7 @@ namespace Com.Dorvivex.Team.Mtk
 		public  static  string C726763 {
 			get {
 				var __v = _members.StaticFields.GetObjectValue ("C72_6763.Ljava/lang/String;");
-				return JNIEnv.GetString (__v.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -252,7 +252,7 @@ namespace Com.Dorvivex.Team.Mtk
 		public  static  string C726765 {
 			get {
 				var __v = _members.StaticFields.GetObjectValue ("C72_6765.Ljava/lang/String;");
-				return JNIEnv.GetString (__v.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -269,7 +269,7 @@ namespace Com.Dorvivex.Team.Mtk
 		public  static  string C756765 {
 			get {
 				var __v = _members.StaticFields.GetObjectValue ("C75_6765.Ljava/lang/String;");
-				return JNIEnv.GetString (__v.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -293,7 +293,7 @@ namespace Com.Dorvivex.Team.Mtk
 		public  static  string C766735 {
 			get {
 				var __v = _members.StaticFields.GetObjectValue ("C76_6735.Ljava/lang/String;");
-				return JNIEnv.GetString (__v.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -310,7 +310,7 @@ namespace Com.Dorvivex.Team.Mtk
 		public  static  string C766765 {
 			get {
 				var __v = _members.StaticFields.GetObjectValue ("C76_6765.Ljava/lang/String;");
-				return JNIEnv.GetString (__v.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -327,7 +327,7 @@ namespace Com.Dorvivex.Team.Mtk
 		public  static  string H1006735 {
 			get {
 				var __v = _members.StaticFields.GetObjectValue ("H100_6735.Ljava/lang/String;");
-				return JNIEnv.GetString (__v.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);

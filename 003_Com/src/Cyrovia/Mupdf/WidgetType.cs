@@ -109,7 +109,7 @@ namespace Com.Cyrovia.Mupdf
         }
 
         [Register("values", "()[Lcom/cyrovia/mupdf/WidgetType;", "")]
-        public static WidgetType[] Values()
+        public static unsafe WidgetType[] Values()
         {
             const string id = "values.()[Lcom/cyrovia/mupdf/WidgetType;";
             JniObjectReference result = _members.StaticMethods.InvokeObjectMethod(id, null);

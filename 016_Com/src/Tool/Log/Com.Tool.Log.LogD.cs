@@ -53,7 +53,7 @@ namespace Com.Tool.Log
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tool.log']/class[@name='LogD']/constructor[@name='LogD' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public LogD ()
+		public unsafe LogD ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns early when a Java instance already backs this object, so no second Java

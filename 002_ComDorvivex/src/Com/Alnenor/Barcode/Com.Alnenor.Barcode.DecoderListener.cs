@@ -1,18 +1,8 @@
 using Android.Runtime;
 using Java.Lang;
-using Java.Lang.Reflect;
 using Java.Interop;
 using Java.IO;
-using Java.Net;
-using Java.Nio;
-using Java.Nio.Channels;
-using Java.Security;
-using Java.Security.Cert;
 using Java.Util;
-using Java.Util.Concurrent;
-using Java.Util.Jar;
-using Java.Util.Regex;
-using Javax.Security.Cert;
 
 namespace Com.Alnenor.Barcode {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.alnenor.barcode']/interface[@name='DecoderListener']"

@@ -103,12 +103,12 @@ namespace Com.Dorvivex.Team.Mtk.Barcode {
 				// Unlike the constants, this is read through JNI on every access, so it reflects
 				// changes made on the Java side. TransferLocalRef hands the local reference to
 				// GetString, which releases it.
-				return Android.Runtime.JNIEnv.GetString (_members.StaticFields.GetObjectValue ("unknown.Ljava/lang/String;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (_members.StaticFields.GetObjectValue ("unknown.Ljava/lang/String;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// The local reference from NewString is deleted in finally, so it is freed even if
 				// the field write throws. The Java field holds the string after the write.
-				IntPtr native_value = Android.Runtime.JNIEnv.NewString (value);
+				IntPtr native_value = global::Android.Runtime.JNIEnv.NewString (value);
 				try {
 					_members.StaticFields.SetValue ("unknown.Ljava/lang/String;", new JniObjectReference (native_value));
 				} finally {
@@ -172,7 +172,7 @@ namespace Com.Dorvivex.Team.Mtk.Barcode {
 					// The key is the method name plus its JNI signature. It must match the Java
 					// method exactly, or the lookup fails at run time.
 					JniObjectReference __ret = _members.StaticMethods.InvokeObjectMethod ("getCurrentHardwareManufactor.()Ljava/lang/String;", null);
-					return Android.Runtime.JNIEnv.GetString (__ret.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JNIEnv.GetString (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -183,7 +183,7 @@ namespace Com.Dorvivex.Team.Mtk.Barcode {
 			get {
 				try {
 					JniObjectReference __ret = _members.StaticMethods.InvokeObjectMethod ("getCurrentHardwareType.()Ljava/lang/String;", null);
-					return Android.Runtime.JNIEnv.GetString (__ret.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JNIEnv.GetString (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -194,7 +194,7 @@ namespace Com.Dorvivex.Team.Mtk.Barcode {
 			get {
 				try {
 					JniObjectReference __ret = _members.StaticMethods.InvokeObjectMethod ("getPlatform.()Ljava/lang/String;", null);
-					return Android.Runtime.JNIEnv.GetString (__ret.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JNIEnv.GetString (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -11,7 +11,6 @@ using Java.Interop;
 using Android.Content;
 using Android.OS;
 using Android.Views;
-using Android.Widget;
 
 
 using Com.Dorvivex.Team.Qcom.Deviceapi;

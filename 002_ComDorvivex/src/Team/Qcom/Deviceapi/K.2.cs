@@ -9,7 +9,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 	public partial class K : global::Java.Lang.Object, global::Com.Dorvivex.Deviceapi.Interfaces.IUHFProtocolParse {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.deviceapi']/class[@name='K']/method[@name='getKillSendData' and count(parameter)=5 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='java.lang.String']]"
-		[Android.Runtime.Register ("getKillSendData", "(Ljava/lang/String;IIILjava/lang/String;)[B", "GetGetKillSendData_Ljava_lang_String_IIILjava_lang_String_Handler")]
+		[global::Android.Runtime.Register ("getKillSendData", "(Ljava/lang/String;IIILjava/lang/String;)[B", "GetGetKillSendData_Ljava_lang_String_IIILjava_lang_String_Handler")]
 		public virtual unsafe byte[] GetKillSendData (string? p0, int p1, int p2, int p3, string? p4)
 		{
 			const string __id = "getKillSendData.(Ljava/lang/String;IIILjava/lang/String;)[B";
@@ -74,7 +74,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.deviceapi']/class[@name='K']/method[@name='getLockSendData' and count(parameter)=6 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='java.lang.String']]"
-		[Android.Runtime.Register ("getLockSendData", "(Ljava/lang/String;IIILjava/lang/String;Ljava/lang/String;)[B", "GetGetLockSendData_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_Handler")]
+		[global::Android.Runtime.Register ("getLockSendData", "(Ljava/lang/String;IIILjava/lang/String;Ljava/lang/String;)[B", "GetGetLockSendData_Ljava_lang_String_IIILjava_lang_String_Ljava_lang_String_Handler")]
 		public virtual unsafe byte[] GetLockSendData (string? p0, int p1, int p2, int p3, string? p4, string? p5)
 		{
 			const string __id = "getLockSendData.(Ljava/lang/String;IIILjava/lang/String;Ljava/lang/String;)[B";
@@ -122,7 +122,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.deviceapi']/class[@name='K']/method[@name='getPowerSendData' and count(parameter)=0]"
-		[Android.Runtime.Register ("getPowerSendData", "()[B", "GetGetPowerSendDataHandler")]
+		[global::Android.Runtime.Register ("getPowerSendData", "()[B", "GetGetPowerSendDataHandler")]
 		public virtual unsafe byte[] GetPowerSendData ()
 		{
 			const string __id = "getPowerSendData.()[B";
@@ -157,7 +157,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.deviceapi']/class[@name='K']/method[@name='getProtocolSendData' and count(parameter)=0]"
-		[Android.Runtime.Register ("getProtocolSendData", "()[B", "GetGetProtocolSendDataHandler")]
+		[global::Android.Runtime.Register ("getProtocolSendData", "()[B", "GetGetProtocolSendDataHandler")]
 		public virtual unsafe byte[] GetProtocolSendData ()
 		{
 			// The id must match the Register signature "()[B".
@@ -188,7 +188,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.deviceapi']/class[@name='K']/method[@name='getRFLinkSendData' and count(parameter)=0]"
-		[Android.Runtime.Register ("getRFLinkSendData", "()[B", "GetGetRFLinkSendDataHandler")]
+		[global::Android.Runtime.Register ("getRFLinkSendData", "()[B", "GetGetRFLinkSendDataHandler")]
 		public virtual unsafe byte[] GetRFLinkSendData ()
 		{
 			const string __id = "getRFLinkSendData.()[B";
@@ -222,7 +222,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.deviceapi']/class[@name='K']/method[@name='getReadSendData' and count(parameter)=8 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='int'] and parameter[7][@type='int'] and parameter[8][@type='int']]"
-		[Android.Runtime.Register ("getReadSendData", "(Ljava/lang/String;IIILjava/lang/String;III)[B", "GetGetReadSendData_Ljava_lang_String_IIILjava_lang_String_IIIHandler")]
+		[global::Android.Runtime.Register ("getReadSendData", "(Ljava/lang/String;IIILjava/lang/String;III)[B", "GetGetReadSendData_Ljava_lang_String_IIILjava_lang_String_IIIHandler")]
 		public virtual unsafe byte[] GetReadSendData (string? p0, int p1, int p2, int p3, string? p4, int p5, int p6, int p7)
 		{
 			const string __id = "getReadSendData.(Ljava/lang/String;IIILjava/lang/String;III)[B";
@@ -267,7 +267,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.deviceapi']/class[@name='K']/method[@name='getReadTagSendData' and count(parameter)=0]"
-		[Android.Runtime.Register ("getReadTagSendData", "()[B", "GetGetReadTagSendDataHandler")]
+		[global::Android.Runtime.Register ("getReadTagSendData", "()[B", "GetGetReadTagSendDataHandler")]
 		public virtual unsafe byte[] GetReadTagSendData ()
 		{
 			const string __id = "getReadTagSendData.()[B";
@@ -297,7 +297,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.deviceapi']/class[@name='K']/method[@name='getReaderAwaitSleepTimeSendData' and count(parameter)=0]"
-		[Android.Runtime.Register ("getReaderAwaitSleepTimeSendData", "()[B", "GetGetReaderAwaitSleepTimeSendDataHandler")]
+		[global::Android.Runtime.Register ("getReaderAwaitSleepTimeSendData", "()[B", "GetGetReaderAwaitSleepTimeSendDataHandler")]
 		public virtual unsafe byte[] GetReaderAwaitSleepTimeSendData ()
 		{
 			const string __id = "getReaderAwaitSleepTimeSendData.()[B";
@@ -327,7 +327,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.deviceapi']/class[@name='K']/method[@name='getSTM32VersionSendData' and count(parameter)=0]"
-		[Android.Runtime.Register ("getSTM32VersionSendData", "()[B", "GetGetSTM32VersionSendDataHandler")]
+		[global::Android.Runtime.Register ("getSTM32VersionSendData", "()[B", "GetGetSTM32VersionSendDataHandler")]
 		public virtual unsafe byte[] GetSTM32VersionSendData ()
 		{
 			const string __id = "getSTM32VersionSendData.()[B";
@@ -357,7 +357,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.deviceapi']/class[@name='K']/method[@name='getScanBarcodeSendData' and count(parameter)=0]"
-		[Android.Runtime.Register ("getScanBarcodeSendData", "()[B", "GetGetScanBarcodeSendDataHandler")]
+		[global::Android.Runtime.Register ("getScanBarcodeSendData", "()[B", "GetGetScanBarcodeSendDataHandler")]
 		public virtual unsafe byte[] GetScanBarcodeSendData ()
 		{
 			const string __id = "getScanBarcodeSendData.()[B";
@@ -387,7 +387,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.deviceapi']/class[@name='K']/method[@name='getStartInventoryTagSendData' and count(parameter)=0]"
-		[Android.Runtime.Register ("getStartInventoryTagSendData", "()[B", "GetGetStartInventoryTagSendDataHandler")]
+		[global::Android.Runtime.Register ("getStartInventoryTagSendData", "()[B", "GetGetStartInventoryTagSendDataHandler")]
 		public virtual unsafe byte[] GetStartInventoryTagSendData ()
 		{
 			const string __id = "getStartInventoryTagSendData.()[B";
@@ -417,7 +417,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.deviceapi']/class[@name='K']/method[@name='getStopInventorySendData' and count(parameter)=0]"
-		[Android.Runtime.Register ("getStopInventorySendData", "()[B", "GetGetStopInventorySendDataHandler")]
+		[global::Android.Runtime.Register ("getStopInventorySendData", "()[B", "GetGetStopInventorySendDataHandler")]
 		public virtual unsafe byte[] GetStopInventorySendData ()
 		{
 			const string __id = "getStopInventorySendData.()[B";
@@ -447,7 +447,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.deviceapi']/class[@name='K']/method[@name='getTagfocusSendData' and count(parameter)=0]"
-		[Android.Runtime.Register ("getTagfocusSendData", "()[B", "GetGetTagfocusSendDataHandler")]
+		[global::Android.Runtime.Register ("getTagfocusSendData", "()[B", "GetGetTagfocusSendDataHandler")]
 		public virtual unsafe byte[] GetTagfocusSendData ()
 		{
 			const string __id = "getTagfocusSendData.()[B";
@@ -477,7 +477,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.deviceapi']/class[@name='K']/method[@name='getTemperatureSendData' and count(parameter)=0]"
-		[Android.Runtime.Register ("getTemperatureSendData", "()[B", "GetGetTemperatureSendDataHandler")]
+		[global::Android.Runtime.Register ("getTemperatureSendData", "()[B", "GetGetTemperatureSendDataHandler")]
 		public virtual unsafe byte[] GetTemperatureSendData ()
 		{
 			const string __id = "getTemperatureSendData.()[B";
@@ -507,7 +507,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.deviceapi']/class[@name='K']/method[@name='getVersionSendData' and count(parameter)=0]"
-		[Android.Runtime.Register ("getVersionSendData", "()[B", "GetGetVersionSendDataHandler")]
+		[global::Android.Runtime.Register ("getVersionSendData", "()[B", "GetGetVersionSendDataHandler")]
 		public virtual unsafe byte[] GetVersionSendData ()
 		{
 			const string __id = "getVersionSendData.()[B";
@@ -541,7 +541,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.deviceapi']/class[@name='K']/method[@name='getWriteSendData' and count(parameter)=9 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='int'] and parameter[7][@type='int'] and parameter[8][@type='int'] and parameter[9][@type='java.lang.String']]"
-		[Android.Runtime.Register ("getWriteSendData", "(Ljava/lang/String;IIILjava/lang/String;IIILjava/lang/String;)[B", "GetGetWriteSendData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_Handler")]
+		[global::Android.Runtime.Register ("getWriteSendData", "(Ljava/lang/String;IIILjava/lang/String;IIILjava/lang/String;)[B", "GetGetWriteSendData_Ljava_lang_String_IIILjava_lang_String_IIILjava_lang_String_Handler")]
 		public virtual unsafe byte[] GetWriteSendData (string? p0, int p1, int p2, int p3, string? p4, int p5, int p6, int p7, string? p8)
 		{
 			const string __id = "getWriteSendData.(Ljava/lang/String;IIILjava/lang/String;IIILjava/lang/String;)[B";
@@ -590,7 +590,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.deviceapi']/class[@name='K']/method[@name='openLedSendData' and count(parameter)=0]"
-		[Android.Runtime.Register ("openLedSendData", "()[B", "GetOpenLedSendDataHandler")]
+		[global::Android.Runtime.Register ("openLedSendData", "()[B", "GetOpenLedSendDataHandler")]
 		public virtual unsafe byte[] OpenLedSendData ()
 		{
 			const string __id = "openLedSendData.()[B";
@@ -630,7 +630,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.deviceapi']/class[@name='K']/method[@name='parseBarcodeData' and count(parameter)=1 and parameter[1][@type='byte[]']]"
-		[Android.Runtime.Register ("parseBarcodeData", "([B)[B", "GetParseBarcodeData_arrayBHandler")]
+		[global::Android.Runtime.Register ("parseBarcodeData", "([B)[B", "GetParseBarcodeData_arrayBHandler")]
 		public virtual unsafe byte[] ParseBarcodeData (byte[]? p0)
 		{
 			// The id string must match the JNI signature in the Register attribute exactly, or the
@@ -689,7 +689,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.team.qcom.deviceapi']/class[@name='K']/method[@name='parseBatteryData' and count(parameter)=1 and parameter[1][@type='byte[]']]"
-		[Android.Runtime.Register ("parseBatteryData", "([B)I", "GetParseBatteryData_arrayBHandler")]
+		[global::Android.Runtime.Register ("parseBatteryData", "([B)I", "GetParseBatteryData_arrayBHandler")]
 		public virtual unsafe int ParseBatteryData (byte[]? p0)
 		{
 			const string __id = "parseBatteryData.([B)I";

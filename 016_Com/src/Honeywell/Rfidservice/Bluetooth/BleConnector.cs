@@ -6,7 +6,7 @@ namespace Com.Honeywell.Rfidservice.Bluetooth
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.honeywell.rfidservice.bluetooth']/class[@name='BleConnector']"
 	[global::Android.Runtime.Register ("com/honeywell/rfidservice/bluetooth/BleConnector", DoNotGenerateAcw=true)]
-	public partial class BleConnector : global::Com.Honeywell.Rfidservice.Bluetooth.Connector {
+	public partial class BleConnector : global::Com.Honeywell.Rfidservice.Connector {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.honeywell.rfidservice.bluetooth']/class[@name='BleConnector']/field[@name='CCCD']"
 		[global::Android.Runtime.Register ("CCCD")]
 		public static global::Java.Util.UUID Cccd {

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Honeywell.Rfidservice.Rfid {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.honeywell.rfidservice.rfid']/class[@name='Region']"
@@ -251,7 +252,7 @@ namespace Com.Honeywell.Rfidservice.Rfid {
 		internal Region (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.rfidservice.rfid']/class[@name='Region']/method[@name='getName' and count(parameter)=0]"
-		public string Name {
+		public unsafe string Name {
 			// This calls the Java getName() method, not Enum.name(), so do not assume it returns
 			// the string that ValueOf accepts.
 			[Register ("getName", "()Ljava/lang/String;", "")]

@@ -31,7 +31,7 @@ namespace Com.Tool.Api.Cls
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tool.api.cls']/class[@name='TimeControl']/constructor[@name='TimeControl' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public TimeControl ()
+		public unsafe TimeControl ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when a Java instance already backs this peer, as in LogD.

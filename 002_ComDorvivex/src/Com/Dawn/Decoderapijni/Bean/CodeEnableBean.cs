@@ -252,21 +252,18 @@ namespace Com.Dawn.Decoderapijni.Bean {
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Avoidable because CodeEnableBean would have to be a transient type, but it isn't.")]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			get { return _members; }
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Avoidable because CodeEnableBean would have to be a transient type, but it isn't.")]
 		protected override IntPtr ThresholdClass {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2055:UnrecognizedReflectionPattern", Justification = "Avoidable because CodeEnableBean would have to be a transient type, but it isn't.")]
 		protected override global::System.Type ThresholdType {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			get { return _members.ManagedPeerType; }
 		}

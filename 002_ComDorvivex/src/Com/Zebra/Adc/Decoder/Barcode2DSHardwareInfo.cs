@@ -153,7 +153,7 @@ namespace Com.Zebra.Adc.Decoder
         }
 
         [Register(".ctor", "()V", "")]
-        public Barcode2DSHardwareInfo()
+        public unsafe Barcode2DSHardwareInfo()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle that is already set means a Java-side construction already created this
@@ -168,7 +168,7 @@ namespace Com.Zebra.Adc.Decoder
             _members.InstanceMethods.FinishCreateInstance("()V", this, null);
         }
 
-        public static string CurrentHardwareManufactor
+        public static unsafe string CurrentHardwareManufactor
         {
             [Register("getCurrentHardwareManufactor", "()Ljava/lang/String;", "")]
             get
@@ -178,7 +178,7 @@ namespace Com.Zebra.Adc.Decoder
             }
         }
 
-        public static string CurrentHardwareType
+        public static unsafe string CurrentHardwareType
         {
             [Register("getCurrentHardwareType", "()Ljava/lang/String;", "")]
             get

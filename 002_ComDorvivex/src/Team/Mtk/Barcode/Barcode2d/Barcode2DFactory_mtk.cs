@@ -67,7 +67,7 @@ namespace Com.Dorvivex.Team.Mtk.Barcode.Barcode2d
         /// Every get makes a new Java call rather than returning a cached decoder. The wrapper
         /// takes over the returned local reference (TransferLocalRef).
         /// </summary>
-        public virtual Com.Dorvivex.Barcode.BarcodeDecoder BarcodeDecoder
+        public virtual unsafe Com.Dorvivex.Barcode.BarcodeDecoder BarcodeDecoder
         {
             [Register("getBarcodeDecoder", "()Lcom/dorvivex/barcode/BarcodeDecoder;", "GetGetBarcodeDecoderHandler")]
             get
@@ -81,7 +81,7 @@ namespace Com.Dorvivex.Team.Mtk.Barcode.Barcode2d
         /// Static Java call, so no instance is needed first. Each read re-fetches and re-wraps the
         /// singleton.
         /// </summary>
-        public static Barcode2DFactory_mtk Instance
+        public static unsafe Barcode2DFactory_mtk Instance
         {
             [Register("getInstance", "()Lcom/dorvivex/team/mtk/barcode/barcode2d/Barcode2DFactory_mtk;", "")]
             get

@@ -79,13 +79,13 @@ namespace Com.Dorvivex.Team.Mtk.Barcode.Barcode2d
         static void n_ActivateLicense_Landroid_content_Context_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
             var __this = Java.Lang.Object.GetObject<CoAsia2DSoftDecoder_mtk>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var p0 = Java.Lang.Object.GetObject<Android.Content.Context>(native_p0, JniHandleOwnership.DoNotTransfer);
+            var p0 = Java.Lang.Object.GetObject<global::Android.Content.Context>(native_p0, JniHandleOwnership.DoNotTransfer);
             var p1 = JNIEnv.GetString(native_p1, JniHandleOwnership.DoNotTransfer);
             __this.ActivateLicense(p0, p1);
         }
 
         [Register("activateLicense", "(Landroid/content/Context;Ljava/lang/String;)V", "GetActivateLicense_Landroid_content_Context_Ljava_lang_String_Handler")]
-        public virtual unsafe void ActivateLicense(Android.Content.Context p0, string p1)
+        public virtual unsafe void ActivateLicense(global::Android.Content.Context p0, string p1)
         {
             // The licence string becomes a local reference that must be deleted. The finally block
             // does that on every path.
@@ -125,7 +125,7 @@ namespace Com.Dorvivex.Team.Mtk.Barcode.Barcode2d
         /// Dispose.
         /// </summary>
         [Register("close", "()V", "GetCloseHandler")]
-        public override void Close()
+        public override unsafe void Close()
         {
             _members.InstanceMethods.InvokeVirtualVoidMethod("close.()V", this, null);
         }
@@ -140,7 +140,7 @@ namespace Com.Dorvivex.Team.Mtk.Barcode.Barcode2d
         static bool n_Open_Landroid_content_Context_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             var __this = Java.Lang.Object.GetObject<CoAsia2DSoftDecoder_mtk>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var p0 = Java.Lang.Object.GetObject<Android.Content.Context>(native_p0, JniHandleOwnership.DoNotTransfer);
+            var p0 = Java.Lang.Object.GetObject<global::Android.Content.Context>(native_p0, JniHandleOwnership.DoNotTransfer);
             return __this.Open(p0);
         }
 
@@ -149,7 +149,7 @@ namespace Com.Dorvivex.Team.Mtk.Barcode.Barcode2d
         /// reference.
         /// </summary>
         [Register("open", "(Landroid/content/Context;)Z", "GetOpen_Landroid_content_Context_Handler")]
-        public override unsafe bool Open(Android.Content.Context p0)
+        public override unsafe bool Open(global::Android.Content.Context p0)
         {
             try
             {
@@ -324,7 +324,7 @@ namespace Com.Dorvivex.Team.Mtk.Barcode.Barcode2d
         /// Returns Java's boolean result unchanged.
         /// </summary>
         [Register("startScan", "()Z", "GetStartScanHandler")]
-        public override bool StartScan()
+        public override unsafe bool StartScan()
         {
             return _members.InstanceMethods.InvokeVirtualBooleanMethod("startScan.()Z", this, null);
         }
@@ -346,7 +346,7 @@ namespace Com.Dorvivex.Team.Mtk.Barcode.Barcode2d
         /// Forwards to Java only. No managed scan state is kept that would need resetting.
         /// </summary>
         [Register("stopScan", "()V", "GetStopScanHandler")]
-        public override void StopScan()
+        public override unsafe void StopScan()
         {
             _members.InstanceMethods.InvokeVirtualVoidMethod("stopScan.()V", this, null);
         }

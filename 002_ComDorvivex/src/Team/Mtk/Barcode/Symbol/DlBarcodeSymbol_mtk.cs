@@ -56,7 +56,7 @@ namespace Com.Dorvivex.Team.Mtk.Barcode.Symbol
         /// Each read calls Java getInstance again and wraps the result. TransferLocalRef hands the
         /// returned local reference to the wrapper, so it is not deleted here.
         /// </summary>
-        public static DlBarcodeSymbol_mtk Instance
+        public static unsafe DlBarcodeSymbol_mtk Instance
         {
             [Register("getInstance", "()Lcom/dorvivex/team/mtk/barcode/symbol/DlBarcodeSymbol_mtk;", "")]
             get

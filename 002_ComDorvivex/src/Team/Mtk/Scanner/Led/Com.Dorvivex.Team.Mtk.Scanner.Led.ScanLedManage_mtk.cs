@@ -27,10 +27,10 @@ namespace Com.Dorvivex.Team.Mtk.Scanner.Led
         {
             get
             {
-                JniObjectReference field = _members.InstanceFields.GetObjectValue(TagField, this);
+                JniObjectReference @field = _members.InstanceFields.GetObjectValue(TagField, this);
                 // TransferLocalRef lets GetString release the field's local reference after
                 // copying the text.
-                return JNIEnv.GetString(field.Handle, JniHandleOwnership.TransferLocalRef);
+                return JNIEnv.GetString(@field.Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
@@ -79,7 +79,7 @@ namespace Com.Dorvivex.Team.Mtk.Scanner.Led
         {
         }
 
-        public static ScanLedManage_mtk Instance
+        public static unsafe ScanLedManage_mtk Instance
         {
             [Register("getInstance", "()Lcom/dorvivex/team/mtk/scanner/led/ScanLedManage_mtk;", "")]
             get
@@ -106,7 +106,7 @@ namespace Com.Dorvivex.Team.Mtk.Scanner.Led
             return JNIEnv.ToLocalJniHandle(self.ScanLed);
         }
 
-        public virtual ScanLed_mtk ScanLed
+        public virtual unsafe ScanLed_mtk ScanLed
         {
             [Register("getScanLed", "()Lcom/dorvivex/team/mtk/scanner/led/ScanLed_mtk;", "GetGetScanLedHandler")]
             get

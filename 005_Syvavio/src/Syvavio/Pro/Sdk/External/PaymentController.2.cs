@@ -27,7 +27,7 @@ namespace Syvavio.Pro.Sdk.External {
 			__this.ReversePayment (p0, p1, p2, p3, p4, p5, p6);
 		}
 
-		[global::Android.Runtime.Register ("reversePayment", "(Landroid/content/Context;Ljava/lang/String;Libox/pro/sdk/external/PaymentController$ReverseAction;Ljava/lang/Double;Libox/pro/sdk/external/PaymentController$Currency;Ljava/lang/String;Ljava/lang/String;)V", "GetReversePayment_Landroid_content_Context_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_Ljava_lang_Double_Libox_pro_sdk_external_PaymentController_Currency_Ljava_lang_String_Ljava_lang_String_Handler")]
+		[global::Android.Runtime.Register ("reversePayment", "(Landroid/content/Context;Ljava/lang/String;Lsyvavio/pro/sdk/external/PaymentController$ReverseAction;Ljava/lang/Double;Lsyvavio/pro/sdk/external/PaymentController$Currency;Ljava/lang/String;Ljava/lang/String;)V", "GetReversePayment_Landroid_content_Context_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_Ljava_lang_Double_Libox_pro_sdk_external_PaymentController_Currency_Ljava_lang_String_Ljava_lang_String_Handler")]
 		[Obsolete ("deprecated")]
 		public virtual unsafe void ReversePayment (global::Android.Content.Context p0, string p1, global::Syvavio.Pro.Sdk.External.PaymentController.ReverseAction p2, global::Java.Lang.Double p3, global::Syvavio.Pro.Sdk.External.PaymentController.Currency p4, string p5, string p6)
 		{
@@ -47,7 +47,7 @@ namespace Syvavio.Pro.Sdk.External {
 				__args [4] = new JniArgumentValue ((p4 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
 				__args [5] = new JniArgumentValue (native_p5);
 				__args [6] = new JniArgumentValue (native_p6);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("reversePayment.(Landroid/content/Context;Ljava/lang/String;Libox/pro/sdk/external/PaymentController$ReverseAction;Ljava/lang/Double;Libox/pro/sdk/external/PaymentController$Currency;Ljava/lang/String;Ljava/lang/String;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("reversePayment.(Landroid/content/Context;Ljava/lang/String;Lsyvavio/pro/sdk/external/PaymentController$ReverseAction;Ljava/lang/Double;Lsyvavio/pro/sdk/external/PaymentController$Currency;Ljava/lang/String;Ljava/lang/String;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 				JNIEnv.DeleteLocalRef (native_p5);
@@ -91,7 +91,7 @@ namespace Syvavio.Pro.Sdk.External {
 			__this.ReversePayment (p0, p1, p2, p3, p4, p5, p6, p7);
 		}
 
-		[global::Android.Runtime.Register ("reversePayment", "(Landroid/content/Context;Ljava/lang/String;Libox/pro/sdk/external/PaymentController$ReverseAction;Ljava/lang/Double;Libox/pro/sdk/external/PaymentController$Currency;Lorg/json/JSONObject;Ljava/lang/String;Ljava/lang/String;)V", "GetReversePayment_Landroid_content_Context_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_Ljava_lang_Double_Libox_pro_sdk_external_PaymentController_Currency_Lorg_json_JSONObject_Ljava_lang_String_Ljava_lang_String_Handler")]
+		[global::Android.Runtime.Register ("reversePayment", "(Landroid/content/Context;Ljava/lang/String;Lsyvavio/pro/sdk/external/PaymentController$ReverseAction;Ljava/lang/Double;Lsyvavio/pro/sdk/external/PaymentController$Currency;Lorg/json/JSONObject;Ljava/lang/String;Ljava/lang/String;)V", "GetReversePayment_Landroid_content_Context_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_Ljava_lang_Double_Libox_pro_sdk_external_PaymentController_Currency_Lorg_json_JSONObject_Ljava_lang_String_Ljava_lang_String_Handler")]
 		[Obsolete ("deprecated")]
 		public virtual unsafe void ReversePayment (global::Android.Content.Context p0, string p1, global::Syvavio.Pro.Sdk.External.PaymentController.ReverseAction p2, global::Java.Lang.Double p3, global::Syvavio.Pro.Sdk.External.PaymentController.Currency p4, global::Org.Json.JSONObject p5, string p6, string p7)
 		{
@@ -111,7 +111,7 @@ namespace Syvavio.Pro.Sdk.External {
 				// The JNI signature string must match the Java method exactly, with the parameters
 				// in this order. If one type or its position is changed in the descriptor alone,
 				// method lookup fails at run time rather than at build time.
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("reversePayment.(Landroid/content/Context;Ljava/lang/String;Libox/pro/sdk/external/PaymentController$ReverseAction;Ljava/lang/Double;Libox/pro/sdk/external/PaymentController$Currency;Lorg/json/JSONObject;Ljava/lang/String;Ljava/lang/String;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("reversePayment.(Landroid/content/Context;Ljava/lang/String;Lsyvavio/pro/sdk/external/PaymentController$ReverseAction;Ljava/lang/Double;Lsyvavio/pro/sdk/external/PaymentController$Currency;Lorg/json/JSONObject;Ljava/lang/String;Ljava/lang/String;)V", this, __args);
 			} finally {
 				// Local references made by NewString are freed in finally so they are released
 				// even when the Java call throws. Repeated calls would otherwise use up the local
@@ -347,7 +347,7 @@ namespace Syvavio.Pro.Sdk.External {
 			__this.SetPaymentControllerListener (p0);
 		}
 
-		[global::Android.Runtime.Register ("setPaymentControllerListener", "(Libox/pro/sdk/external/PaymentControllerListener;)V", "GetSetPaymentControllerListener_Libox_pro_sdk_external_PaymentControllerListener_Handler")]
+		[global::Android.Runtime.Register ("setPaymentControllerListener", "(Lsyvavio/pro/sdk/external/PaymentControllerListener;)V", "GetSetPaymentControllerListener_Libox_pro_sdk_external_PaymentControllerListener_Handler")]
 		public virtual unsafe void SetPaymentControllerListener (global::Syvavio.Pro.Sdk.External.IPaymentControllerListener p0)
 		{
 			try {
@@ -356,7 +356,7 @@ namespace Syvavio.Pro.Sdk.External {
 				// plain managed class that implements the interface without deriving from
 				// Java.Lang.Object fails this cast.
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("setPaymentControllerListener.(Libox/pro/sdk/external/PaymentControllerListener;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setPaymentControllerListener.(Lsyvavio/pro/sdk/external/PaymentControllerListener;)V", this, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -382,7 +382,7 @@ namespace Syvavio.Pro.Sdk.External {
 			__this.SetReaderType (p0, p1, p2);
 		}
 
-		[global::Android.Runtime.Register ("setReaderType", "(Landroid/content/Context;Libox/pro/sdk/external/PaymentController$ReaderType;Ljava/lang/String;)V", "GetSetReaderType_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_ReaderType_Ljava_lang_String_Handler")]
+		[global::Android.Runtime.Register ("setReaderType", "(Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentController$ReaderType;Ljava/lang/String;)V", "GetSetReaderType_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_ReaderType_Ljava_lang_String_Handler")]
 		public virtual unsafe void SetReaderType (global::Android.Content.Context p0, global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType p1, string p2)
 		{
 			// Only the string argument needs a new local reference. The context and the reader
@@ -393,7 +393,7 @@ namespace Syvavio.Pro.Sdk.External {
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				__args [2] = new JniArgumentValue (native_p2);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("setReaderType.(Landroid/content/Context;Libox/pro/sdk/external/PaymentController$ReaderType;Ljava/lang/String;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setReaderType.(Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentController$ReaderType;Ljava/lang/String;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p2);
 				GC.KeepAlive (p0);
@@ -421,7 +421,7 @@ namespace Syvavio.Pro.Sdk.External {
 			__this.SetReaderType (p0, p1, p2, p3);
 		}
 
-		[global::Android.Runtime.Register ("setReaderType", "(Landroid/content/Context;Libox/pro/sdk/external/PaymentController$ReaderType;Ljava/lang/String;Ljava/lang/String;)V", "GetSetReaderType_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_ReaderType_Ljava_lang_String_Ljava_lang_String_Handler")]
+		[global::Android.Runtime.Register ("setReaderType", "(Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentController$ReaderType;Ljava/lang/String;Ljava/lang/String;)V", "GetSetReaderType_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_ReaderType_Ljava_lang_String_Ljava_lang_String_Handler")]
 		public virtual unsafe void SetReaderType (global::Android.Content.Context p0, global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType p1, string p2, string p3)
 		{
 			// Both strings are converted before the try block. The finally block releases both,
@@ -434,7 +434,7 @@ namespace Syvavio.Pro.Sdk.External {
 				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				__args [2] = new JniArgumentValue (native_p2);
 				__args [3] = new JniArgumentValue (native_p3);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("setReaderType.(Landroid/content/Context;Libox/pro/sdk/external/PaymentController$ReaderType;Ljava/lang/String;Ljava/lang/String;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setReaderType.(Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentController$ReaderType;Ljava/lang/String;Ljava/lang/String;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p2);
 				JNIEnv.DeleteLocalRef (native_p3);
@@ -447,7 +447,7 @@ namespace Syvavio.Pro.Sdk.External {
 		/// A static method cannot be overridden from managed code, so no connector is registered.
 		/// The empty handler name means Java never calls back into managed code for this method.
 		/// </summary>
-		[global::Android.Runtime.Register ("setRequestType", "(Libox/pro/sdk/external/PaymentController$RequestType;)V", "")]
+		[global::Android.Runtime.Register ("setRequestType", "(Lsyvavio/pro/sdk/external/PaymentController$RequestType;)V", "")]
 		public static unsafe void SetRequestType (global::Syvavio.Pro.Sdk.External.PaymentController.RequestType p0)
 		{
 			try {
@@ -455,7 +455,7 @@ namespace Syvavio.Pro.Sdk.External {
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				// A static call goes through StaticMethods with no instance handle. The setting
 				// therefore applies at class level rather than to one controller.
-				_members.StaticMethods.InvokeVoidMethod ("setRequestType.(Libox/pro/sdk/external/PaymentController$RequestType;)V", __args);
+				_members.StaticMethods.InvokeVoidMethod ("setRequestType.(Lsyvavio/pro/sdk/external/PaymentController$RequestType;)V", __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -480,6 +480,13 @@ namespace Syvavio.Pro.Sdk.External {
 		static IntPtr n_Settlement (IntPtr jnienv, IntPtr native__this)
 		{
 			return JNIEnv.ToLocalJniHandle ((global::Android.Runtime.IJavaObject) global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Settlement ());
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='settlement' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("settlement", "()Lsyvavio/pro/sdk/external/entities/APIResult;", "GetSettlementHandler")]
+		public virtual unsafe global::Syvavio.Pro.Sdk.External.Entities.APIResult Settlement ()
+		{
+			return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIResult> (_members.InstanceMethods.InvokeVirtualObjectMethod ("settlement.()Lsyvavio/pro/sdk/external/entities/APIResult;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

@@ -24,7 +24,7 @@ namespace Syvavio.Pro.Sdk.External {
                 // Each access reads the Java enum constant afresh; nothing is cached on the
                 // managed side.
                 get {
-                    const string __id = "AED.Libox/pro/sdk/external/PaymentController$Currency;";
+                    const string __id = "AED.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
                     // TransferLocalRef hands the JNI local reference to GetObject, which takes
                     // ownership of it and returns the managed peer for that Java enum constant.
                     return Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency>(_members.StaticFields.GetObjectValue(__id).Handle, JniHandleOwnership.TransferLocalRef);
@@ -37,7 +37,7 @@ namespace Syvavio.Pro.Sdk.External {
             [Register("AFN")]
             public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Afn {
                 get {
-                    const string __id = "AFN.Libox/pro/sdk/external/PaymentController$Currency;";
+                    const string __id = "AFN.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
                     // Same lookup as Aed; only the field name differs.
                     return Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency>(_members.StaticFields.GetObjectValue(__id).Handle, JniHandleOwnership.TransferLocalRef);
                 }
@@ -49,7 +49,7 @@ namespace Syvavio.Pro.Sdk.External {
             [Register("ALL")]
             public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency All {
                 get {
-                    const string __id = "ALL.Libox/pro/sdk/external/PaymentController$Currency;";
+                    const string __id = "ALL.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
                     // Same lookup as Aed; only the field name differs.
                     return Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency>(_members.StaticFields.GetObjectValue(__id).Handle, JniHandleOwnership.TransferLocalRef);
                 }
@@ -62,6 +62,23 @@ namespace Syvavio.Pro.Sdk.External {
         /// registers one Java listener, and each event only adds or removes its own delegate on
         /// that object.
         /// </summary>
+        public event EventHandler<AutoConfigFinishedEventArgs> AutoConfigFinished {
+            add {
+                EventHelper.AddEventHandler<IPaymentControllerListener, IPaymentControllerListenerImplementor>(
+                    ref weak_implementor_SetPaymentControllerListener,
+                    __CreateIPaymentControllerListenerImplementor,
+                    SetPaymentControllerListener,
+                    __h => __h.OnAutoConfigFinishedHandler += value);
+            }
+            remove {
+                EventHelper.RemoveEventHandler<IPaymentControllerListener, IPaymentControllerListenerImplementor>(
+                    ref weak_implementor_SetPaymentControllerListener,
+                    IPaymentControllerListenerImplementor.__IsEmpty,
+                    __v => SetPaymentControllerListener(null),
+                    __h => __h.OnAutoConfigFinishedHandler -= value);
+            }
+        }
+
         public event EventHandler<AutoConfigUpdateEventArgs> AutoConfigUpdate {
             add {
                 // The first subscription to any of these events builds the implementor through

@@ -33,7 +33,7 @@ namespace Syvavio.Pro.Sdk.External {
 					// DoNotTransfer, one local reference would be left behind on every read, and
 					// reading these properties in a loop on one thread could fill that thread's
 					// local reference table.
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("AMD.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("AMD.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
@@ -47,7 +47,7 @@ namespace Syvavio.Pro.Sdk.External {
 			[global::Android.Runtime.Register ("ANG")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Ang {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("ANG.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("ANG.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
@@ -57,7 +57,7 @@ namespace Syvavio.Pro.Sdk.External {
 					// A zero handle makes GetObject return null rather than throw. A null from one
 					// of these properties would therefore mean the Java field itself held null
 					// when it was read, while a name or signature mismatch throws instead.
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("AOA.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("AOA.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
@@ -67,7 +67,7 @@ namespace Syvavio.Pro.Sdk.External {
 					// Disposing a value read here releases only the managed wrapper's reference.
 					// The Java class still holds the constant in its static field, and a later
 					// read of the property returns a usable value again.
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("ARS.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("ARS.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
@@ -78,77 +78,77 @@ namespace Syvavio.Pro.Sdk.External {
 					// class declared in this file. Renaming or moving the C# types leaves it
 					// unchanged. It changes only if the Java class itself is renamed or moved, and
 					// then it must change identically in every currency getter.
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("AUD.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("AUD.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("AWG")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Awg {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("AWG.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("AWG.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("AZN")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Azn {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("AZN.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("AZN.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("BAM")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Bam {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BAM.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BAM.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("BBD")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Bbd {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BBD.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BBD.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("BDT")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Bdt {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BDT.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BDT.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("BGN")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Bgn {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BGN.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BGN.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("BHD")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Bhd {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BHD.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BHD.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("BIF")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Bif {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BIF.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BIF.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("BMD")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Bmd {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BMD.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BMD.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("BND")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Bnd {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BND.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BND.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
@@ -160,49 +160,49 @@ namespace Syvavio.Pro.Sdk.External {
 			[global::Android.Runtime.Register ("BOB")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Bob {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BOB.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BOB.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("BRL")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Brl {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BRL.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BRL.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("BSD")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Bsd {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BSD.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BSD.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("BTN")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Btn {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BTN.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BTN.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("BWP")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Bwp {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BWP.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BWP.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("BYR")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Byr {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BYR.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BYR.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("BZD")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Bzd {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BZD.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("BZD.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
@@ -214,119 +214,119 @@ namespace Syvavio.Pro.Sdk.External {
 			[global::Android.Runtime.Register ("CAD")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Cad {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("CAD.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("CAD.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("CDF")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Cdf {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("CDF.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("CDF.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("CHF")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Chf {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("CHF.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("CHF.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("CLP")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Clp {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("CLP.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("CLP.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("CNY")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Cny {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("CNY.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("CNY.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("COP")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Cop {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("COP.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("COP.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("CRC")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Crc {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("CRC.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("CRC.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("CUP")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Cup {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("CUP.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("CUP.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("CVE")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Cve {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("CVE.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("CVE.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("CZK")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Czk {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("CZK.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("CZK.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("DJF")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Djf {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("DJF.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("DJF.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("DKK")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Dkk {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("DKK.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("DKK.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("DOP")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Dop {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("DOP.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("DOP.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("DZD")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Dzd {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("DZD.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("DZD.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("EGP")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Egp {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("EGP.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("EGP.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("ERN")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Ern {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("ERN.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("ERN.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("ETB")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Etb {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("ETB.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("ETB.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
@@ -338,21 +338,21 @@ namespace Syvavio.Pro.Sdk.External {
 					// semicolon mark an object type, the slashes separate package parts, and the $
 					// joins the nested class Currency to its outer class PaymentController, which
 					// is how Java names a nested class.
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("EUR.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("EUR.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("FJD")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Fjd {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("FJD.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("FJD.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("FKP")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Fkp {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("FKP.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("FKP.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
@@ -362,301 +362,301 @@ namespace Syvavio.Pro.Sdk.External {
 					// JNI names are case-sensitive and the signature must be complete. Writing
 					// "Gbp." instead of "GBP.", or dropping the trailing semicolon, makes the
 					// lookup fail at run time in the same way as a wrong code.
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("GBP.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("GBP.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("GEL")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Gel {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("GEL.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("GEL.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("GHC")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Ghc {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("GHC.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("GHC.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("GIP")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Gip {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("GIP.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("GIP.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("GMD")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Gmd {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("GMD.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("GMD.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("GNF")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Gnf {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("GNF.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("GNF.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("GTQ")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Gtq {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("GTQ.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("GTQ.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("GYD")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Gyd {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("GYD.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("GYD.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("HKD")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Hkd {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("HKD.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("HKD.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("HNL")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Hnl {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("HNL.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("HNL.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("HRK")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Hrk {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("HRK.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("HRK.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("HTG")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Htg {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("HTG.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("HTG.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("HUF")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Huf {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("HUF.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("HUF.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("IDH")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Idh {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("IDH.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("IDH.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("IDR")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Idr {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("IDR.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("IDR.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("ILS")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Ils {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("ILS.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("ILS.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("INR")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Inr {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("INR.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("INR.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("IQD")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Iqd {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("IQD.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("IQD.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("IRR")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Irr {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("IRR.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("IRR.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("ISK")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Isk {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("ISK.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("ISK.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("JMD")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Jmd {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("JMD.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("JMD.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("JOD")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Jod {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("JOD.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("JOD.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("JPY")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Jpy {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("JPY.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("JPY.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("KES")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Kes {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("KES.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("KES.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("KGS")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Kgs {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("KGS.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("KGS.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("KHR")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Khr {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("KHR.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("KHR.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("KMF")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Kmf {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("KMF.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("KMF.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("KPW")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Kpw {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("KPW.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("KPW.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("KRW")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Krw {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("KRW.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("KRW.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("KWD")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Kwd {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("KWD.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("KWD.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("KYD")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Kyd {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("KYD.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("KYD.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("KZT")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Kzt {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("KZT.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("KZT.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("LAK")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Lak {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("LAK.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("LAK.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("LBP")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Lbp {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("LBP.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("LBP.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("LKR")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Lkr {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("LKR.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("LKR.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("LRD")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Lrd {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("LRD.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("LRD.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("LSL")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Lsl {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("LSL.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("LSL.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("LTL")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Ltl {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("LTL.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("LTL.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("LVL")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Lvl {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("LVL.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("LVL.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("LYD")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Lyd {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("LYD.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("LYD.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("MAD")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Mad {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("MAD.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("MAD.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("MDL")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Mdl {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("MDL.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("MDL.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
 			[global::Android.Runtime.Register ("MGA")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Mga {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("MGA.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("MGA.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
@@ -670,7 +670,7 @@ namespace Syvavio.Pro.Sdk.External {
 			[global::Android.Runtime.Register ("MKD")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Mkd {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("MKD.Libox/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (_members.StaticFields.GetObjectValue ("MKD.Lsyvavio/pro/sdk/external/PaymentController$Currency;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 		}

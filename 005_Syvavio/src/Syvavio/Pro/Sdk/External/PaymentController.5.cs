@@ -68,7 +68,7 @@ namespace Syvavio.Pro.Sdk.External {
 				// is zero and the getter returns null. Nothing here promises that two reads give
 				// the same managed object, so compare with Equals or Code rather than ==.
 				get {
-					const string __id = "MMK.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "MMK.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -80,7 +80,7 @@ namespace Syvavio.Pro.Sdk.External {
 				// The Register name MNT has to match the Java constant exactly. Renaming the C#
 				// property is harmless, but changing that string breaks the binding.
 				get {
-					const string __id = "MNT.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "MNT.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -91,7 +91,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Mop {
 				// This makes a fresh JNI field read on every access, like the other constants.
 				get {
-					const string __id = "MOP.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "MOP.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -102,7 +102,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Mro {
 				// The returned wrapper owns its reference. The caller never deletes a handle here.
 				get {
-					const string __id = "MRO.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "MRO.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -114,7 +114,7 @@ namespace Syvavio.Pro.Sdk.External {
 				// Same pattern as Mmk. The Register string, not the property name, ties this to
 				// the Java field.
 				get {
-					const string __id = "MUR.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "MUR.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -126,7 +126,7 @@ namespace Syvavio.Pro.Sdk.External {
 				// Each call crosses into Java, so read it once and keep the result where it is
 				// used often.
 				get {
-					const string __id = "MVR.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "MVR.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -137,7 +137,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Mwk {
 				// The result is null only if the Java static field itself is null.
 				get {
-					const string __id = "MWK.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "MWK.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -148,7 +148,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Mxn {
 				// The Register value MXN must stay identical to the Java constant name.
 				get {
-					const string __id = "MXN.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "MXN.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -159,7 +159,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Mxv {
 				// This reads the Java field on every access. There is no managed cache.
 				get {
-					const string __id = "MXV.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "MXV.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -170,7 +170,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Myr {
 				// The local reference from the field read passes to the wrapper and is not leaked.
 				get {
-					const string __id = "MYR.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "MYR.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -181,7 +181,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Mzn {
 				// The property name can change freely; the Register string MZN cannot.
 				get {
-					const string __id = "MZN.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "MZN.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -192,7 +192,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Nad {
 				// The same static-field read as the others, with one JNI round trip per access.
 				get {
-					const string __id = "NAD.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "NAD.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -203,7 +203,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Ngn {
 				// Compare the result by Code or Equals, not by reference.
 				get {
-					const string __id = "NGN.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "NGN.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -214,7 +214,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Nio {
 				// The Register name must match the Java enum constant, including case.
 				get {
-					const string __id = "NIO.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "NIO.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -225,7 +225,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Nok {
 				// A fresh read every time, so store the value if it is used in a loop.
 				get {
-					const string __id = "NOK.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "NOK.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -236,7 +236,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Npr {
 				// TransferLocalRef hands the field's local reference to the returned wrapper.
 				get {
-					const string __id = "NPR.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "NPR.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -247,7 +247,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Nzd {
 				// Renaming this property does not affect Java. Changing the Register string does.
 				get {
-					const string __id = "NZD.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "NZD.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -258,7 +258,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Omr {
 				// This goes through _members, so it depends on the class binding above.
 				get {
-					const string __id = "OMR.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "OMR.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -269,7 +269,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Pab {
 				// Same pattern. It yields null only if the Java field is null.
 				get {
-					const string __id = "PAB.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "PAB.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -280,7 +280,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Pen {
 				// Each access costs one JNI static-field read.
 				get {
-					const string __id = "PEN.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "PEN.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -291,7 +291,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Pgk {
 				// The Register string PGK must equal the Java constant name.
 				get {
-					const string __id = "PGK.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "PGK.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -302,7 +302,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Php {
 				// Compare by Code or Equals rather than ==.
 				get {
-					const string __id = "PHP.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "PHP.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -313,7 +313,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Pkr {
 				// The returned wrapper owns and releases its own reference.
 				get {
-					const string __id = "PKR.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "PKR.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -324,7 +324,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Pln {
 				// There is no caching, so a repeated read crosses JNI again.
 				get {
-					const string __id = "PLN.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "PLN.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -335,7 +335,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Pyg {
 				// The Java constant is looked up by the Register name, not by the property name.
 				get {
-					const string __id = "PYG.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "PYG.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -346,7 +346,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Qar {
 				// The field's local reference is transferred, not copied and leaked.
 				get {
-					const string __id = "QAR.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "QAR.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -357,7 +357,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Ron {
 				// Same pattern as the other constants. Keep the Register string in step with Java.
 				get {
-					const string __id = "RON.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "RON.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -368,7 +368,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Rub {
 				// One JNI round trip per access. Hold on to the result in tight loops.
 				get {
-					const string __id = "RUB.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "RUB.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -379,7 +379,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Rwf {
 				// Null is returned only when the Java static field is null.
 				get {
-					const string __id = "RWF.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "RWF.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -390,7 +390,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Sar {
 				// Compare the result by Code or Equals, not by reference.
 				get {
-					const string __id = "SAR.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "SAR.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -401,7 +401,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Sbd {
 				// The Register value must match the Java name exactly.
 				get {
-					const string __id = "SBD.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "SBD.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -412,7 +412,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Scr {
 				// This reads the Java field on each call and keeps no managed copy.
 				get {
-					const string __id = "SCR.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "SCR.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -423,7 +423,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Sek {
 				// TransferLocalRef makes the wrapper responsible for the local reference.
 				get {
-					const string __id = "SEK.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "SEK.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -434,7 +434,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Sgd {
 				// The property name is cosmetic. The Register string SGD carries the binding.
 				get {
-					const string __id = "SGD.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "SGD.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -445,7 +445,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Shp {
 				// Same pattern. Each read is independent of earlier reads.
 				get {
-					const string __id = "SHP.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "SHP.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -456,7 +456,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Sll {
 				// This depends on _members resolving the Currency class first.
 				get {
-					const string __id = "SLL.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "SLL.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -467,7 +467,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Sos {
 				// Compare by Code rather than by managed identity.
 				get {
-					const string __id = "SOS.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "SOS.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -478,7 +478,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Srd {
 				// The Register name must stay identical to the Java constant.
 				get {
-					const string __id = "SRD.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "SRD.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -489,7 +489,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Std {
 				// A fresh JNI read on every access.
 				get {
-					const string __id = "STD.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "STD.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -500,7 +500,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Svc {
 				// The wrapper owns and frees the field's local reference.
 				get {
-					const string __id = "SVC.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "SVC.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -511,7 +511,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Syp {
 				// Null only if the Java field is null.
 				get {
-					const string __id = "SYP.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "SYP.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -522,7 +522,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Thb {
 				// Renaming the property is safe. Editing the Register string is not.
 				get {
-					const string __id = "THB.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "THB.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -533,7 +533,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Tjs {
 				// Cache the value where it is read often, because each call crosses JNI.
 				get {
-					const string __id = "TJS.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "TJS.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -544,7 +544,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Tmt {
 				// Compare by Code or Equals, not ==.
 				get {
-					const string __id = "TMT.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "TMT.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -555,7 +555,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Tnd {
 				// The Register value TND must match Java exactly, including case.
 				get {
-					const string __id = "TND.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "TND.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -566,7 +566,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Top {
 				// The same static-field read pattern as the others.
 				get {
-					const string __id = "TOP.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "TOP.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -578,7 +578,7 @@ namespace Syvavio.Pro.Sdk.External {
 				// The C# name Try is only the property name. The Java constant is the Register
 				// string TRY.
 				get {
-					const string __id = "TRY.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "TRY.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -589,7 +589,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Ttd {
 				// The local reference passes to the returned wrapper.
 				get {
-					const string __id = "TTD.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "TTD.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -600,7 +600,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Twd {
 				// This reads the Java field anew each time.
 				get {
-					const string __id = "TWD.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "TWD.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -611,7 +611,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Tzs {
 				// Null is possible only if the Java field holds null.
 				get {
-					const string __id = "TZS.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "TZS.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -622,7 +622,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Uah {
 				// Keep the Register string in step with the Java constant.
 				get {
-					const string __id = "UAH.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "UAH.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -633,7 +633,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Ugx {
 				// One JNI round trip per access.
 				get {
-					const string __id = "UGX.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "UGX.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -644,7 +644,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Usd {
 				// Compare by Code or Equals rather than by reference.
 				get {
-					const string __id = "USD.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "USD.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -655,7 +655,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Uyu {
 				// The Register name, not the property name, selects the Java field.
 				get {
-					const string __id = "UYU.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "UYU.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -666,7 +666,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Uzs {
 				// The wrapper takes ownership of the returned local reference.
 				get {
-					const string __id = "UZS.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "UZS.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -677,7 +677,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Vnd {
 				// There is no managed caching, so store the result for repeated use.
 				get {
-					const string __id = "VND.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "VND.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -688,7 +688,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Vuv {
 				// Same pattern. It depends on the Currency class binding in _members.
 				get {
-					const string __id = "VUV.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "VUV.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -699,7 +699,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Wst {
 				// The Register value must match the Java constant exactly.
 				get {
-					const string __id = "WST.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "WST.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -710,7 +710,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Xaf {
 				// This reads the Java field on each access.
 				get {
-					const string __id = "XAF.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "XAF.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -721,7 +721,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Xcd {
 				// Compare by Code, not by managed identity.
 				get {
-					const string __id = "XCD.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "XCD.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -732,7 +732,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Xof {
 				// TransferLocalRef hands the field reference to the wrapper.
 				get {
-					const string __id = "XOF.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "XOF.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -743,7 +743,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Xpf {
 				// The property name can change. The Register string XPF cannot.
 				get {
-					const string __id = "XPF.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "XPF.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -754,7 +754,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Yer {
 				// Null only if the Java static field is null.
 				get {
-					const string __id = "YER.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "YER.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -765,7 +765,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency Zmk {
 				// One JNI field read per call, with no cache.
 				get {
-					const string __id = "ZMK.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "ZMK.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -777,7 +777,7 @@ namespace Syvavio.Pro.Sdk.External {
 				// The last constant in this list. Same rules as the others for the Register string
 				// and the returned reference.
 				get {
-					const string __id = "ZWD.Libox/pro/sdk/external/PaymentController$Currency;";
+					const string __id = "ZWD.Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -817,10 +817,10 @@ namespace Syvavio.Pro.Sdk.External {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.Currency']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$Currency;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$Currency;", "")]
 			public static unsafe global::Syvavio.Pro.Sdk.External.PaymentController.Currency ValueOf (string p0)
 			{
-				const string __id = "valueOf.(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$Currency;";
+				const string __id = "valueOf.(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 				// p0 is matched against the Java constant names, case-sensitive, so "USD" works
 				// and "Usd" does not. A null or unknown name makes the Java valueOf throw, and
 				// that exception surfaces in managed code.
@@ -844,12 +844,12 @@ namespace Syvavio.Pro.Sdk.External {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.Currency']/method[@name='values' and count(parameter)=0]"
-			[Register ("values", "()[Libox/pro/sdk/external/PaymentController$Currency;", "")]
+			[Register ("values", "()[Lsyvavio/pro/sdk/external/PaymentController$Currency;", "")]
 			public static unsafe global::Syvavio.Pro.Sdk.External.PaymentController.Currency[] Values ()
 			{
 				// Values returns the constants in Java declaration order, which need not match the
 				// order of the properties above.
-				const string __id = "values.()[Libox/pro/sdk/external/PaymentController$Currency;";
+				const string __id = "values.()[Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 				try {
 					// JNIEnv.GetArray copies the Java array into a new managed array, and
 					// TransferLocalRef releases the Java array reference. Each call yields a fresh
@@ -873,7 +873,7 @@ namespace Syvavio.Pro.Sdk.External {
 				// access and hands its local reference to the wrapper. A null field gives null.
 				// Compare errors with Equals rather than ==.
 				get {
-					const string __id = "CONNECTION_ERROR.Libox/pro/sdk/external/PaymentController$PaymentError;";
+					const string __id = "CONNECTION_ERROR.Lsyvavio/pro/sdk/external/PaymentController$PaymentError;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -885,7 +885,7 @@ namespace Syvavio.Pro.Sdk.External {
 				// The Register string EMV_CANCEL must match the Java constant exactly. The
 				// property name EmvCancel is managed-only.
 				get {
-					const string __id = "EMV_CANCEL.Libox/pro/sdk/external/PaymentController$PaymentError;";
+					const string __id = "EMV_CANCEL.Lsyvavio/pro/sdk/external/PaymentController$PaymentError;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -897,7 +897,7 @@ namespace Syvavio.Pro.Sdk.External {
 				// Same pattern as ConnectionError, with one JNI field read per access and no
 				// cache.
 				get {
-					const string __id = "EMV_CARD_BLOCKED.Libox/pro/sdk/external/PaymentController$PaymentError;";
+					const string __id = "EMV_CARD_BLOCKED.Lsyvavio/pro/sdk/external/PaymentController$PaymentError;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -908,7 +908,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvCardError {
 				// The returned wrapper owns and releases the field's local reference.
 				get {
-					const string __id = "EMV_CARD_ERROR.Libox/pro/sdk/external/PaymentController$PaymentError;";
+					const string __id = "EMV_CARD_ERROR.Lsyvavio/pro/sdk/external/PaymentController$PaymentError;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -919,7 +919,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvCardNotSupported {
 				// The Register name selects the Java field. Renaming the property does not.
 				get {
-					const string __id = "EMV_CARD_NOT_SUPPORTED.Libox/pro/sdk/external/PaymentController$PaymentError;";
+					const string __id = "EMV_CARD_NOT_SUPPORTED.Lsyvavio/pro/sdk/external/PaymentController$PaymentError;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -930,7 +930,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvDeclined {
 				// Compare by Equals, not by reference, since each read builds the result anew.
 				get {
-					const string __id = "EMV_DECLINED.Libox/pro/sdk/external/PaymentController$PaymentError;";
+					const string __id = "EMV_DECLINED.Lsyvavio/pro/sdk/external/PaymentController$PaymentError;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -941,7 +941,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvDeviceError {
 				// Same static-field read pattern. It is null only if the Java field is null.
 				get {
-					const string __id = "EMV_DEVICE_ERROR.Libox/pro/sdk/external/PaymentController$PaymentError;";
+					const string __id = "EMV_DEVICE_ERROR.Lsyvavio/pro/sdk/external/PaymentController$PaymentError;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -952,7 +952,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvError {
 				// Keep the Register string identical to the Java constant, including case.
 				get {
-					const string __id = "EMV_ERROR.Libox/pro/sdk/external/PaymentController$PaymentError;";
+					const string __id = "EMV_ERROR.Lsyvavio/pro/sdk/external/PaymentController$PaymentError;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}
@@ -964,7 +964,7 @@ namespace Syvavio.Pro.Sdk.External {
 				// This reads the Java field on each call. Store the value if it is checked
 				// repeatedly.
 				get {
-					const string __id = "EMV_NOT_ALLOWED.Libox/pro/sdk/external/PaymentController$PaymentError;";
+					const string __id = "EMV_NOT_ALLOWED.Lsyvavio/pro/sdk/external/PaymentController$PaymentError;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 				}

@@ -99,7 +99,7 @@ namespace Syvavio.Pro.Sdk.External
                 // The key is the Java field name, a dot, then the field's type descriptor. The
                 // field name must match the Register name on the property exactly, or the lookup
                 // fails at run time rather than at compile time.
-                JniObjectReference reference = _members.StaticFields.GetObjectValue(name + ".Libox/pro/sdk/external/PaymentController$PaymentError;");
+                JniObjectReference reference = _members.StaticFields.GetObjectValue(name + ".Lsyvavio/pro/sdk/external/PaymentController$PaymentError;");
                 // TransferLocalRef hands the local reference from the field read over to the
                 // wrapper lookup, which releases it, so nothing needs deleting here.
                 return GetObject<PaymentError>(reference.Handle, JniHandleOwnership.TransferLocalRef);
@@ -149,7 +149,7 @@ namespace Syvavio.Pro.Sdk.External
             {
             }
 
-            [Register("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$PaymentError;", "")]
+            [Register("valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$PaymentError;", "")]
             public static unsafe PaymentError ValueOf(string p0)
             {
                 // NewString creates a JNI local reference that must be freed on every path,
@@ -164,7 +164,7 @@ namespace Syvavio.Pro.Sdk.External
                     args[0] = new JniArgumentValue(nativeName);
                     // Java's valueOf matches the exact, case-sensitive constant name, such as
                     // "SERVER_ERROR", not the managed property name ServerError.
-                    JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$PaymentError;", args);
+                    JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$PaymentError;", args);
                     return GetObject<PaymentError>(result.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
@@ -175,12 +175,12 @@ namespace Syvavio.Pro.Sdk.External
                 }
             }
 
-            [Register("values", "()[Libox/pro/sdk/external/PaymentController$PaymentError;", "")]
+            [Register("values", "()[Lsyvavio/pro/sdk/external/PaymentController$PaymentError;", "")]
             public static unsafe PaymentError[] Values()
             {
                 // Java builds a new array on every values() call, in declaration order, so
                 // changing the returned array does not affect later calls.
-                JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("values.()[Libox/pro/sdk/external/PaymentController$PaymentError;", null);
+                JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("values.()[Lsyvavio/pro/sdk/external/PaymentController$PaymentError;", null);
                 // The Java array is turned into a managed array of wrappers, and the transfer flag
                 // releases the local array reference.
                 return (PaymentError[])JNIEnv.GetArray(result.Handle, JniHandleOwnership.TransferLocalRef, typeof(PaymentError));
@@ -260,7 +260,7 @@ namespace Syvavio.Pro.Sdk.External
 
             static PaymentInputType GetStaticField(string name)
             {
-                JniObjectReference reference = _members.StaticFields.GetObjectValue(name + ".Libox/pro/sdk/external/PaymentController$PaymentInputType;");
+                JniObjectReference reference = _members.StaticFields.GetObjectValue(name + ".Lsyvavio/pro/sdk/external/PaymentController$PaymentInputType;");
                 return GetObject<PaymentInputType>(reference.Handle, JniHandleOwnership.TransferLocalRef);
             }
 
@@ -304,7 +304,7 @@ namespace Syvavio.Pro.Sdk.External
                 get { return _members.InstanceMethods.InvokeAbstractInt32Method("getValue.()I", this, null); }
             }
 
-            [Register("fromValue", "(I)Libox/pro/sdk/external/PaymentController$PaymentInputType;", "")]
+            [Register("fromValue", "(I)Lsyvavio/pro/sdk/external/PaymentController$PaymentInputType;", "")]
             public static unsafe PaymentInputType FromValue(int p0)
             {
                 // The int is passed by value and creates no JNI reference, so unlike ValueOf no
@@ -313,11 +313,11 @@ namespace Syvavio.Pro.Sdk.External
                 args[0] = new JniArgumentValue(p0);
                 // The Java fromValue alone decides which number maps to which constant and what
                 // happens for a number it does not know.
-                JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("fromValue.(I)Libox/pro/sdk/external/PaymentController$PaymentInputType;", args);
+                JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("fromValue.(I)Lsyvavio/pro/sdk/external/PaymentController$PaymentInputType;", args);
                 return GetObject<PaymentInputType>(result.Handle, JniHandleOwnership.TransferLocalRef);
             }
 
-            [Register("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$PaymentInputType;", "")]
+            [Register("valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$PaymentInputType;", "")]
             public static unsafe PaymentInputType ValueOf(string p0)
             {
                 IntPtr nativeName = JNIEnv.NewString(p0);
@@ -325,7 +325,7 @@ namespace Syvavio.Pro.Sdk.External
                 {
                     JniArgumentValue* args = stackalloc JniArgumentValue[1];
                     args[0] = new JniArgumentValue(nativeName);
-                    JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$PaymentInputType;", args);
+                    JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$PaymentInputType;", args);
                     return GetObject<PaymentInputType>(result.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
@@ -334,10 +334,10 @@ namespace Syvavio.Pro.Sdk.External
                 }
             }
 
-            [Register("values", "()[Libox/pro/sdk/external/PaymentController$PaymentInputType;", "")]
+            [Register("values", "()[Lsyvavio/pro/sdk/external/PaymentController$PaymentInputType;", "")]
             public static unsafe PaymentInputType[] Values()
             {
-                JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("values.()[Libox/pro/sdk/external/PaymentController$PaymentInputType;", null);
+                JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("values.()[Lsyvavio/pro/sdk/external/PaymentController$PaymentInputType;", null);
                 return (PaymentInputType[])JNIEnv.GetArray(result.Handle, JniHandleOwnership.TransferLocalRef, typeof(PaymentInputType));
             }
 
@@ -393,7 +393,7 @@ namespace Syvavio.Pro.Sdk.External
 
             static PaymentMethod GetStaticField(string name)
             {
-                JniObjectReference reference = _members.StaticFields.GetObjectValue(name + ".Libox/pro/sdk/external/PaymentController$PaymentMethod;");
+                JniObjectReference reference = _members.StaticFields.GetObjectValue(name + ".Lsyvavio/pro/sdk/external/PaymentController$PaymentMethod;");
                 return GetObject<PaymentMethod>(reference.Handle, JniHandleOwnership.TransferLocalRef);
             }
 
@@ -427,7 +427,7 @@ namespace Syvavio.Pro.Sdk.External
             {
             }
 
-            [Register("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$PaymentMethod;", "")]
+            [Register("valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$PaymentMethod;", "")]
             public static unsafe PaymentMethod ValueOf(string p0)
             {
                 IntPtr nativeName = JNIEnv.NewString(p0);
@@ -435,7 +435,7 @@ namespace Syvavio.Pro.Sdk.External
                 {
                     JniArgumentValue* args = stackalloc JniArgumentValue[1];
                     args[0] = new JniArgumentValue(nativeName);
-                    JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$PaymentMethod;", args);
+                    JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$PaymentMethod;", args);
                     return GetObject<PaymentMethod>(result.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
@@ -444,10 +444,10 @@ namespace Syvavio.Pro.Sdk.External
                 }
             }
 
-            [Register("values", "()[Libox/pro/sdk/external/PaymentController$PaymentMethod;", "")]
+            [Register("values", "()[Lsyvavio/pro/sdk/external/PaymentController$PaymentMethod;", "")]
             public static unsafe PaymentMethod[] Values()
             {
-                JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("values.()[Libox/pro/sdk/external/PaymentController$PaymentMethod;", null);
+                JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("values.()[Lsyvavio/pro/sdk/external/PaymentController$PaymentMethod;", null);
                 return (PaymentMethod[])JNIEnv.GetArray(result.Handle, JniHandleOwnership.TransferLocalRef, typeof(PaymentMethod));
             }
 
@@ -495,7 +495,7 @@ namespace Syvavio.Pro.Sdk.External
 
             static PrintResult GetStaticField(string name)
             {
-                JniObjectReference reference = _members.StaticFields.GetObjectValue(name + ".Libox/pro/sdk/external/PaymentController$PrintResult;");
+                JniObjectReference reference = _members.StaticFields.GetObjectValue(name + ".Lsyvavio/pro/sdk/external/PaymentController$PrintResult;");
                 return GetObject<PrintResult>(reference.Handle, JniHandleOwnership.TransferLocalRef);
             }
 
@@ -529,7 +529,7 @@ namespace Syvavio.Pro.Sdk.External
             {
             }
 
-            [Register("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$PrintResult;", "")]
+            [Register("valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$PrintResult;", "")]
             public static unsafe PrintResult ValueOf(string p0)
             {
                 IntPtr nativeName = JNIEnv.NewString(p0);
@@ -537,7 +537,7 @@ namespace Syvavio.Pro.Sdk.External
                 {
                     JniArgumentValue* args = stackalloc JniArgumentValue[1];
                     args[0] = new JniArgumentValue(nativeName);
-                    JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$PrintResult;", args);
+                    JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$PrintResult;", args);
                     return GetObject<PrintResult>(result.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
@@ -546,10 +546,10 @@ namespace Syvavio.Pro.Sdk.External
                 }
             }
 
-            [Register("values", "()[Libox/pro/sdk/external/PaymentController$PrintResult;", "")]
+            [Register("values", "()[Lsyvavio/pro/sdk/external/PaymentController$PrintResult;", "")]
             public static unsafe PrintResult[] Values()
             {
-                JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("values.()[Libox/pro/sdk/external/PaymentController$PrintResult;", null);
+                JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("values.()[Lsyvavio/pro/sdk/external/PaymentController$PrintResult;", null);
                 return (PrintResult[])JNIEnv.GetArray(result.Handle, JniHandleOwnership.TransferLocalRef, typeof(PrintResult));
             }
 
@@ -605,7 +605,7 @@ namespace Syvavio.Pro.Sdk.External
             {
                 // This uses the same key format as the other enums: field name, a dot, then the
                 // type descriptor.
-                JniObjectReference reference = _members.StaticFields.GetObjectValue(name + ".Libox/pro/sdk/external/PaymentController$ReaderEvent;");
+                JniObjectReference reference = _members.StaticFields.GetObjectValue(name + ".Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;");
                 return GetObject<ReaderEvent>(reference.Handle, JniHandleOwnership.TransferLocalRef);
             }
         }

@@ -9,6 +9,7 @@ namespace Syvavio.Pro.Sdk.External
 	{
 		[global::Android.Runtime.Register ("syvavio/pro/sdk/external/PaymentController$ReverseAction", DoNotGenerateAcw=true)]
 		public sealed partial class ReverseAction : global::Java.Lang.Enum {
+			static readonly JniPeerMembers _members = new XAPeerMembers ("syvavio/pro/sdk/external/PaymentController$ReverseAction", typeof (ReverseAction));
 
 			/// <summary>
 			/// Managed view of the Java enum of reversal kinds. Constants are read from Java on
@@ -20,14 +21,14 @@ namespace Syvavio.Pro.Sdk.External
 					// Each read fetches the static field over JNI and wraps it in a peer; nothing
 					// is cached. The key is the field name, a dot, then the JNI type signature,
 					// and both must match the Java field exactly or the lookup fails.
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReverseAction> (_members.StaticFields.GetObjectValue ("CANCEL.Libox/pro/sdk/external/PaymentController$ReverseAction;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReverseAction> (_members.StaticFields.GetObjectValue ("CANCEL.Lsyvavio/pro/sdk/external/PaymentController$ReverseAction;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[Register ("RETURN")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.ReverseAction Return {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReverseAction> (_members.StaticFields.GetObjectValue ("RETURN.Libox/pro/sdk/external/PaymentController$ReverseAction;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReverseAction> (_members.StaticFields.GetObjectValue ("RETURN.Lsyvavio/pro/sdk/external/PaymentController$ReverseAction;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			/// <summary>
@@ -86,7 +87,7 @@ namespace Syvavio.Pro.Sdk.External
 				}
 			}
 
-			[Register ("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$ReverseAction;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$ReverseAction;", "")]
 			public static unsafe global::Syvavio.Pro.Sdk.External.PaymentController.ReverseAction ValueOf (string p0)
 			{
 				// NewString allocates a JNI local reference. The finally block releases it even
@@ -101,7 +102,7 @@ namespace Syvavio.Pro.Sdk.External
 					// Java's Enum.valueOf matches the constant name exactly, including case. An
 					// unknown name raises IllegalArgumentException and a null name raises
 					// NullPointerException, both surfacing here as Java exceptions.
-					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$ReverseAction;", __args);
+					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$ReverseAction;", __args);
 					// TransferLocalRef hands the returned local reference to the peer, which
 					// releases it, so __rm needs no DeleteLocalRef of its own.
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReverseAction> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -127,14 +128,14 @@ namespace Syvavio.Pro.Sdk.External
 			[Register ("MULTIPART")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.RequestType Multipart {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RequestType> (_members.StaticFields.GetObjectValue ("MULTIPART.Libox/pro/sdk/external/PaymentController$RequestType;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RequestType> (_members.StaticFields.GetObjectValue ("MULTIPART.Lsyvavio/pro/sdk/external/PaymentController$RequestType;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[Register ("URLENCODED")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.RequestType Urlencoded {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RequestType> (_members.StaticFields.GetObjectValue ("URLENCODED.Libox/pro/sdk/external/PaymentController$RequestType;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RequestType> (_members.StaticFields.GetObjectValue ("URLENCODED.Lsyvavio/pro/sdk/external/PaymentController$RequestType;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			internal static IntPtr class_ref {
@@ -163,7 +164,7 @@ namespace Syvavio.Pro.Sdk.External
 
 			internal RequestType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-			[Register ("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$RequestType;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$RequestType;", "")]
 			public static unsafe global::Syvavio.Pro.Sdk.External.PaymentController.RequestType ValueOf (string p0)
 			{
 				// Same lookup rules and reference handling as ReverseAction.ValueOf: exact,
@@ -172,20 +173,20 @@ namespace Syvavio.Pro.Sdk.External
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_p0);
-					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$RequestType;", __args);
+					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$RequestType;", __args);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RequestType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
 
-			[Register ("values", "()[Libox/pro/sdk/external/PaymentController$RequestType;", "")]
-			public static global::Syvavio.Pro.Sdk.External.PaymentController.RequestType[] Values ()
+			[Register ("values", "()[Lsyvavio/pro/sdk/external/PaymentController$RequestType;", "")]
+			public static unsafe global::Syvavio.Pro.Sdk.External.PaymentController.RequestType[] Values ()
 			{
 				// Java's values() returns a new array on each call, and GetArray builds a managed
 				// array from it, so each call crosses JNI once per element type conversion. Order
 				// follows the Java ordinals.
-				return (global::Syvavio.Pro.Sdk.External.PaymentController.RequestType[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Libox/pro/sdk/external/PaymentController$RequestType;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Syvavio.Pro.Sdk.External.PaymentController.RequestType));
+				return (global::Syvavio.Pro.Sdk.External.PaymentController.RequestType[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lsyvavio/pro/sdk/external/PaymentController$RequestType;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Syvavio.Pro.Sdk.External.PaymentController.RequestType));
 			}
 		}
 
@@ -202,63 +203,63 @@ namespace Syvavio.Pro.Sdk.External
 				get {
 					// Like the other constant getters, this crosses JNI on every read; keep the
 					// result in a local if it is compared repeatedly.
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (_members.StaticFields.GetObjectValue ("INIT_FAILED.Libox/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (_members.StaticFields.GetObjectValue ("INIT_FAILED.Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[Register ("INIT_SUCCESSFULLY")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent InitSuccessfully {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (_members.StaticFields.GetObjectValue ("INIT_SUCCESSFULLY.Libox/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (_members.StaticFields.GetObjectValue ("INIT_SUCCESSFULLY.Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[Register ("LOW_BATTERY")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent LowBattery {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (_members.StaticFields.GetObjectValue ("LOW_BATTERY.Libox/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (_members.StaticFields.GetObjectValue ("LOW_BATTERY.Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[Register ("NFC_TRANSACTION_STARTED")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent NfcTransactionStarted {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (_members.StaticFields.GetObjectValue ("NFC_TRANSACTION_STARTED.Libox/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (_members.StaticFields.GetObjectValue ("NFC_TRANSACTION_STARTED.Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[Register ("PAYMENT_CANCELED")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent PaymentCanceled {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (_members.StaticFields.GetObjectValue ("PAYMENT_CANCELED.Libox/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (_members.StaticFields.GetObjectValue ("PAYMENT_CANCELED.Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[Register ("PIN_TIMEOUT")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent PinTimeout {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (_members.StaticFields.GetObjectValue ("PIN_TIMEOUT.Libox/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (_members.StaticFields.GetObjectValue ("PIN_TIMEOUT.Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[Register ("START_INIT")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent StartInit {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (_members.StaticFields.GetObjectValue ("START_INIT.Libox/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (_members.StaticFields.GetObjectValue ("START_INIT.Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[Register ("SWIPE_CARD")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent SwipeCard {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (_members.StaticFields.GetObjectValue ("SWIPE_CARD.Libox/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (_members.StaticFields.GetObjectValue ("SWIPE_CARD.Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[Register ("WAITING_FOR_CARD")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent WaitingForCard {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (_members.StaticFields.GetObjectValue ("WAITING_FOR_CARD.Libox/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (_members.StaticFields.GetObjectValue ("WAITING_FOR_CARD.Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			internal static IntPtr class_ref {
@@ -287,14 +288,14 @@ namespace Syvavio.Pro.Sdk.External
 
 			internal ReaderEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-			[Register ("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$ReaderEvent;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;", "")]
 			public static unsafe global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent ValueOf (string p0)
 			{
 				IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_p0);
-					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$ReaderEvent;", __args);
+					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;", __args);
 					// An unknown event name throws rather than returning null, so a caller mapping
 					// names from outside must catch the Java exception.
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -303,12 +304,12 @@ namespace Syvavio.Pro.Sdk.External
 				}
 			}
 
-			[Register ("values", "()[Libox/pro/sdk/external/PaymentController$ReaderEvent;", "")]
-			public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent[] Values ()
+			[Register ("values", "()[Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;", "")]
+			public static unsafe global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent[] Values ()
 			{
 				// The result follows Java ordinal order. The properties here are listed
 				// alphabetically, so the two orders need not agree.
-				return (global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Libox/pro/sdk/external/PaymentController$ReaderEvent;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent));
+				return (global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent));
 			}
 		}
 
@@ -324,14 +325,14 @@ namespace Syvavio.Pro.Sdk.External
 			[Register ("AT_DAY")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.RegularEndType AtDay {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RegularEndType> (_members.StaticFields.GetObjectValue ("AT_DAY.Libox/pro/sdk/external/PaymentController$RegularEndType;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RegularEndType> (_members.StaticFields.GetObjectValue ("AT_DAY.Lsyvavio/pro/sdk/external/PaymentController$RegularEndType;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[Register ("BY_QUANTITY")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.RegularEndType ByQuantity {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RegularEndType> (_members.StaticFields.GetObjectValue ("BY_QUANTITY.Libox/pro/sdk/external/PaymentController$RegularEndType;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RegularEndType> (_members.StaticFields.GetObjectValue ("BY_QUANTITY.Lsyvavio/pro/sdk/external/PaymentController$RegularEndType;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			internal static IntPtr class_ref {
@@ -360,14 +361,14 @@ namespace Syvavio.Pro.Sdk.External
 
 			internal RegularEndType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-			[Register ("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$RegularEndType;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$RegularEndType;", "")]
 			public static unsafe global::Syvavio.Pro.Sdk.External.PaymentController.RegularEndType ValueOf (string p0)
 			{
 				IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_p0);
-					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$RegularEndType;", __args);
+					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$RegularEndType;", __args);
 					// A name such as "AT_DAY" or "BY_QUANTITY" is required; the managed spellings
 					// AtDay and ByQuantity are not accepted.
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RegularEndType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -376,10 +377,10 @@ namespace Syvavio.Pro.Sdk.External
 				}
 			}
 
-			[Register ("values", "()[Libox/pro/sdk/external/PaymentController$RegularEndType;", "")]
-			public static global::Syvavio.Pro.Sdk.External.PaymentController.RegularEndType[] Values ()
+			[Register ("values", "()[Lsyvavio/pro/sdk/external/PaymentController$RegularEndType;", "")]
+			public static unsafe global::Syvavio.Pro.Sdk.External.PaymentController.RegularEndType[] Values ()
 			{
-				return (global::Syvavio.Pro.Sdk.External.PaymentController.RegularEndType[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Libox/pro/sdk/external/PaymentController$RegularEndType;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Syvavio.Pro.Sdk.External.PaymentController.RegularEndType));
+				return (global::Syvavio.Pro.Sdk.External.PaymentController.RegularEndType[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lsyvavio/pro/sdk/external/PaymentController$RegularEndType;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Syvavio.Pro.Sdk.External.PaymentController.RegularEndType));
 			}
 		}
 
@@ -395,42 +396,42 @@ namespace Syvavio.Pro.Sdk.External
 			[Register ("Annual")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType Annual {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType> (_members.StaticFields.GetObjectValue ("Annual.Libox/pro/sdk/external/PaymentController$RegularRepeatType;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType> (_members.StaticFields.GetObjectValue ("Annual.Lsyvavio/pro/sdk/external/PaymentController$RegularRepeatType;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[Register ("ArbitraryDates")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType ArbitraryDates {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType> (_members.StaticFields.GetObjectValue ("ArbitraryDates.Libox/pro/sdk/external/PaymentController$RegularRepeatType;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType> (_members.StaticFields.GetObjectValue ("ArbitraryDates.Lsyvavio/pro/sdk/external/PaymentController$RegularRepeatType;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[Register ("Monthly")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType Monthly {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType> (_members.StaticFields.GetObjectValue ("Monthly.Libox/pro/sdk/external/PaymentController$RegularRepeatType;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType> (_members.StaticFields.GetObjectValue ("Monthly.Lsyvavio/pro/sdk/external/PaymentController$RegularRepeatType;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[Register ("Never")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType Never {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType> (_members.StaticFields.GetObjectValue ("Never.Libox/pro/sdk/external/PaymentController$RegularRepeatType;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType> (_members.StaticFields.GetObjectValue ("Never.Lsyvavio/pro/sdk/external/PaymentController$RegularRepeatType;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[Register ("Quarterly")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType Quarterly {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType> (_members.StaticFields.GetObjectValue ("Quarterly.Libox/pro/sdk/external/PaymentController$RegularRepeatType;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType> (_members.StaticFields.GetObjectValue ("Quarterly.Lsyvavio/pro/sdk/external/PaymentController$RegularRepeatType;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[Register ("Weekly")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType Weekly {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType> (_members.StaticFields.GetObjectValue ("Weekly.Libox/pro/sdk/external/PaymentController$RegularRepeatType;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType> (_members.StaticFields.GetObjectValue ("Weekly.Lsyvavio/pro/sdk/external/PaymentController$RegularRepeatType;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			internal static IntPtr class_ref {
@@ -474,25 +475,25 @@ namespace Syvavio.Pro.Sdk.External
 			/// Matching is case-sensitive against the mixed-case Java names, so ValueOf ("Monthly")
 			/// succeeds while ValueOf ("MONTHLY") throws.
 			/// </summary>
-			[Register ("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$RegularRepeatType;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$RegularRepeatType;", "")]
 			public static unsafe global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType ValueOf (string p0)
 			{
 				IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_p0);
-					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$RegularRepeatType;", __args);
+					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$RegularRepeatType;", __args);
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
 
-			[Register ("values", "()[Libox/pro/sdk/external/PaymentController$RegularRepeatType;", "")]
-			public static global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType[] Values ()
+			[Register ("values", "()[Lsyvavio/pro/sdk/external/PaymentController$RegularRepeatType;", "")]
+			public static unsafe global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType[] Values ()
 			{
 				// Ordinal order applies here too, so Values () [0] is not necessarily Annual.
-				return (global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Libox/pro/sdk/external/PaymentController$RegularRepeatType;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType));
+				return (global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lsyvavio/pro/sdk/external/PaymentController$RegularRepeatType;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType));
 			}
 		}
 
@@ -508,21 +509,21 @@ namespace Syvavio.Pro.Sdk.External
 			[Register ("P17")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType P17 {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType> (_members.StaticFields.GetObjectValue ("P17.Libox/pro/sdk/external/PaymentController$ReaderType;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType> (_members.StaticFields.GetObjectValue ("P17.Lsyvavio/pro/sdk/external/PaymentController$ReaderType;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[Register ("SOFTPOS")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType Softpos {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType> (_members.StaticFields.GetObjectValue ("SOFTPOS.Libox/pro/sdk/external/PaymentController$ReaderType;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType> (_members.StaticFields.GetObjectValue ("SOFTPOS.Lsyvavio/pro/sdk/external/PaymentController$ReaderType;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			[Register ("TTK")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType Ttk {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType> (_members.StaticFields.GetObjectValue ("TTK.Libox/pro/sdk/external/PaymentController$ReaderType;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType> (_members.StaticFields.GetObjectValue ("TTK.Lsyvavio/pro/sdk/external/PaymentController$ReaderType;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			internal static IntPtr class_ref {
@@ -614,14 +615,14 @@ namespace Syvavio.Pro.Sdk.External
 				}
 			}
 
-			[Register ("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$ReaderType;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$ReaderType;", "")]
 			public static unsafe global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType ValueOf (string p0)
 			{
 				IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_p0);
-					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$ReaderType;", __args);
+					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$ReaderType;", __args);
 					// As with the other lookups, the returned local reference is owned by the new
 					// peer, and the argument reference is freed in finally.
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -630,10 +631,10 @@ namespace Syvavio.Pro.Sdk.External
 				}
 			}
 
-			[Register ("values", "()[Libox/pro/sdk/external/PaymentController$ReaderType;", "")]
-			public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType[] Values ()
+			[Register ("values", "()[Lsyvavio/pro/sdk/external/PaymentController$ReaderType;", "")]
+			public static unsafe global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType[] Values ()
 			{
-				return (global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Libox/pro/sdk/external/PaymentController$ReaderType;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType));
+				return (global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lsyvavio/pro/sdk/external/PaymentController$ReaderType;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType));
 			}
 		}
 	}

@@ -279,7 +279,7 @@ namespace Syvavio.Pro.Sdk.External {
 		/// handler getter above. Renaming any of the three strings breaks dispatch to .NET
 		/// overrides.
 		/// </summary>
-		[global::Android.Runtime.Register ("getLinkedCards", "(Landroid/content/Context;)Libox/pro/sdk/external/entities/APIReadLinkedCardsResult;", "GetGetLinkedCards_Landroid_content_Context_Handler")]
+		[global::Android.Runtime.Register ("getLinkedCards", "(Landroid/content/Context;)Lsyvavio/pro/sdk/external/entities/APIReadLinkedCardsResult;", "GetGetLinkedCards_Landroid_content_Context_Handler")]
 		public virtual unsafe global::Syvavio.Pro.Sdk.External.Entities.APIReadLinkedCardsResult GetLinkedCards (global::Android.Content.Context p0)
 		{
 			// The finally block runs even when the Java call throws, so p0 is always kept alive
@@ -292,7 +292,7 @@ namespace Syvavio.Pro.Sdk.External {
 				// The lookup key is "name.signature", and it must match the Java method exactly.
 				// InvokeVirtualObjectMethod dispatches virtually, so a Java subclass override is
 				// honoured.
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getLinkedCards.(Landroid/content/Context;)Libox/pro/sdk/external/entities/APIReadLinkedCardsResult;", this, __args);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getLinkedCards.(Landroid/content/Context;)Lsyvavio/pro/sdk/external/entities/APIReadLinkedCardsResult;", this, __args);
 				// TransferLocalRef hands the returned local reference to the managed peer, which
 				// releases it. It must not also be deleted here, or it would be freed twice.
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIReadLinkedCardsResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -304,19 +304,19 @@ namespace Syvavio.Pro.Sdk.External {
 			}
 		}
 
-		[global::Android.Runtime.Register ("getReaderType", "()Libox/pro/sdk/external/PaymentController$ReaderType;", "GetGetReaderTypeHandler")]
+		[global::Android.Runtime.Register ("getReaderType", "()Lsyvavio/pro/sdk/external/PaymentController$ReaderType;", "GetGetReaderTypeHandler")]
 		public virtual unsafe global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType GetReaderType ()
 		{
 			// Kept in a const because the method takes no arguments, so no argument array is
 			// allocated and null is passed instead.
-			const string __id = "getReaderType.()Libox/pro/sdk/external/PaymentController$ReaderType;";
+			const string __id = "getReaderType.()Lsyvavio/pro/sdk/external/PaymentController$ReaderType;";
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 			// The returned enum-like object is mapped to an existing or new managed ReaderType
 			// peer.
 			return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
-		[global::Android.Runtime.Register ("getTransactionByID", "(Landroid/content/Context;Ljava/lang/String;)Libox/pro/sdk/external/entities/APIGetHistoryResult;", "GetGetTransactionByID_Landroid_content_Context_Ljava_lang_String_Handler")]
+		[global::Android.Runtime.Register ("getTransactionByID", "(Landroid/content/Context;Ljava/lang/String;)Lsyvavio/pro/sdk/external/entities/APIGetHistoryResult;", "GetGetTransactionByID_Landroid_content_Context_Ljava_lang_String_Handler")]
 		public virtual unsafe global::Syvavio.Pro.Sdk.External.Entities.APIGetHistoryResult GetTransactionByID (global::Android.Content.Context p0, string p1)
 		{
 			// NewString makes a Java local reference before the try. A null p1 gives IntPtr.Zero,
@@ -328,7 +328,7 @@ namespace Syvavio.Pro.Sdk.External {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (native_p1);
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getTransactionByID.(Landroid/content/Context;Ljava/lang/String;)Libox/pro/sdk/external/entities/APIGetHistoryResult;", this, __args);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getTransactionByID.(Landroid/content/Context;Ljava/lang/String;)Lsyvavio/pro/sdk/external/entities/APIGetHistoryResult;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIGetHistoryResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// The local string reference is deleted once the call returns, even on an
@@ -339,7 +339,7 @@ namespace Syvavio.Pro.Sdk.External {
 			}
 		}
 
-		[global::Android.Runtime.Register ("getTransactionByInvoice", "(Landroid/content/Context;Ljava/lang/String;)Libox/pro/sdk/external/entities/APIGetHistoryResult;", "GetGetTransactionByInvoice_Landroid_content_Context_Ljava_lang_String_Handler")]
+		[global::Android.Runtime.Register ("getTransactionByInvoice", "(Landroid/content/Context;Ljava/lang/String;)Lsyvavio/pro/sdk/external/entities/APIGetHistoryResult;", "GetGetTransactionByInvoice_Landroid_content_Context_Ljava_lang_String_Handler")]
 		public virtual unsafe global::Syvavio.Pro.Sdk.External.Entities.APIGetHistoryResult GetTransactionByInvoice (global::Android.Content.Context p0, string p1)
 		{
 			// Same string lifetime pattern as GetTransactionByID: created before the try and
@@ -349,7 +349,7 @@ namespace Syvavio.Pro.Sdk.External {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (native_p1);
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getTransactionByInvoice.(Landroid/content/Context;Ljava/lang/String;)Libox/pro/sdk/external/entities/APIGetHistoryResult;", this, __args);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getTransactionByInvoice.(Landroid/content/Context;Ljava/lang/String;)Lsyvavio/pro/sdk/external/entities/APIGetHistoryResult;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIGetHistoryResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -357,7 +357,7 @@ namespace Syvavio.Pro.Sdk.External {
 			}
 		}
 
-		[global::Android.Runtime.Register ("getTransactionByRRN", "(Landroid/content/Context;Ljava/lang/String;)Libox/pro/sdk/external/entities/APIGetHistoryResult;", "GetGetTransactionByRRN_Landroid_content_Context_Ljava_lang_String_Handler")]
+		[global::Android.Runtime.Register ("getTransactionByRRN", "(Landroid/content/Context;Ljava/lang/String;)Lsyvavio/pro/sdk/external/entities/APIGetHistoryResult;", "GetGetTransactionByRRN_Landroid_content_Context_Ljava_lang_String_Handler")]
 		public virtual unsafe global::Syvavio.Pro.Sdk.External.Entities.APIGetHistoryResult GetTransactionByRRN (global::Android.Content.Context p0, string p1)
 		{
 			// Same string lifetime pattern as GetTransactionByID.
@@ -366,7 +366,7 @@ namespace Syvavio.Pro.Sdk.External {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (native_p1);
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getTransactionByRRN.(Landroid/content/Context;Ljava/lang/String;)Libox/pro/sdk/external/entities/APIGetHistoryResult;", this, __args);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getTransactionByRRN.(Landroid/content/Context;Ljava/lang/String;)Lsyvavio/pro/sdk/external/entities/APIGetHistoryResult;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIGetHistoryResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -435,7 +435,7 @@ namespace Syvavio.Pro.Sdk.External {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("powerOnNFC.(II)V", this, __args);
 		}
 
-		[global::Android.Runtime.Register ("prepareProduct", "(Landroid/content/Context;Ljava/lang/String;Ljava/util/Map;)Libox/pro/sdk/external/entities/APIPrepareResult;", "GetPrepareProduct_Landroid_content_Context_Ljava_lang_String_Ljava_util_Map_Handler")]
+		[global::Android.Runtime.Register ("prepareProduct", "(Landroid/content/Context;Ljava/lang/String;Ljava/util/Map;)Lsyvavio/pro/sdk/external/entities/APIPrepareResult;", "GetPrepareProduct_Landroid_content_Context_Ljava_lang_String_Ljava_util_Map_Handler")]
 		public virtual unsafe global::Syvavio.Pro.Sdk.External.Entities.APIPrepareResult PrepareProduct (global::Android.Content.Context p0, string p1, global::System.Collections.Generic.IDictionary<string, string> p2)
 		{
 			IntPtr native_p1 = JNIEnv.NewString (p1);
@@ -447,7 +447,7 @@ namespace Syvavio.Pro.Sdk.External {
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (native_p1);
 				__args [2] = new JniArgumentValue (native_p2);
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("prepareProduct.(Landroid/content/Context;Ljava/lang/String;Ljava/util/Map;)Libox/pro/sdk/external/entities/APIPrepareResult;", this, __args);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("prepareProduct.(Landroid/content/Context;Ljava/lang/String;Ljava/util/Map;)Lsyvavio/pro/sdk/external/entities/APIPrepareResult;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIPrepareResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Both local references made above are deleted whether the call succeeds or
@@ -468,7 +468,7 @@ namespace Syvavio.Pro.Sdk.External {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("readerBeep.(I)V", this, __args);
 		}
 
-		[global::Android.Runtime.Register ("removeLinkedCard", "(Landroid/content/Context;I)Libox/pro/sdk/external/entities/APIResult;", "GetRemoveLinkedCard_Landroid_content_Context_IHandler")]
+		[global::Android.Runtime.Register ("removeLinkedCard", "(Landroid/content/Context;I)Lsyvavio/pro/sdk/external/entities/APIResult;", "GetRemoveLinkedCard_Landroid_content_Context_IHandler")]
 		public virtual unsafe global::Syvavio.Pro.Sdk.External.Entities.APIResult RemoveLinkedCard (global::Android.Content.Context p0, int p1)
 		{
 			// The int p1 needs no lifetime handling. Only the Context is kept alive.
@@ -476,7 +476,7 @@ namespace Syvavio.Pro.Sdk.External {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (p1);
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("removeLinkedCard.(Landroid/content/Context;I)Libox/pro/sdk/external/entities/APIResult;", this, __args);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("removeLinkedCard.(Landroid/content/Context;I)Lsyvavio/pro/sdk/external/entities/APIResult;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (p0);
@@ -504,7 +504,7 @@ namespace Syvavio.Pro.Sdk.External {
 		}
 #pragma warning restore 0169
 
-		[global::Android.Runtime.Register ("reversePayment", "(Landroid/content/Context;Libox/pro/sdk/external/ReversePaymentContext;)V", "GetReversePayment_Landroid_content_Context_Libox_pro_sdk_external_ReversePaymentContext_Handler")]
+		[global::Android.Runtime.Register ("reversePayment", "(Landroid/content/Context;Lsyvavio/pro/sdk/external/ReversePaymentContext;)V", "GetReversePayment_Landroid_content_Context_Libox_pro_sdk_external_ReversePaymentContext_Handler")]
 		public virtual unsafe void ReversePayment (global::Android.Content.Context p0, global::Syvavio.Pro.Sdk.External.ReversePaymentContext p1)
 		{
 			// Both object arguments are kept alive across the call for the same reason as
@@ -513,7 +513,7 @@ namespace Syvavio.Pro.Sdk.External {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("reversePayment.(Landroid/content/Context;Libox/pro/sdk/external/ReversePaymentContext;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("reversePayment.(Landroid/content/Context;Lsyvavio/pro/sdk/external/ReversePaymentContext;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
 				global::System.GC.KeepAlive (p1);

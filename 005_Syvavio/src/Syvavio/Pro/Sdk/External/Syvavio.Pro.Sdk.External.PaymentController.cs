@@ -202,10 +202,10 @@ namespace Syvavio.Pro.Sdk.External
 		/// Instances come from the Java getInstance method, because the only constructor here wraps
 		/// an existing Java object.
 		/// </summary>
-		public static global::Syvavio.Pro.Sdk.External.PaymentController Instance {
-			[global::Android.Runtime.Register ("getInstance", "()Libox/pro/sdk/external/PaymentController;", "")]
+		public static unsafe global::Syvavio.Pro.Sdk.External.PaymentController Instance {
+			[global::Android.Runtime.Register ("getInstance", "()Lsyvavio/pro/sdk/external/PaymentController;", "")]
 			get {
-				const string __id = "getInstance.()Libox/pro/sdk/external/PaymentController;";
+				const string __id = "getInstance.()Lsyvavio/pro/sdk/external/PaymentController;";
 				try {
 					JniObjectReference __rsval = _members.StaticMethods.InvokeObjectMethod (__id, null);
 					// TransferLocalRef gives the returned local reference to the wrapper lookup,
@@ -239,7 +239,7 @@ namespace Syvavio.Pro.Sdk.External
 		}
 #pragma warning restore 0169
 
-		public virtual bool IsConnected {
+		public virtual unsafe bool IsConnected {
 			[global::Android.Runtime.Register ("isConnected", "()Z", "GetIsConnectedHandler")]
 			get {
 				const string __id = "isConnected.()Z";
@@ -268,7 +268,7 @@ namespace Syvavio.Pro.Sdk.External
 		}
 #pragma warning restore 0169
 
-		public virtual bool IsPaymentInProgress {
+		public virtual unsafe bool IsPaymentInProgress {
 			[global::Android.Runtime.Register ("isPaymentInProgress", "()Z", "GetIsPaymentInProgressHandler")]
 			get {
 				const string __id = "isPaymentInProgress.()Z";
@@ -503,10 +503,10 @@ namespace Syvavio.Pro.Sdk.External
 		}
 #pragma warning restore 0169
 
-		[global::Android.Runtime.Register ("addLinkedCard", "(Landroid/content/Context;Libox/pro/sdk/external/AttachCardContext;)V", "GetAddLinkedCard_Landroid_content_Context_Libox_pro_sdk_external_AttachCardContext_Handler")]
+		[global::Android.Runtime.Register ("addLinkedCard", "(Landroid/content/Context;Lsyvavio/pro/sdk/external/AttachCardContext;)V", "GetAddLinkedCard_Landroid_content_Context_Libox_pro_sdk_external_AttachCardContext_Handler")]
 		public virtual unsafe void AddLinkedCard (global::Android.Content.Context p0, global::Syvavio.Pro.Sdk.External.AttachCardContext p1)
 		{
-			const string __id = "addLinkedCard.(Landroid/content/Context;Libox/pro/sdk/external/AttachCardContext;)V";
+			const string __id = "addLinkedCard.(Landroid/content/Context;Lsyvavio/pro/sdk/external/AttachCardContext;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
@@ -547,10 +547,10 @@ namespace Syvavio.Pro.Sdk.External
 #pragma warning restore 0169
 
 		[global::System.Obsolete ("deprecated")]
-		[global::Android.Runtime.Register ("addLinkedCard", "(Landroid/content/Context;Libox/pro/sdk/external/PaymentController$Currency;)V", "GetAddLinkedCard_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_Currency_Handler")]
+		[global::Android.Runtime.Register ("addLinkedCard", "(Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentController$Currency;)V", "GetAddLinkedCard_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_Currency_Handler")]
 		public virtual unsafe void AddLinkedCard (global::Android.Content.Context p0, global::Syvavio.Pro.Sdk.External.PaymentController.Currency p1)
 		{
-			const string __id = "addLinkedCard.(Landroid/content/Context;Libox/pro/sdk/external/PaymentController$Currency;)V";
+			const string __id = "addLinkedCard.(Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentController$Currency;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
@@ -584,10 +584,10 @@ namespace Syvavio.Pro.Sdk.External
 #pragma warning restore 0169
 
 		[global::System.Obsolete ("deprecated")]
-		[global::Android.Runtime.Register ("addLinkedCard", "(Landroid/content/Context;Libox/pro/sdk/external/PaymentController$Currency;Ljava/lang/String;)V", "GetAddLinkedCard_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_Currency_Ljava_lang_String_Handler")]
+		[global::Android.Runtime.Register ("addLinkedCard", "(Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentController$Currency;Ljava/lang/String;)V", "GetAddLinkedCard_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_Currency_Ljava_lang_String_Handler")]
 		public virtual unsafe void AddLinkedCard (global::Android.Content.Context p0, global::Syvavio.Pro.Sdk.External.PaymentController.Currency p1, string p2)
 		{
-			const string __id = "addLinkedCard.(Landroid/content/Context;Libox/pro/sdk/external/PaymentController$Currency;Ljava/lang/String;)V";
+			const string __id = "addLinkedCard.(Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentController$Currency;Ljava/lang/String;)V";
 			// The conversion happens outside the try block so that the finally block never deletes
 			// a reference that was never created.
 			IntPtr native_p2 = JNIEnv.NewString (p2);
@@ -652,5 +652,27 @@ namespace Syvavio.Pro.Sdk.External
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='adjust' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='int'] and parameter[3][@type='byte[]']]"
+		[global::Android.Runtime.Register ("adjust", "(Landroid/content/Context;I[B)Lsyvavio/pro/sdk/external/entities/APIResult;", "GetAdjust_Landroid_content_Context_IarrayBHandler")]
+		public virtual unsafe global::Syvavio.Pro.Sdk.External.Entities.APIResult Adjust (global::Android.Content.Context p0, int p1, byte[] p2)
+		{
+			const string __id = "adjust.(Landroid/content/Context;I[B)Lsyvavio/pro/sdk/external/entities/APIResult;";
+			IntPtr native_p2 = JNIEnv.NewArray (p2);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (p1);
+				__args [2] = new JniArgumentValue (native_p2);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				if (p2 != null) {
+					JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.DeleteLocalRef (native_p2);
+				}
+				GC.KeepAlive (p0);
+			}
+		}
 	}
 }

@@ -124,9 +124,9 @@ namespace Syvavio.Pro.Sdk.External
 
 		public virtual unsafe global::Syvavio.Pro.Sdk.External.PaymentController.Currency Currency {
 			// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='AttachCardContext']/method[@name='getCurrency' and count(parameter)=0]"
-			[Register ("getCurrency", "()Libox/pro/sdk/external/PaymentController$Currency;", "GetGetCurrencyHandler")]
+			[Register ("getCurrency", "()Lsyvavio/pro/sdk/external/PaymentController$Currency;", "GetGetCurrencyHandler")]
 			get {
-				const string __id = "getCurrency.()Libox/pro/sdk/external/PaymentController$Currency;";
+				const string __id = "getCurrency.()Lsyvavio/pro/sdk/external/PaymentController$Currency;";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				// Returns the existing managed peer for the Java enum object if one exists; a Java
@@ -185,10 +185,10 @@ namespace Syvavio.Pro.Sdk.External
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='AttachCardContext']/method[@name='setAcquirerCode' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("setAcquirerCode", "(Ljava/lang/String;)Libox/pro/sdk/external/AttachCardContext;", "GetSetAcquirerCode_Ljava_lang_String_Handler")]
+		[Register ("setAcquirerCode", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/AttachCardContext;", "GetSetAcquirerCode_Ljava_lang_String_Handler")]
 		public virtual unsafe global::Syvavio.Pro.Sdk.External.AttachCardContext SetAcquirerCode (string p0)
 		{
-			const string __id = "setAcquirerCode.(Ljava/lang/String;)Libox/pro/sdk/external/AttachCardContext;";
+			const string __id = "setAcquirerCode.(Ljava/lang/String;)Lsyvavio/pro/sdk/external/AttachCardContext;";
 			// Creates a Java string for the call; a null argument passes a Java null.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			try {
@@ -220,10 +220,10 @@ namespace Syvavio.Pro.Sdk.External
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='AttachCardContext']/method[@name='setCurrency' and count(parameter)=1 and parameter[1][@type='syvavio.pro.sdk.external.PaymentController.Currency']]"
-		[Register ("setCurrency", "(Libox/pro/sdk/external/PaymentController$Currency;)Libox/pro/sdk/external/AttachCardContext;", "GetSetCurrency_Libox_pro_sdk_external_PaymentController_Currency_Handler")]
+		[Register ("setCurrency", "(Lsyvavio/pro/sdk/external/PaymentController$Currency;)Lsyvavio/pro/sdk/external/AttachCardContext;", "GetSetCurrency_Libox_pro_sdk_external_PaymentController_Currency_Handler")]
 		public virtual unsafe global::Syvavio.Pro.Sdk.External.AttachCardContext SetCurrency (global::Syvavio.Pro.Sdk.External.PaymentController.Currency p0)
 		{
-			const string __id = "setCurrency.(Libox/pro/sdk/external/PaymentController$Currency;)Libox/pro/sdk/external/AttachCardContext;";
+			const string __id = "setCurrency.(Lsyvavio/pro/sdk/external/PaymentController$Currency;)Lsyvavio/pro/sdk/external/AttachCardContext;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null currency is sent as a null reference rather than dereferenced.
@@ -254,10 +254,10 @@ namespace Syvavio.Pro.Sdk.External
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='AttachCardContext']/method[@name='setDeferred' and count(parameter)=1 and parameter[1][@type='boolean']]"
-		[Register ("setDeferred", "(Z)Libox/pro/sdk/external/AttachCardContext;", "GetSetDeferred_ZHandler")]
+		[Register ("setDeferred", "(Z)Lsyvavio/pro/sdk/external/AttachCardContext;", "GetSetDeferred_ZHandler")]
 		public virtual unsafe global::Syvavio.Pro.Sdk.External.AttachCardContext SetDeferred (bool p0)
 		{
-			const string __id = "setDeferred.(Z)Libox/pro/sdk/external/AttachCardContext;";
+			const string __id = "setDeferred.(Z)Lsyvavio/pro/sdk/external/AttachCardContext;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);

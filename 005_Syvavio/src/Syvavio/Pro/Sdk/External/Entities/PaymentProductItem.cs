@@ -159,10 +159,10 @@ namespace Syvavio.Pro.Sdk.External.Entities
 
         public virtual unsafe PaymentType Apply
         {
-            [Register("getApply", "()Libox/pro/sdk/external/entities/PaymentProductItem$PaymentType;", "GetGetApplyHandler")]
+            [Register("getApply", "()Lsyvavio/pro/sdk/external/entities/PaymentProductItem$PaymentType;", "GetGetApplyHandler")]
             get
             {
-                var reference = _members.InstanceMethods.InvokeVirtualObjectMethod("getApply.()Libox/pro/sdk/external/entities/PaymentProductItem$PaymentType;", this, null);
+                var reference = _members.InstanceMethods.InvokeVirtualObjectMethod("getApply.()Lsyvavio/pro/sdk/external/entities/PaymentProductItem$PaymentType;", this, null);
                 // TransferLocalRef makes the wrapper take ownership of the returned local
                 // reference. A null result from Java becomes a null PaymentType.
                 return Java.Lang.Object.GetObject<PaymentType>(reference.Handle, JniHandleOwnership.TransferLocalRef);
@@ -331,10 +331,10 @@ namespace Syvavio.Pro.Sdk.External.Entities
             return JNIEnv.ToLocalJniHandle(self.GetRecurrentMode());
         }
 
-        [Register("getRecurrentMode", "()Libox/pro/sdk/external/entities/PaymentProductItem$RecurrentMode;", "GetGetRecurrentModeHandler")]
+        [Register("getRecurrentMode", "()Lsyvavio/pro/sdk/external/entities/PaymentProductItem$RecurrentMode;", "GetGetRecurrentModeHandler")]
         public virtual unsafe RecurrentMode GetRecurrentMode()
         {
-            var reference = _members.InstanceMethods.InvokeVirtualObjectMethod("getRecurrentMode.()Libox/pro/sdk/external/entities/PaymentProductItem$RecurrentMode;", this, null);
+            var reference = _members.InstanceMethods.InvokeVirtualObjectMethod("getRecurrentMode.()Lsyvavio/pro/sdk/external/entities/PaymentProductItem$RecurrentMode;", this, null);
             return Java.Lang.Object.GetObject<RecurrentMode>(reference.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
@@ -352,10 +352,10 @@ namespace Syvavio.Pro.Sdk.External.Entities
             return JNIEnv.ToLocalJniHandle(self.GetState());
         }
 
-        [Register("getState", "()Libox/pro/sdk/external/entities/PaymentProductItem$State;", "GetGetStateHandler")]
+        [Register("getState", "()Lsyvavio/pro/sdk/external/entities/PaymentProductItem$State;", "GetGetStateHandler")]
         public virtual unsafe State GetState()
         {
-            var reference = _members.InstanceMethods.InvokeVirtualObjectMethod("getState.()Libox/pro/sdk/external/entities/PaymentProductItem$State;", this, null);
+            var reference = _members.InstanceMethods.InvokeVirtualObjectMethod("getState.()Lsyvavio/pro/sdk/external/entities/PaymentProductItem$State;", this, null);
             return Java.Lang.Object.GetObject<State>(reference.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
@@ -398,7 +398,7 @@ namespace Syvavio.Pro.Sdk.External.Entities
                     // Every read does a JNI static field lookup. The wrapper returned for the same
                     // Java constant can be the same managed object or an equivalent one, so
                     // comparisons should use Equals or the underlying value.
-                    var reference = _members.StaticFields.GetObjectValue("BOTH.Libox/pro/sdk/external/entities/PaymentProductItem$PaymentType;");
+                    var reference = _members.StaticFields.GetObjectValue("BOTH.Lsyvavio/pro/sdk/external/entities/PaymentProductItem$PaymentType;");
                     return Java.Lang.Object.GetObject<PaymentType>(reference.Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
@@ -408,7 +408,7 @@ namespace Syvavio.Pro.Sdk.External.Entities
             {
                 get
                 {
-                    var reference = _members.StaticFields.GetObjectValue("NONE.Libox/pro/sdk/external/entities/PaymentProductItem$PaymentType;");
+                    var reference = _members.StaticFields.GetObjectValue("NONE.Lsyvavio/pro/sdk/external/entities/PaymentProductItem$PaymentType;");
                     return Java.Lang.Object.GetObject<PaymentType>(reference.Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
@@ -418,7 +418,7 @@ namespace Syvavio.Pro.Sdk.External.Entities
             {
                 get
                 {
-                    var reference = _members.StaticFields.GetObjectValue("PAYMENT.Libox/pro/sdk/external/entities/PaymentProductItem$PaymentType;");
+                    var reference = _members.StaticFields.GetObjectValue("PAYMENT.Lsyvavio/pro/sdk/external/entities/PaymentProductItem$PaymentType;");
                     return Java.Lang.Object.GetObject<PaymentType>(reference.Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
@@ -428,7 +428,7 @@ namespace Syvavio.Pro.Sdk.External.Entities
             {
                 get
                 {
-                    var reference = _members.StaticFields.GetObjectValue("RECURRENT.Libox/pro/sdk/external/entities/PaymentProductItem$PaymentType;");
+                    var reference = _members.StaticFields.GetObjectValue("RECURRENT.Lsyvavio/pro/sdk/external/entities/PaymentProductItem$PaymentType;");
                     return Java.Lang.Object.GetObject<PaymentType>(reference.Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
@@ -478,18 +478,18 @@ namespace Syvavio.Pro.Sdk.External.Entities
                 }
             }
 
-            [Register("fromValue", "(I)Libox/pro/sdk/external/entities/PaymentProductItem$PaymentType;", "")]
+            [Register("fromValue", "(I)Lsyvavio/pro/sdk/external/entities/PaymentProductItem$PaymentType;", "")]
             public static unsafe PaymentType FromValue(int p0)
             {
                 JniArgumentValue* args = stackalloc JniArgumentValue[1];
                 args[0] = new JniArgumentValue(p0);
                 // For an int that matches no constant, the result is whatever the Java fromValue
                 // returns. A null reference becomes a null PaymentType.
-                var reference = _members.StaticMethods.InvokeObjectMethod("fromValue.(I)Libox/pro/sdk/external/entities/PaymentProductItem$PaymentType;", args);
+                var reference = _members.StaticMethods.InvokeObjectMethod("fromValue.(I)Lsyvavio/pro/sdk/external/entities/PaymentProductItem$PaymentType;", args);
                 return Java.Lang.Object.GetObject<PaymentType>(reference.Handle, JniHandleOwnership.TransferLocalRef);
             }
 
-            [Register("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/entities/PaymentProductItem$PaymentType;", "")]
+            [Register("valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/entities/PaymentProductItem$PaymentType;", "")]
             public static unsafe PaymentType ValueOf(string p0)
             {
                 // A null name is passed through as a null Java string. Java's valueOf then throws,
@@ -501,7 +501,7 @@ namespace Syvavio.Pro.Sdk.External.Entities
                     args[0] = new JniArgumentValue(nativeP0);
                     // The Java valueOf also throws for a name that matches no constant exactly,
                     // including a case mismatch.
-                    JniObjectReference reference = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Libox/pro/sdk/external/entities/PaymentProductItem$PaymentType;", args);
+                    JniObjectReference reference = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lsyvavio/pro/sdk/external/entities/PaymentProductItem$PaymentType;", args);
                     return Java.Lang.Object.GetObject<PaymentType>(reference.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
@@ -510,10 +510,10 @@ namespace Syvavio.Pro.Sdk.External.Entities
                 }
             }
 
-            [Register("values", "()[Libox/pro/sdk/external/entities/PaymentProductItem$PaymentType;", "")]
+            [Register("values", "()[Lsyvavio/pro/sdk/external/entities/PaymentProductItem$PaymentType;", "")]
             public static unsafe PaymentType[] Values()
             {
-                var reference = _members.StaticMethods.InvokeObjectMethod("values.()[Libox/pro/sdk/external/entities/PaymentProductItem$PaymentType;", null);
+                var reference = _members.StaticMethods.InvokeObjectMethod("values.()[Lsyvavio/pro/sdk/external/entities/PaymentProductItem$PaymentType;", null);
                 // The Java values() call returns a new array each time, and it is copied into a
                 // new managed array. Changes to the result do not affect the enum.
                 return (PaymentType[])JNIEnv.GetArray(reference.Handle, JniHandleOwnership.TransferLocalRef, typeof(PaymentType));
@@ -530,7 +530,7 @@ namespace Syvavio.Pro.Sdk.External.Entities
             {
                 get
                 {
-                    var reference = _members.StaticFields.GetObjectValue("MANAGED.Libox/pro/sdk/external/entities/PaymentProductItem$RecurrentMode;");
+                    var reference = _members.StaticFields.GetObjectValue("MANAGED.Lsyvavio/pro/sdk/external/entities/PaymentProductItem$RecurrentMode;");
                     return Java.Lang.Object.GetObject<RecurrentMode>(reference.Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
@@ -540,7 +540,7 @@ namespace Syvavio.Pro.Sdk.External.Entities
             {
                 get
                 {
-                    var reference = _members.StaticFields.GetObjectValue("SIMPLE.Libox/pro/sdk/external/entities/PaymentProductItem$RecurrentMode;");
+                    var reference = _members.StaticFields.GetObjectValue("SIMPLE.Lsyvavio/pro/sdk/external/entities/PaymentProductItem$RecurrentMode;");
                     return Java.Lang.Object.GetObject<RecurrentMode>(reference.Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
@@ -550,7 +550,7 @@ namespace Syvavio.Pro.Sdk.External.Entities
             {
                 get
                 {
-                    var reference = _members.StaticFields.GetObjectValue("UNDEFINED.Libox/pro/sdk/external/entities/PaymentProductItem$RecurrentMode;");
+                    var reference = _members.StaticFields.GetObjectValue("UNDEFINED.Lsyvavio/pro/sdk/external/entities/PaymentProductItem$RecurrentMode;");
                     return Java.Lang.Object.GetObject<RecurrentMode>(reference.Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
@@ -585,7 +585,7 @@ namespace Syvavio.Pro.Sdk.External.Entities
             {
             }
 
-            [Register("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/entities/PaymentProductItem$RecurrentMode;", "")]
+            [Register("valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/entities/PaymentProductItem$RecurrentMode;", "")]
             public static unsafe RecurrentMode ValueOf(string p0)
             {
                 // The local reference for the name is released in finally even when valueOf
@@ -595,7 +595,7 @@ namespace Syvavio.Pro.Sdk.External.Entities
                 {
                     JniArgumentValue* args = stackalloc JniArgumentValue[1];
                     args[0] = new JniArgumentValue(nativeP0);
-                    JniObjectReference reference = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Libox/pro/sdk/external/entities/PaymentProductItem$RecurrentMode;", args);
+                    JniObjectReference reference = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lsyvavio/pro/sdk/external/entities/PaymentProductItem$RecurrentMode;", args);
                     return Java.Lang.Object.GetObject<RecurrentMode>(reference.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
@@ -604,10 +604,10 @@ namespace Syvavio.Pro.Sdk.External.Entities
                 }
             }
 
-            [Register("values", "()[Libox/pro/sdk/external/entities/PaymentProductItem$RecurrentMode;", "")]
+            [Register("values", "()[Lsyvavio/pro/sdk/external/entities/PaymentProductItem$RecurrentMode;", "")]
             public static unsafe RecurrentMode[] Values()
             {
-                var reference = _members.StaticMethods.InvokeObjectMethod("values.()[Libox/pro/sdk/external/entities/PaymentProductItem$RecurrentMode;", null);
+                var reference = _members.StaticMethods.InvokeObjectMethod("values.()[Lsyvavio/pro/sdk/external/entities/PaymentProductItem$RecurrentMode;", null);
                 // The elements come back in declaration order, as with any Java enum values()
                 // call.
                 return (RecurrentMode[])JNIEnv.GetArray(reference.Handle, JniHandleOwnership.TransferLocalRef, typeof(RecurrentMode));
@@ -624,7 +624,7 @@ namespace Syvavio.Pro.Sdk.External.Entities
             {
                 get
                 {
-                    var reference = _members.StaticFields.GetObjectValue("DISABLED.Libox/pro/sdk/external/entities/PaymentProductItem$State;");
+                    var reference = _members.StaticFields.GetObjectValue("DISABLED.Lsyvavio/pro/sdk/external/entities/PaymentProductItem$State;");
                     return Java.Lang.Object.GetObject<State>(reference.Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
@@ -634,7 +634,7 @@ namespace Syvavio.Pro.Sdk.External.Entities
             {
                 get
                 {
-                    var reference = _members.StaticFields.GetObjectValue("ENABLED.Libox/pro/sdk/external/entities/PaymentProductItem$State;");
+                    var reference = _members.StaticFields.GetObjectValue("ENABLED.Lsyvavio/pro/sdk/external/entities/PaymentProductItem$State;");
                     return Java.Lang.Object.GetObject<State>(reference.Handle, JniHandleOwnership.TransferLocalRef);
                 }
             }
@@ -669,7 +669,7 @@ namespace Syvavio.Pro.Sdk.External.Entities
             {
             }
 
-            [Register("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/entities/PaymentProductItem$State;", "")]
+            [Register("valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/entities/PaymentProductItem$State;", "")]
             public static unsafe State ValueOf(string p0)
             {
                 // The same ownership rule as in the other valueOf methods applies: the result
@@ -679,7 +679,7 @@ namespace Syvavio.Pro.Sdk.External.Entities
                 {
                     JniArgumentValue* args = stackalloc JniArgumentValue[1];
                     args[0] = new JniArgumentValue(nativeP0);
-                    JniObjectReference reference = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Libox/pro/sdk/external/entities/PaymentProductItem$State;", args);
+                    JniObjectReference reference = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lsyvavio/pro/sdk/external/entities/PaymentProductItem$State;", args);
                     return Java.Lang.Object.GetObject<State>(reference.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
@@ -688,10 +688,10 @@ namespace Syvavio.Pro.Sdk.External.Entities
                 }
             }
 
-            [Register("values", "()[Libox/pro/sdk/external/entities/PaymentProductItem$State;", "")]
+            [Register("values", "()[Lsyvavio/pro/sdk/external/entities/PaymentProductItem$State;", "")]
             public static unsafe State[] Values()
             {
-                var reference = _members.StaticMethods.InvokeObjectMethod("values.()[Libox/pro/sdk/external/entities/PaymentProductItem$State;", null);
+                var reference = _members.StaticMethods.InvokeObjectMethod("values.()[Lsyvavio/pro/sdk/external/entities/PaymentProductItem$State;", null);
                 // For an empty enum the array is empty rather than null, because values() always
                 // returns an array.
                 return (State[])JNIEnv.GetArray(reference.Handle, JniHandleOwnership.TransferLocalRef, typeof(State));

@@ -401,10 +401,10 @@ namespace Syvavio.Pro.Sdk.External.Hardware.Reader.Qpos {
 		/// The "$" in the signature marks ChipTransactionType as a nested type of IReaderHandler on
 		/// the Java side. Renaming or moving that Java type breaks this binding.
 		/// </summary>
-		[global::Android.Runtime.Register ("setAmount", "(Libox/pro/sdk/external/hardware/reader/IReaderHandler$ChipTransactionType;DLjava/lang/String;I)V", "GetSetAmount_Libox_pro_sdk_external_hardware_reader_IReaderHandler_ChipTransactionType_DLjava_lang_String_IHandler")]
+		[global::Android.Runtime.Register ("setAmount", "(Lsyvavio/pro/sdk/external/hardware/reader/IReaderHandler$ChipTransactionType;DLjava/lang/String;I)V", "GetSetAmount_Libox_pro_sdk_external_hardware_reader_IReaderHandler_ChipTransactionType_DLjava_lang_String_IHandler")]
 		public virtual unsafe void SetAmount (global::Syvavio.Pro.Sdk.External.Hardware.Reader.ReaderHandlerChipTransactionType? p0, double p1, string? p2, int p3)
 		{
-			const string __id = "setAmount.(Libox/pro/sdk/external/hardware/reader/IReaderHandler$ChipTransactionType;DLjava/lang/String;I)V";
+			const string __id = "setAmount.(Lsyvavio/pro/sdk/external/hardware/reader/IReaderHandler$ChipTransactionType;DLjava/lang/String;I)V";
 			IntPtr native_p2 = JNIEnv.NewString (p2);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
@@ -514,10 +514,10 @@ namespace Syvavio.Pro.Sdk.External.Hardware.Reader.Qpos {
 		}
 #pragma warning restore 0169
 
-		[global::Android.Runtime.Register ("setListener", "(Libox/pro/sdk/external/hardware/reader/ReaderListener;)V", "GetSetListener_Libox_pro_sdk_external_hardware_reader_ReaderListener_Handler")]
+		[global::Android.Runtime.Register ("setListener", "(Lsyvavio/pro/sdk/external/hardware/reader/ReaderListener;)V", "GetSetListener_Libox_pro_sdk_external_hardware_reader_ReaderListener_Handler")]
 		public virtual unsafe void SetListener (global::Syvavio.Pro.Sdk.External.Hardware.Reader.IReaderListener? p0)
 		{
-			const string __id = "setListener.(Libox/pro/sdk/external/hardware/reader/ReaderListener;)V";
+			const string __id = "setListener.(Lsyvavio/pro/sdk/external/hardware/reader/ReaderListener;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null listener is sent as a Java null reference. What Java does with a null

@@ -116,7 +116,7 @@ namespace RenbeTra.Ru.Cylario.PMCore.Network.Rest.Models.Requests {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='ru.cylario.PMCore.Network.Rest.Models.Requests']/class[@name='CheckCardRejectStatusRequest']/constructor[@name='CheckCardRejectStatusRequest' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public CheckCardRejectStatusRequest () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CheckCardRejectStatusRequest () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A derived Java-side activation may already have bound a handle before this body
 			// runs; creating a second Java instance would orphan the first.

@@ -100,7 +100,7 @@ namespace RenbeTra.Ru.Cylario.PMCore.Network.Rest.Models.Requests {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='ru.cylario.PMCore.Network.Rest.Models.Requests']/class[@name='CheckCardVerificationRequest']/constructor[@name='CheckCardVerificationRequest' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public CheckCardVerificationRequest () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CheckCardVerificationRequest () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns early when a subclass activation already supplied the Java handle, keeping
 			// one Java object per peer.

@@ -77,7 +77,7 @@ namespace RenbeTra.Ru.Cylario.PMCore.Network.Rest.Models.Requests {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='ru.cylario.PMCore.Network.Rest.Models.Requests']/class[@name='GetDayOrdersRequest']/constructor[@name='GetDayOrdersRequest' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public GetDayOrdersRequest () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe GetDayOrdersRequest () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when a handle is already bound through a derived type's activation
 			// path.

@@ -41,7 +41,7 @@ namespace RenbeTra.Ru.Cylario.PMCore.Network.Rest.Models.Requests {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='ru.cylario.PMCore.Network.Rest.Models.Requests']/class[@name='GetUserRequest']/constructor[@name='GetUserRequest' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public GetUserRequest () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe GetUserRequest () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Avoids making a second Java object when an activation path already bound the handle.
 			if (Handle != IntPtr.Zero)

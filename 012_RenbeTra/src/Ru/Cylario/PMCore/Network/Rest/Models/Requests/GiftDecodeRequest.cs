@@ -87,7 +87,7 @@ namespace RenbeTra.Ru.Cylario.PMCore.Network.Rest.Models.Requests {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='ru.cylario.PMCore.Network.Rest.Models.Requests']/class[@name='GiftDecodeRequest']/constructor[@name='GiftDecodeRequest' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public GiftDecodeRequest () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe GiftDecodeRequest () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns when a derived type's activation has already bound a Java handle.
 			if (Handle != IntPtr.Zero)

@@ -157,7 +157,7 @@ namespace RenbeTra.Ru.Cylario.PMCore.Network.Rest.Models.Requests {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='ru.cylario.PMCore.Network.Rest.Models.Requests']/class[@name='LoginRequest']/constructor[@name='LoginRequest' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public LoginRequest () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe LoginRequest () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips native creation when a handle already exists from a derived activation.
 			if (Handle != IntPtr.Zero)

@@ -1,0 +1,16 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Dorvivex.Deviceapi.Entity {
+	// Written from its uses in this binding: passed and returned as com/dorvivex/deviceapi/entity/HF14443RequestEntity; no member of it is called here.
+	[global::Android.Runtime.Register ("com/dorvivex/deviceapi/entity/HF14443RequestEntity", DoNotGenerateAcw=true)]
+	public class HF14443RequestEntity : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/dorvivex/deviceapi/entity/HF14443RequestEntity", typeof (HF14443RequestEntity));
+		internal static new IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override global::System.Type ThresholdType => _members.ManagedPeerType;
+		protected HF14443RequestEntity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Dorvivex.Deviceapi.Entity {
+	// Written from its uses in this binding: passed and returned as com/dorvivex/deviceapi/entity/ISO15693Entity; no member of it is called here.
+	[global::Android.Runtime.Register ("com/dorvivex/deviceapi/entity/ISO15693Entity", DoNotGenerateAcw=true)]
+	public class ISO15693Entity : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/dorvivex/deviceapi/entity/ISO15693Entity", typeof (ISO15693Entity));
+		internal static new IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override global::System.Type ThresholdType => _members.ManagedPeerType;
+		protected ISO15693Entity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,48 @@
+using System;
+
+// The JNI marshalling delegates this part's handlers use; the name gives the signature
+// (P: JNIEnv/this, L: object reference, I/Z/J/F/C/B/S/D: primitives; after _ the return).
+delegate int _JniMarshal_PP_I (IntPtr p0, IntPtr p1);
+delegate IntPtr _JniMarshal_PP_L (IntPtr p0, IntPtr p1);
+delegate void _JniMarshal_PP_V (IntPtr p0, IntPtr p1);
+delegate bool _JniMarshal_PP_Z (IntPtr p0, IntPtr p1);
+delegate long _JniMarshal_PPI_J (IntPtr p0, IntPtr p1, int p2);
+delegate IntPtr _JniMarshal_PPI_L (IntPtr p0, IntPtr p1, int p2);
+delegate void _JniMarshal_PPI_V (IntPtr p0, IntPtr p1, int p2);
+delegate IntPtr _JniMarshal_PPIFF_L (IntPtr p0, IntPtr p1, int p2, float p3, float p4);
+delegate void _JniMarshal_PPII_V (IntPtr p0, IntPtr p1, int p2, int p3);
+delegate void _JniMarshal_PPIIII_V (IntPtr p0, IntPtr p1, int p2, int p3, int p4, int p5);
+delegate void _JniMarshal_PPIIIIII_V (IntPtr p0, IntPtr p1, int p2, int p3, int p4, int p5, int p6, int p7);
+delegate void _JniMarshal_PPIIIIIIIIII_V (IntPtr p0, IntPtr p1, int p2, int p3, int p4, int p5, int p6, int p7, int p8, int p9, int p10, int p11);
+delegate IntPtr _JniMarshal_PPIL_L (IntPtr p0, IntPtr p1, int p2, IntPtr p3);
+delegate void _JniMarshal_PPIL_V (IntPtr p0, IntPtr p1, int p2, IntPtr p3);
+delegate bool _JniMarshal_PPIL_Z (IntPtr p0, IntPtr p1, int p2, IntPtr p3);
+delegate IntPtr _JniMarshal_PPILL_L (IntPtr p0, IntPtr p1, int p2, IntPtr p3, IntPtr p4);
+delegate int _JniMarshal_PPL_I (IntPtr p0, IntPtr p1, IntPtr p2);
+delegate IntPtr _JniMarshal_PPL_L (IntPtr p0, IntPtr p1, IntPtr p2);
+delegate void _JniMarshal_PPL_V (IntPtr p0, IntPtr p1, IntPtr p2);
+delegate bool _JniMarshal_PPL_Z (IntPtr p0, IntPtr p1, IntPtr p2);
+delegate IntPtr _JniMarshal_PPLI_L (IntPtr p0, IntPtr p1, IntPtr p2, int p3);
+delegate void _JniMarshal_PPLI_V (IntPtr p0, IntPtr p1, IntPtr p2, int p3);
+delegate void _JniMarshal_PPLII_V (IntPtr p0, IntPtr p1, IntPtr p2, int p3, int p4);
+delegate void _JniMarshal_PPLIII_V (IntPtr p0, IntPtr p1, IntPtr p2, int p3, int p4, int p5);
+delegate void _JniMarshal_PPLIIII_V (IntPtr p0, IntPtr p1, IntPtr p2, int p3, int p4, int p5, int p6);
+delegate void _JniMarshal_PPLIIIIII_V (IntPtr p0, IntPtr p1, IntPtr p2, int p3, int p4, int p5, int p6, int p7, int p8);
+delegate void _JniMarshal_PPLIIIIIIII_V (IntPtr p0, IntPtr p1, IntPtr p2, int p3, int p4, int p5, int p6, int p7, int p8, int p9, int p10);
+delegate void _JniMarshal_PPLIIIIIIIII_V (IntPtr p0, IntPtr p1, IntPtr p2, int p3, int p4, int p5, int p6, int p7, int p8, int p9, int p10, int p11);
+delegate void _JniMarshal_PPLIIIIIIIIIII_V (IntPtr p0, IntPtr p1, IntPtr p2, int p3, int p4, int p5, int p6, int p7, int p8, int p9, int p10, int p11, int p12, int p13);
+delegate void _JniMarshal_PPLIIIIIIIL_V (IntPtr p0, IntPtr p1, IntPtr p2, int p3, int p4, int p5, int p6, int p7, int p8, int p9, IntPtr p10);
+delegate void _JniMarshal_PPLIIIIIIIZZI_V (IntPtr p0, IntPtr p1, IntPtr p2, int p3, int p4, int p5, int p6, int p7, int p8, int p9, bool p10, bool p11, int p12);
+delegate void _JniMarshal_PPLIIIIIIZII_V (IntPtr p0, IntPtr p1, IntPtr p2, int p3, int p4, int p5, int p6, int p7, int p8, bool p9, int p10, int p11);
+delegate void _JniMarshal_PPLIIIIIIZZZIII_V (IntPtr p0, IntPtr p1, IntPtr p2, int p3, int p4, int p5, int p6, int p7, int p8, bool p9, bool p10, bool p11, int p12, int p13, int p14);
+delegate void _JniMarshal_PPLIIIIIZICI_V (IntPtr p0, IntPtr p1, IntPtr p2, int p3, int p4, int p5, int p6, int p7, bool p8, int p9, char p10, int p11);
+delegate void _JniMarshal_PPLIIIIIZII_V (IntPtr p0, IntPtr p1, IntPtr p2, int p3, int p4, int p5, int p6, int p7, bool p8, int p9, int p10);
+delegate void _JniMarshal_PPLIIIIZ_V (IntPtr p0, IntPtr p1, IntPtr p2, int p3, int p4, int p5, int p6, bool p7);
+delegate long _JniMarshal_PPLIIIIZZ_J (IntPtr p0, IntPtr p1, IntPtr p2, int p3, int p4, int p5, int p6, bool p7, bool p8);
+delegate void _JniMarshal_PPLIIIZIZILI_V (IntPtr p0, IntPtr p1, IntPtr p2, int p3, int p4, int p5, bool p6, int p7, bool p8, int p9, IntPtr p10, int p11);
+delegate void _JniMarshal_PPLIIZI_V (IntPtr p0, IntPtr p1, IntPtr p2, int p3, int p4, bool p5, int p6);
+delegate bool _JniMarshal_PPLL_Z (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);
+delegate void _JniMarshal_PPLZ_V (IntPtr p0, IntPtr p1, IntPtr p2, bool p3);
+delegate void _JniMarshal_PPLZI_V (IntPtr p0, IntPtr p1, IntPtr p2, bool p3, int p4);
+delegate void _JniMarshal_PPZ_V (IntPtr p0, IntPtr p1, bool p2);
+delegate void _JniMarshal_PPZI_V (IntPtr p0, IntPtr p1, bool p2, int p3);

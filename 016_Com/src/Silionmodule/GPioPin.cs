@@ -1,0 +1,15 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Silionmodule {
+	[Register ("com/silionmodule/GPioPin", DoNotGenerateAcw=true)]
+	public partial class GPioPin : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/silionmodule/GPioPin", typeof (GPioPin));
+		internal static new IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override global::System.Type ThresholdType => _members.ManagedPeerType;
+		protected GPioPin (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
