@@ -42,7 +42,7 @@ namespace Settings
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='settings']/class[@name='AppSettings']/constructor[@name='AppSettings' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public AppSettings ()
+		public unsafe AppSettings ()
 			: base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A managed subclass registered with Java may already have been given a handle while

@@ -26,7 +26,7 @@ namespace Settings
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='settings']/class[@name='EmptySettings']/constructor[@name='EmptySettings' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public EmptySettings ()
+		public unsafe EmptySettings ()
 			: base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// Same guard as in AppSettings: a handle set during base construction by a managed
