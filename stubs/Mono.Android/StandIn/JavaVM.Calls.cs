@@ -23,6 +23,8 @@ namespace StandIn {
 			var targetClass = Find (target)?.ClassName;
 			lock (gate) {
 				calls.Add (call);
+				if (LicenceServices.Contains (className) || (targetClass != null && LicenceServices.Contains (targetClass)))
+					return null;
 				foreach (var a in answers) {
 					if (a.Member == member && (a.Signature == null || a.Signature == signature) &&
 							(a.Class == null || a.Class == className || a.Class == targetClass)) {
@@ -48,6 +50,12 @@ namespace StandIn {
 			default: return ToValue (*(IntPtr*) slot);
 			}
 		}
+
+		/// <summary>
+		/// Licence servers: no licence can be had here, so their Java side refuses every call
+		/// (answers null or 0), whatever answer was set.
+		/// </summary>
+		static readonly HashSet<string> LicenceServices = new HashSet<string> { "rs/licensing/LicService" };
 
 		/// <summary>True when the Java side has an answer for a member (used where no call is made).</summary>
 		internal static bool HasAnswer (string member, string? className)
