@@ -192,8 +192,8 @@ namespace Robotics.Tests {
 			JavaVM.Answer ("settings/AppSettings", "store", "(Ljava/lang/Object;Landroid/content/Context;)Lorg/json/JSONObject;", _ => json);
 			Assert.Equal (json, AppSettings.Store (settings, ctx).Handle);
 			JavaVM.Answer ("loadFromJson", true);
-			Assert.True (AppSettings.LoadFromJson (settings, "{\"host\":\"10.0.0.1\"}"));
-			Assert.Equal ("{\"host\":\"10.0.0.1\"}", JavaVM.LastCall ("loadFromJson").Args [1]);
+			Assert.True (AppSettings.LoadFromJson (settings, "{\"host\":\"127.0.0.1\"}"));
+			Assert.Equal ("{\"host\":\"127.0.0.1\"}", JavaVM.LastCall ("loadFromJson").Args [1]);
 
 			// The annotations as the Java side hands them over.
 			var field = J<ISettingsField> ();

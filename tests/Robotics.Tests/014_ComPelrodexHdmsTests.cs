@@ -146,14 +146,14 @@ namespace Robotics.Tests {
 			Assert.True (net.SetVpn (apn));
 			Assert.True (net.ConnectToVpn ("office"));
 			net.AddDefaultWLANConfig (apn);
-			net.AddNetworkAccessWhitelist (new List<string> { "10.0.0.1" });
+			net.AddNetworkAccessWhitelist (new List<string> { "127.0.0.1" });
 
 			Assert.Equal (new [] { "Warehouse" }, net.SSIDWhiteList);
 			Assert.Same (apn, JavaVM.LastCall ("addApn").Args [0]);
 			Assert.Equal ("apn-7", JavaVM.LastCall ("setPreferApn").Args [0]);
 			Assert.Equal ("office", JavaVM.LastCall ("connectToVpn").Args [0]);
 			Assert.Same (apn, JavaVM.LastCall ("addDefaultWLANConfig").Args [0]);
-			Assert.Equal (new List<object?> { "10.0.0.1" }, JavaVM.LastCall ("addNetworkAccessWhitelist").Args [0]);
+			Assert.Equal (new List<object?> { "127.0.0.1" }, JavaVM.LastCall ("addNetworkAccessWhitelist").Args [0]);
 		}
 
 		[Fact]

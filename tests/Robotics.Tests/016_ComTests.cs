@@ -135,9 +135,9 @@ namespace Robotics.Tests {
 			var comm = Peer<Com.Communication.Inf.ICommunication> ("com/communication/inf/Communication");
 			var type = Peer<Com.Silionmodule.ReaderType.ReaderTypeE> ("com/silionmodule/ReaderType$ReaderTypeE");
 			JavaVM.Answer ("Create", JavaVM.NewObject ("com/silionmodule/R902Reader"));
-			var reader = Com.Silionmodule.Reader.Create ("192.168.1.100:4001", type, comm);
+			var reader = Com.Silionmodule.Reader.Create ("127.0.0.1:4001", type, comm);
 			Assert.IsType<Com.Silionmodule.R902Reader> (reader);
-			Assert.Equal (new object [] { "192.168.1.100:4001", type, comm }, JavaVM.LastCall ("Create").Args);
+			Assert.Equal (new object [] { "127.0.0.1:4001", type, comm }, JavaVM.LastCall ("Create").Args);
 
 			var tag = Peer<Com.Silionmodule.TagReadData> ("com/silionmodule/TagReadData");
 			JavaVM.Answer ("Read", new [] { tag });
