@@ -26,5 +26,19 @@ namespace Com.Soltalin.Nurapi {
 		}
 
 		protected NurInventoryExtended (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// The app makes this object itself and hands it to the binding's call that takes it.
+		[Register (".ctor", "()V", "")]
+		public unsafe NurInventoryExtended () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
 	}
 }

@@ -11,6 +11,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected AustralianPostal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe AustralianPostal () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/Aztec", DoNotGenerateAcw=true)]
@@ -20,6 +29,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Aztec (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe Aztec () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/Chinese2Of5", DoNotGenerateAcw=true)]
@@ -29,6 +47,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Chinese2Of5 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe Chinese2Of5 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/Cip39", DoNotGenerateAcw=true)]
@@ -38,6 +65,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Cip39 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe Cip39 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/Codabar", DoNotGenerateAcw=true)]
@@ -47,6 +83,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Codabar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe Codabar () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/Code11", DoNotGenerateAcw=true)]
@@ -56,6 +101,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Code11 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe Code11 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/Code128", DoNotGenerateAcw=true)]
@@ -65,6 +119,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Code128 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe Code128 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/Code39", DoNotGenerateAcw=true)]
@@ -74,6 +137,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Code39 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe Code39 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/Code93", DoNotGenerateAcw=true)]
@@ -83,6 +155,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Code93 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe Code93 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/Composite", DoNotGenerateAcw=true)]
@@ -92,6 +173,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Composite (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe Composite () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/DataMatrix", DoNotGenerateAcw=true)]
@@ -101,6 +191,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected DataMatrix (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe DataMatrix () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/DotCode", DoNotGenerateAcw=true)]
@@ -110,6 +209,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected DotCode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe DotCode () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/DutchPostal", DoNotGenerateAcw=true)]
@@ -119,6 +227,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected DutchPostal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe DutchPostal () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/Ean13", DoNotGenerateAcw=true)]
@@ -128,6 +245,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Ean13 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe Ean13 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/Ean8", DoNotGenerateAcw=true)]
@@ -137,6 +263,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Ean8 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe Ean8 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/FrenchPharmacode", DoNotGenerateAcw=true)]
@@ -146,6 +281,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected FrenchPharmacode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe FrenchPharmacode () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/GS1128", DoNotGenerateAcw=true)]
@@ -155,6 +299,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected GS1128 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe GS1128 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/GS1DataBar14", DoNotGenerateAcw=true)]
@@ -164,6 +317,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected GS1DataBar14 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe GS1DataBar14 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/GS1DataBarExpanded", DoNotGenerateAcw=true)]
@@ -173,6 +335,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected GS1DataBarExpanded (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe GS1DataBarExpanded () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/GS1DataBarLimited", DoNotGenerateAcw=true)]
@@ -182,6 +353,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected GS1DataBarLimited (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe GS1DataBarLimited () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/Hanxin", DoNotGenerateAcw=true)]
@@ -191,6 +371,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Hanxin (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe Hanxin () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/ISBT128", DoNotGenerateAcw=true)]
@@ -200,6 +389,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected ISBT128 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe ISBT128 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/Industrial2Of5", DoNotGenerateAcw=true)]
@@ -209,6 +407,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Industrial2Of5 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe Industrial2Of5 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/Interleaved2Of5", DoNotGenerateAcw=true)]
@@ -218,6 +425,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Interleaved2Of5 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe Interleaved2Of5 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/JapanPostal", DoNotGenerateAcw=true)]
@@ -227,6 +443,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected JapanPostal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe JapanPostal () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/Korean3Of5", DoNotGenerateAcw=true)]
@@ -236,6 +461,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Korean3Of5 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe Korean3Of5 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/Laetus", DoNotGenerateAcw=true)]
@@ -245,6 +479,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Laetus (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe Laetus () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/MRZ", DoNotGenerateAcw=true)]
@@ -254,6 +497,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected MRZ (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe MRZ () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/Matrix2Of5", DoNotGenerateAcw=true)]
@@ -263,6 +515,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Matrix2Of5 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe Matrix2Of5 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/MaxiCode", DoNotGenerateAcw=true)]
@@ -272,6 +533,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected MaxiCode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe MaxiCode () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/MicroPDF417", DoNotGenerateAcw=true)]
@@ -281,6 +551,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected MicroPDF417 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe MicroPDF417 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/MicroQR", DoNotGenerateAcw=true)]
@@ -290,6 +569,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected MicroQR (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe MicroQR () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/Msi", DoNotGenerateAcw=true)]
@@ -299,6 +587,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Msi (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe Msi () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/NotificationParams", DoNotGenerateAcw=true)]
@@ -308,6 +605,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected NotificationParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe NotificationParams () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/PDF417", DoNotGenerateAcw=true)]
@@ -317,6 +623,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected PDF417 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe PDF417 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/Plessey", DoNotGenerateAcw=true)]
@@ -326,6 +641,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Plessey (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe Plessey () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/QRCode", DoNotGenerateAcw=true)]
@@ -335,6 +659,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected QRCode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe QRCode () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/ReaderOutputConfiguration", DoNotGenerateAcw=true)]
@@ -344,6 +677,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected ReaderOutputConfiguration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe ReaderOutputConfiguration () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/ReaderProfile", DoNotGenerateAcw=true)]
@@ -353,6 +695,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected ReaderProfile (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe ReaderProfile () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/Telepen", DoNotGenerateAcw=true)]
@@ -362,6 +713,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Telepen (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe Telepen () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/TriopticCode39", DoNotGenerateAcw=true)]
@@ -371,6 +731,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected TriopticCode39 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe TriopticCode39 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/UKPostal", DoNotGenerateAcw=true)]
@@ -380,6 +749,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected UKPostal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe UKPostal () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/UPUFICSPostal", DoNotGenerateAcw=true)]
@@ -389,6 +767,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected UPUFICSPostal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe UPUFICSPostal () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/USPSPostal", DoNotGenerateAcw=true)]
@@ -398,6 +785,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected USPSPostal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe USPSPostal () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/USPostal", DoNotGenerateAcw=true)]
@@ -407,6 +803,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected USPostal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe USPostal () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/UccCoupon", DoNotGenerateAcw=true)]
@@ -416,6 +821,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected UccCoupon (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe UccCoupon () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/UpcA", DoNotGenerateAcw=true)]
@@ -425,6 +839,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected UpcA (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe UpcA () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/UpcE", DoNotGenerateAcw=true)]
@@ -434,6 +857,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected UpcE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe UpcE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/UpcE1", DoNotGenerateAcw=true)]
@@ -443,6 +875,15 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected UpcE1 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe UpcE1 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/decoderparams/UserPreference", DoNotGenerateAcw=true)]
@@ -452,5 +893,14 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected UserPreference (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe UserPreference () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 }

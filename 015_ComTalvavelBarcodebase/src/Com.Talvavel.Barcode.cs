@@ -11,6 +11,15 @@ namespace Com.Talvavel.Barcode {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected DataFormattingRule (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe DataFormattingRule () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[Register ("com/talvavel/barcode/DataFormattingRuleV2", DoNotGenerateAcw=true)]
@@ -20,5 +29,14 @@ namespace Com.Talvavel.Barcode {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected DataFormattingRuleV2 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// Creates the Java object through its no-argument constructor, for the app to hand to the service.
+		[Register (".ctor", "()V", "")]
+		public unsafe DataFormattingRuleV2 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 }

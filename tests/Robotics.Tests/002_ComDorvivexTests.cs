@@ -284,6 +284,22 @@ namespace Robotics.Tests {
 			Assert.Null (RFIDWithUHFUrxUart.Instance.ReadTagFromBuffer ());
 		}
 
+		class UhfWorkStateListener : Java.Lang.Object, Com.Dorvivex.Scanner.IOnUhfWorkStateListener {
+			public bool? Working;
+			public void UhfWorkState (bool p0) => Working = p0;
+		}
+
+		[Fact]
+		public void TheScannerServiceTellsTheAppWhenTheUhfModuleWorks ()
+		{
+			var scanner = Java.Lang.Object.GetObject<Com.Dorvivex.Scanner.IScanner> (JavaVM.NewObject ("com/dorvivex/scanner/IScanner"), JniHandleOwnership.DoNotTransfer)!;
+			var listener = new UhfWorkStateListener ();
+			scanner.SetOnUhfWorkStateListener (Ctx (), listener);
+			var handed = JavaVM.LastCall ("setOnUhfWorkStateListener").Args [1]!;
+			JavaVM.Callback (handed, "uhfWorkState", true);
+			Assert.True (listener.Working);
+		}
+
 		[Fact]
 		public void AJavaObjectThatIsNoScannerIsRefusedAsIScanner ()
 		{

@@ -100,6 +100,20 @@ namespace Robotics.Tests {
 		}
 
 		[Fact]
+		public void TheAppChoosesTheCardApplicationAndTheInputType ()
+		{
+			var pc = Controller ();
+			pc.SelectApplication = apps => apps.IndexOf ("MIR");
+			var listener = Assert.Single (JavaVM.CallsTo ("setPaymentControllerListener")).Args [0]!;
+			Assert.Equal (1, JavaVM.Callback (listener, "onSelectApplication", new List<string> { "VISA", "MIR" }));
+			var nfc = JavaVM.NewObject (Pkg + "PaymentController$PaymentInputType");
+			pc.SelectInputType = types => types [1];
+			Assert.Single (JavaVM.CallsTo ("setPaymentControllerListener"));
+			var chosen = JavaVM.Callback (listener, "onSelectInputType", new List<System.IntPtr> { JavaVM.NewObject (Pkg + "PaymentController$PaymentInputType"), nfc });
+			Assert.Equal (nfc, ((Java.Lang.Object) chosen!).Handle);
+		}
+
+		[Fact]
 		public void CancellationTimeoutIsHandledUnlessAHandlerDeclines ()
 		{
 			var pc = Controller ();
@@ -117,7 +131,7 @@ namespace Robotics.Tests {
 		{
 			var pc = Controller ();
 			var ctx = Ctx ();
-			var reverse = Peer<ReversePaymentContext> (Pkg + "ReversePaymentContext");
+			var reverse = new ReversePaymentContext ();
 			pc.ReversePayment (ctx, reverse);
 			Assert.Equal (new object [] { ctx, reverse }, JavaVM.LastCall ("reversePayment").Args);
 

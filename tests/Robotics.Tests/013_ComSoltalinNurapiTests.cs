@@ -74,8 +74,9 @@ namespace Robotics.Tests {
 		{
 			var api = new NurApi ();
 			api.StartInventoryStream ();
-			var ext = Peer<NurInventoryExtended> ("NurInventoryExtended");
-			var filter = Peer<NurInventoryExtendedFilter> ("NurInventoryExtendedFilter");
+			var ext = new NurInventoryExtended ();
+			var filter = new NurInventoryExtendedFilter ();
+			Assert.Equal ("com/soltalin/nurapi/NurInventoryExtendedFilter", JavaVM.LastCall ("<init>").ClassName);
 			api.StartInventoryExtendedStream (ext, new [] { filter });
 			var call = JavaVM.LastCall ("startInventoryExtendedStream");
 			Assert.Same (ext, call.Args [0]);
@@ -119,7 +120,7 @@ namespace Robotics.Tests {
 			Assert.Equal (lockResp, api.GetBlockPermaLock (3, 0, 1).Handle);
 			api.SetBlockPermaLockByEpc (0, new byte [] { 0xE2 }, 3, 0, new short [] { 1 });
 			Assert.Equal (new short [] { 1 }, JavaVM.LastCall ("setBlockPermaLockByEpc").Args [4]);
-			var param = Peer<NurUntraceableParam> ("NurUntraceableParam");
+			var param = new NurUntraceableParam ();
 			api.Gen2v2Untraceable (0, 1, 32, 96, new byte [] { 0xE2 }, param);
 			Assert.Same (param, JavaVM.LastCall ("gen2v2Untraceable").Args [5]);
 		}
@@ -139,6 +140,9 @@ namespace Robotics.Tests {
 			var eth = JavaVM.NewObject ("com/soltalin/nurapi/NurEthConfig");
 			JavaVM.Answer ("queryEthDevices", new List<object> { eth });
 			Assert.Equal (eth, Assert.Single (api.QueryEthDevices ()).Handle);
+			var filter = new NurBroadcastFilter ();
+			Assert.Single (api.QueryEthDevices (filter));
+			Assert.Same (filter, JavaVM.LastCall ("queryEthDevices").Args [0]);
 			JavaVM.Answer ("ping", "OK");
 			Assert.Equal ("OK", api.Ping ());
 			api.StoreSetup (0xFF);

@@ -65,9 +65,10 @@ namespace Robotics.Tests {
 		public void SymbologySettingsPassTheirObjectsInTheJavaOrder ()
 		{
 			var service = Service ();
-			var code128 = Peer<Code128> (Params + "Code128");
+			var code128 = new Code128 ();
 			var profile = Peer<ReaderProfile> (Params + "ReaderProfile");
 			JavaVM.Answer ("ReadCode128_Profile_V3", -2);
+			Assert.Equal ((Params + "Code128", "()V"), (JavaVM.LastCall ("<init>").ClassName, JavaVM.LastCall ("<init>").Signature));
 
 			Assert.Equal (0, service.WriteCode128_Profile (code128, profile));
 			Assert.Equal (-2, service.ReadCode128_Profile_V3 ("Default", profile, code128));
@@ -89,11 +90,14 @@ namespace Robotics.Tests {
 			JavaVM.Answer ("GetProfileList", profiles.ToList ());
 
 			Assert.True (service.CreateProfile ("Warehouse", "Default", true));
+			var made = new ReaderProfile ();
+			service.CreateProfileEx (made);
 			service.ApplyProfile ();
 			var list = service.ProfileList;
 			service.RemoveProfile (list [1]);
 
 			Assert.Equal (new object? [] { "Warehouse", "Default", true }, JavaVM.LastCall ("CreateProfile").Args);
+			Assert.Same (made, JavaVM.LastCall ("CreateProfileEx").Args [0]);
 			Assert.Single (JavaVM.CallsTo ("ApplyProfile"));
 			Assert.Equal (profiles, list.Select (p => p.Handle));
 			Assert.Equal (profiles [1], ((ReaderProfile) JavaVM.LastCall ("RemoveProfile").Args [0]!).Handle);
@@ -104,7 +108,7 @@ namespace Robotics.Tests {
 		{
 			var service = Service ();
 			var profile = Peer<ReaderProfile> (Params + "ReaderProfile");
-			var rule = Peer<DataFormattingRule> ("com/talvavel/barcode/DataFormattingRule");
+			var rule = new DataFormattingRule ();
 			JavaVM.Answer ("AddDataFormattingRule_Profile", 7);
 
 			Assert.Equal (7, service.AddDataFormattingRule_Profile (profile, rule));

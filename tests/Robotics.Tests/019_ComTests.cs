@@ -179,7 +179,7 @@ namespace Robotics.Tests {
 			var helper = new Helper ();
 			var observer = new Observer ();
 			var parser = Peer<IDataPackageParser> ("com/module/interaction/DataPackageParser");
-			var process = Peer<DataPackageProcess> ("com/module/interaction/DataPackageProcess");
+			var process = new DataPackageProcess ();
 			JavaVM.Answer ("sendCommand", call => ((byte []) call.Args [0]!).Length);
 
 			helper.SetReader (new MemoryStream (new byte [] { 0xA0 }), new MemoryStream (), parser, process);

@@ -7,7 +7,18 @@ using Java.Interop;
 
 
 namespace Com.Galvorio.Hms.Hmsscankit.Api {
-	// The IRemoteCreator interface itself is declared in IRemoteCreator.2.cs (same three members, with their connectors).
+#if IREMOTECREATOR_BARE_COPY // the fuller IRemoteCreator (same three members, with their connectors) is built from IRemoteCreator.2.cs
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.galvorio.hms.hmsscankit.api']/interface[@name='IRemoteCreator']"
+	[Register ("com/galvorio/hms/hmsscankit/api/IRemoteCreator", "", "Com.Galvorio.Hms.Hmsscankit.Api.IRemoteCreatorInvoker")]
+	public partial interface IRemoteCreator : global::Android.OS.IInterface {
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute ("generator", "xamarin.android")]
+		IRemoteDecoderDelegate? NewRemoteDecoderDelegate ();
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute ("generator", "xamarin.android")]
+		IRemoteHmsDecoderDelegate? NewRemoteHmsDecoderDelegate ();
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute ("generator", "xamarin.android")]
+		IRemoteViewDelegate NewRemoteViewDelegate (global::Com.Galvorio.Hms.Feature.Dynamic.IObjectWrapper p0, global::Com.Galvorio.Hms.Feature.Dynamic.IObjectWrapper p1);
+	}
+#endif
 
 	[global::Android.Runtime.Register ("com/galvorio/hms/hmsscankit/api/IRemoteCreator$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class RemoteCreatorStub : Android.OS.Binder, global::Com.Galvorio.Hms.Hmsscankit.Api.IRemoteCreator {

@@ -399,23 +399,20 @@ namespace Syvavio.Pro.Sdk.External {
         }
 
         /// <summary>
-        /// SelectApplication and SelectInputType each keep their own implementor, separate from the
-        /// one the events share. They are properties holding one delegate, so a new value replaces
-        /// the old one instead of adding to it.
+        /// SelectApplication and SelectInputType are kept on the implementor the events share, the
+        /// one handed to Java through SetPaymentControllerListener. They are properties holding one
+        /// delegate, so a new value replaces the old one instead of adding to it.
         /// </summary>
         private IPaymentControllerListenerImplementor ImplSelectApplication {
             get {
-                // Null before the first assignment and also once the weakly held implementor has
-                // been collected. The as-cast also yields null if the target is not an
-                // IPaymentControllerListenerImplementor.
-                return weak_implementor_SelectApplication == null
+                // Null before the listener is first registered and also once the weakly held
+                // implementor has been collected. The as-cast also yields null if the target is not
+                // an IPaymentControllerListenerImplementor.
+                return weak_implementor_SetPaymentControllerListener == null
                              ? null
-                             : weak_implementor_SelectApplication.Target as
+                             : weak_implementor_SetPaymentControllerListener.Target as
                                IPaymentControllerListenerImplementor;
             }
-            // The reference is weak, so this property alone does not keep the implementor alive;
-            // passing true keeps tracking it through finalization.
-            set { weak_implementor_SelectApplication = new WeakReference(value, true); }
         }
 
         /// <summary>
@@ -425,46 +422,28 @@ namespace Syvavio.Pro.Sdk.External {
         public PaymentControllerOnSelectApplicationHandler SelectApplication {
             get { return ImplSelectApplication != null ? ImplSelectApplication.OnSelectApplicationHandler : null; }
             set {
-                var impl = ImplSelectApplication;
                 // A missing or collected implementor is replaced with a new one bound to this
-                // controller before the delegate is stored.
-                if (impl == null) {
-                    impl = new IPaymentControllerListenerImplementor(this);
-                    ImplSelectApplication = impl;
-                }
-
-                // Assigning null clears the delegate but keeps the implementor.
-                impl.OnSelectApplicationHandler = value;
+                // controller and registered with Java before the delegate is stored. Assigning
+                // null clears the delegate but keeps the implementor.
+                EventHelper.AddEventHandler<IPaymentControllerListener, IPaymentControllerListenerImplementor>(
+                    ref weak_implementor_SetPaymentControllerListener,
+                    __CreateIPaymentControllerListenerImplementor,
+                    SetPaymentControllerListener,
+                    __h => __h.OnSelectApplicationHandler = value);
             }
         }
 
         /// <summary>
-        /// Same scheme as ImplSelectApplication, with its own weak reference.
-        /// </summary>
-        private IPaymentControllerListenerImplementor ImplSelectInputType {
-            get {
-                return weak_implementor_SelectInputType == null
-                             ? null
-                             : weak_implementor_SelectInputType.Target as
-                               IPaymentControllerListenerImplementor;
-            }
-            set { weak_implementor_SelectInputType = new WeakReference(value, true); }
-        }
-
-        /// <summary>
-        /// Setting this never touches the SelectApplication delegate, since the two use different
-        /// implementors.
+        /// Same scheme as SelectApplication, on the same implementor.
         /// </summary>
         public PaymentControllerOnSelectInputTypeHandler SelectInputType {
-            get { return ImplSelectInputType != null ? ImplSelectInputType.OnSelectInputTypeHandler : null; }
+            get { return ImplSelectApplication != null ? ImplSelectApplication.OnSelectInputTypeHandler : null; }
             set {
-                var impl = ImplSelectInputType;
-                if (impl == null) {
-                    impl = new IPaymentControllerListenerImplementor(this);
-                    ImplSelectInputType = impl;
-                }
-
-                impl.OnSelectInputTypeHandler = value;
+                EventHelper.AddEventHandler<IPaymentControllerListener, IPaymentControllerListenerImplementor>(
+                    ref weak_implementor_SetPaymentControllerListener,
+                    __CreateIPaymentControllerListenerImplementor,
+                    SetPaymentControllerListener,
+                    __h => __h.OnSelectInputTypeHandler = value);
             }
         }
 
