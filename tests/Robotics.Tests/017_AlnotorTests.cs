@@ -25,6 +25,7 @@ namespace Robotics.Tests {
 			Common.Context = null;
 			MainApp.CurrentUser = new User { Id = "u1", Name = "Ann" };
 			DocumentType.Known.Clear ();
+			MainApp.CurrentWarehouse = new Warehouse { Id = "", Name = "" };
 			FormStyle.CurrentStyle = new FormStyle ();
 		}
 
@@ -170,6 +171,17 @@ namespace Robotics.Tests {
 			Device.Tap ("OK");
 			Assert.True (doc.Finished);
 			Assert.True (main.Enabled);
+		}
+
+		[Fact]
+		public void Documents_StartFails_FormEnabledAndExchangeResumed ()
+		{
+			MainApp.CurrentWarehouse = null;
+			DocumentType.Known.Add (new DocumentType { Name = ActionWorkflow.ObtainLicenseType, Virtual = true });
+			var main = StartAccepted ();
+			Device.Tap ("Activate license");
+			Assert.Contains ("Error starting document", Device.Screen ());
+			Assert.Equal ((true, false, ConnectionManager.ConnectionState.Running), (main.Enabled, MainApp.DocumentProcessing, ConnectionManager.State));
 		}
 
 		[Fact]

@@ -161,6 +161,10 @@ namespace Alnotor.Warehouse.Compact
             catch (Exception e)
             {
                 Log.Write("Error starting document", e);
+                MainApp.DocumentProcessing = false;
+                Enabled = true;
+                ConnectionManager.Resume();
+                Alnotor.CompactForms.MessageBox.Show(LR.Get("Error starting document, see log."));
             }
 
         }
