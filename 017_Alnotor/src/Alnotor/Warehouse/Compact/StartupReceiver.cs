@@ -36,6 +36,8 @@ namespace Alnotor.Warehouse.Compact
                     intent2.AddFlags(ActivityFlags.NewTask);
                     context.StartActivity(intent2);
                 }
+                // A read that failed (before the user unlocks the device) leaves a later boot action to try again.
+                bootedUp = autoRunSet != null;
             }
         }
 
@@ -60,8 +62,8 @@ namespace Alnotor.Warehouse.Compact
                     }
                     catch (Exception) { }
                 }
-                // Throws if the preferences read failed and the cache is still null.
-                return (bool)autoRunSet;
+                // False if the preferences read failed and the cache is still null.
+                return autoRunSet ?? false;
             }
         }
     }
