@@ -261,6 +261,20 @@ namespace Robotics.Tests {
 		}
 
 		[Fact]
+		public void AppLocker_AlsoStartsTheHelperService ()
+		{
+			Pref ("lockTaskMode", true);
+			JavaVM.Answer ("queryBroadcastReceivers", new List<ResolveInfo> { new ResolveInfo { ActivityInfo = new ActivityInfo { PackageName = "alnotor.installhelper" } } });
+			var service = new ResolveInfo { ServiceInfo = new ServiceInfo { PackageName = "alnotor.installhelper", Name = "HelperService" } };
+			// As on Android, an intent that names a component resolves to that component alone.
+			JavaVM.Answer ("queryIntentServices", call => call.Args [0] is Intent { Action: "alnotor.InstallHelper", Component: null } ? new List<ResolveInfo> { service } : null);
+			StartAccepted ();
+			var started = (Intent) JavaVM.LastCall ("startForegroundService").Args [0]!;
+			Assert.Equal (("HelperService", Device.PackageName), (started.Component!.ClassName, started.GetStringExtra ("PackageName")));
+			Assert.True (Android.Preferences.PreferenceManager.GetDefaultSharedPreferences (Android.App.Application.Context)!.GetBoolean ("lockAcquired", false));
+		}
+
+		[Fact]
 		public void Licence_StaysUnlicensed ()
 		{
 			Pref ("licenseKey", true);

@@ -74,7 +74,7 @@ namespace MobileSMARTS
                     {
                     	// The same intent is also sent to a helper service, if one exists, as a
                     	// second route.
-                    	resolvedList = _context.PackageManager.QueryIntentServices(jobIntent, Android.Content.PM.PackageInfoFlags.Services);
+                    	resolvedList = _context.PackageManager.QueryIntentServices(new Intent("alnotor.InstallHelper"), Android.Content.PM.PackageInfoFlags.Services);
                     	if(resolvedList != null && resolvedList.Count > 0)
                     	{
                     		ComponentName compName = new ComponentName(resolvedList[0].ServiceInfo.PackageName, resolvedList[0].ServiceInfo.Name);
@@ -124,11 +124,15 @@ namespace MobileSMARTS
 
         private System.WeakReference<Action> registerLock;
 
+        // Keeps the delegate alive for as long as this receiver exists.
+        private Action registerLockTarget;
+
         /// <summary>
         /// A null action leaves the reference empty, so results are then ignored.
         /// </summary>
         public LockReceiver(Action action)
         {
+            registerLockTarget = action;
             if (action != null)
                 registerLock = new System.WeakReference<Action>(action);
         }
