@@ -8,7 +8,7 @@ namespace Com.Talvavel.Rfid {
 	/// <para>Enumeration for the reply length field of the authenticate command.</para>
 	/// </summary>
 	[global::Android.Runtime.Register ("com/talvavel/rfid/AuthenticateIncRepLen", DoNotGenerateAcw=true)]
-	public sealed class AuthenticateIncRepLen : global::Java.Lang.Enum, global::Android.OS.IParcelable {
+	public sealed partial class AuthenticateIncRepLen : global::Java.Lang.Enum, global::Android.OS.IParcelable {
 		/// <summary>
 		/// All calls below go through this table, which resolves the Java class by its JNI name;
 		/// the string must match the Java class exactly or every member lookup fails at run time.

@@ -8,7 +8,7 @@ namespace Com.Talvavel.Rfid {
 	/// <para>Enumeration for the send/store reply field of the authenticate command.</para>
 	/// </summary>
 	[global::Android.Runtime.Register ("com/talvavel/rfid/AuthenticateSenRep", DoNotGenerateAcw=true)]
-	public sealed class AuthenticateSenRep : global::Java.Lang.Enum, global::Android.OS.IParcelable {
+	public sealed partial class AuthenticateSenRep : global::Java.Lang.Enum, global::Android.OS.IParcelable {
 		/// <summary>
 		/// The JNI class name must match the Java class exactly, or every member lookup below fails
 		/// at run time.

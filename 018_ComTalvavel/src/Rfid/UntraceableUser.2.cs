@@ -7,7 +7,7 @@ namespace Com.Talvavel.Rfid
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.talvavel.rfid']/class[@name='UntraceableUser']"
     [global::Android.Runtime.Register("com/talvavel/rfid/UntraceableUser", DoNotGenerateAcw=true)]
-    public sealed class UntraceableUser : global::Java.Lang.Enum, global::Android.OS.IParcelable {
+    public sealed partial class UntraceableUser : global::Java.Lang.Enum, global::Android.OS.IParcelable {
 
         /// <summary>
         /// Hides the inherited class_ref, so code in this assembly gets the JNI class handle of

@@ -7,7 +7,7 @@ namespace Com.Talvavel.Rfid
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.talvavel.rfid']/class[@name='WorkMode']"
     [global::Android.Runtime.Register("com/talvavel/rfid/WorkMode", DoNotGenerateAcw=true)]
-    public sealed class WorkMode : global::Java.Lang.Enum, global::Android.OS.IParcelable {
+    public sealed partial class WorkMode : global::Java.Lang.Enum, global::Android.OS.IParcelable {
 
         /// <summary>
         /// Shadows the base class_ref with the JNI handle of this Java class.
