@@ -60,7 +60,7 @@ internal delegate int _JniMarshal_PPBBLLBLBLL_I(IntPtr jnienv, IntPtr klass, sby
 internal delegate int _JniMarshal_PPBBLLILLBLBLBLL_I(IntPtr jnienv, IntPtr klass, sbyte p0, sbyte p1, IntPtr p2, IntPtr p3, int p4, IntPtr p5, IntPtr p6, sbyte p7, IntPtr p8, sbyte p9, IntPtr p10, sbyte p11, IntPtr p12, IntPtr p13);
 internal delegate int _JniMarshal_PPBBLLLBLBLLL_I(IntPtr jnienv, IntPtr klass, sbyte p0, sbyte p1, IntPtr p2, IntPtr p3, IntPtr p4, sbyte p5, IntPtr p6, sbyte p7, IntPtr p8, IntPtr p9, IntPtr p10);
 internal delegate int _JniMarshal_PPBBLLLBLBLL_I(IntPtr jnienv, IntPtr klass, sbyte p0, sbyte p1, IntPtr p2, IntPtr p3, IntPtr p4, sbyte p5, IntPtr p6, sbyte p7, IntPtr p8, IntPtr p9);
-internal delegate int _JniMarshal_PPBBLLLBL_I(IntPtr jnienv, IntPtr klass, sbyte p0, sbyte p1, IntPtr p2, IntPtr p3, IntPtr p4, sbyte p5, IntPtr p6, sbyte p7, IntPtr p8);
+internal delegate int _JniMarshal_PPBBLLLBL_I(IntPtr jnienv, IntPtr klass, sbyte p0, sbyte p1, IntPtr p2, IntPtr p3, IntPtr p4, sbyte p5, IntPtr p6);
 internal delegate int _JniMarshal_PPBBLLLLBLBLBLLLL_I(IntPtr jnienv, IntPtr klass, sbyte p0, sbyte p1, IntPtr p2, IntPtr p3, IntPtr p4, IntPtr p5, sbyte p6, IntPtr p7, sbyte p8, IntPtr p9, sbyte p10, IntPtr p11, IntPtr p12, IntPtr p13, IntPtr p14);
 internal delegate int _JniMarshal_PPBBLLLLBLBLL_I(IntPtr jnienv, IntPtr klass, sbyte p0, sbyte p1, IntPtr p2, IntPtr p3, IntPtr p4, IntPtr p5, sbyte p6, IntPtr p7, sbyte p8, IntPtr p9, IntPtr p10);
 internal delegate int _JniMarshal_PPBBLLLLL_I(IntPtr jnienv, IntPtr klass, sbyte p0, sbyte p1, IntPtr p2, IntPtr p3, IntPtr p4, IntPtr p5, IntPtr p6);
