@@ -26,10 +26,10 @@ namespace Java.Interop {
 		{
 			// A null result means there is no mapping for this Java type, and the runtime then
 			// uses its other lookups.
-			var n = TypeManager.LookupTypeMapping(mappings, javaType);
-			if (n == null)
+			var managedType = TypeManager.LookupTypeMapping(mappings, javaType);
+			if (managedType == null)
 				return null;
-			return Type.GetType (n);
+			return Type.GetType (managedType);
 		}
 
 		static Type lookup_rs_core_package (string klass)

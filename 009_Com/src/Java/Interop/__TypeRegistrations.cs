@@ -14,12 +14,12 @@ namespace Java.Interop {
 
 		static Type Lookup (string[] mappings, string javaType)
 		{
-			string p = TypeManager.LookupTypeMapping (mappings, (string) javaType);
-			if (p == null)
+			string managedType = TypeManager.LookupTypeMapping (mappings, (string) javaType);
+			if (managedType == null)
 				return null;
 
 			// A null mapping comes back as null instead of calling Type.GetType.
-			return Type.GetType (p);
+			return Type.GetType (managedType);
 		}
 
 		public __TypeRegistrations ()

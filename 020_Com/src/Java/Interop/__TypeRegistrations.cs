@@ -20,10 +20,10 @@ namespace Java.Interop {
 		/// </summary>
 		static Type Lookup (string [] mappings, string javaType)
 		{
-			string t = TypeManager.LookupTypeMapping(mappings, javaType);
-			if (t == null)
+			string managedType = TypeManager.LookupTypeMapping(mappings, javaType);
+			if (managedType == null)
 				return null;
-			return Type.GetType (t);
+			return Type.GetType (managedType);
 		}
 	}
 }
