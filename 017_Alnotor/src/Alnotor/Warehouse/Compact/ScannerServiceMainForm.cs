@@ -227,7 +227,7 @@ namespace Alnotor.Warehouse.Compact
                 intent.PutExtra("defaultLeftPanelBehavior", 0);
                 intent.PutExtra("defaultOrientation", 1);
                 intent.PutExtra("showOnlyScannerSettings", true);
-                ((Android.App.Activity)FormStack.OwnerForm).StartActivityForResult(intent, 123);
+                FormStack.OwnerForm.StartActivityForResult(intent, 123);
             }
             catch (Exception ex)
             {
@@ -329,7 +329,7 @@ namespace Alnotor.Warehouse.Compact
         /// </summary>
         void Current_Scan(object sender, Alnotor.Barcoding.ScanEventArgs e)
         {
-            ((Activity)FormStack.OwnerForm).RunOnUiThread(() =>
+            FormStack.OwnerForm.RunOnUiThread(() =>
             {
                 checkInfoLabel.Text = String.Format("<r color=\"DarkGreen\">" + LR.Get("Barcode: {0}") + "</r>", e.BarcodeString);
                 // Turned on again after each read so the test keeps accepting barcodes until

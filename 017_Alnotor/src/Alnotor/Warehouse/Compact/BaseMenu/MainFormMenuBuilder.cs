@@ -158,7 +158,7 @@ namespace Alnotor.Warehouse.Compact.BaseMenu
             }
             if (drawable != null)
             {
-                string color = (item as IAction).IconColor;
+                string color = item.IconColor;
                 // Any icon color disables the navigation view tint so the custom color shows;
                 // "@null" disables the tint without coloring.
                 if (!String.IsNullOrEmpty(color))
