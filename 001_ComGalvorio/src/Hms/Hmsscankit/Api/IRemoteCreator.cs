@@ -7,7 +7,7 @@ using Java.Interop;
 
 
 namespace Com.Galvorio.Hms.Hmsscankit.Api {
-#if IREMOTECREATOR_BARE_COPY // the fuller IRemoteCreator (same three members, with their connectors) is built from IRemoteCreator.2.cs
+#if IREMOTECREATOR_BARE_COPY // the fuller IRemoteCreator (same three members, with their connectors) is built from IRemoteCreator.Interface.cs
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.galvorio.hms.hmsscankit.api']/interface[@name='IRemoteCreator']"
 	[Register ("com/galvorio/hms/hmsscankit/api/IRemoteCreator", "", "Com.Galvorio.Hms.Hmsscankit.Api.IRemoteCreatorInvoker")]
 	public partial interface IRemoteCreator : global::Android.OS.IInterface {
