@@ -769,9 +769,9 @@ namespace Alnotor.Warehouse.Compact
                 // The status bar service is reached through reflection on its hidden getService
                 // and setHardKeyboardEnabled methods. Only the first match of each is invoked, and
                 // any failure is logged and ignored.
-                var statusBarService = obj.Class.GetDeclaredMethods().Where(method1 => method1.Name == "getService");
+                var getServiceMethods = obj.Class.GetDeclaredMethods().Where(method1 => method1.Name == "getService");
 
-                foreach (var m in statusBarService)
+                foreach (var m in getServiceMethods)
                 {
                     m.Accessible = true;
                     var serviceObj = m.Invoke(obj);
