@@ -15,11 +15,11 @@ namespace Com.Rfid.Trans {
 				// Each array is copied into a new Java array held as a JNI local reference, and
 				// Java sees only that copy. A null array is passed to Java as null and skipped in
 				// the finally block.
-				var __id_TagID = JNIEnv.NewArray (TagID);
-			var __id_WordPtr = JNIEnv.NewArray (WordPtr);
-			var __id_Readword = JNIEnv.NewArray (Readword);
-			var __id_Data = JNIEnv.NewArray (Data);
-			var __id_Errorcode = JNIEnv.NewArray (Errorcode);
+				var native_TagID = JNIEnv.NewArray (TagID);
+			var native_WordPtr = JNIEnv.NewArray (WordPtr);
+			var native_Readword = JNIEnv.NewArray (Readword);
+			var native_Data = JNIEnv.NewArray (Data);
+			var native_Errorcode = JNIEnv.NewArray (Errorcode);
 			try {
 				// This holds one slot per Java parameter, in the order of the signature
 				// "(BB[BB[BB[B[B[B)I". Adding, removing or reordering a slot without changing the
@@ -29,13 +29,13 @@ namespace Com.Rfid.Trans {
 				// negative sbyte. For example, 0xFF is passed as -1.
 				__args [0] = new JniArgumentValue (ComAddr);
 				__args [1] = new JniArgumentValue (TNum);
-				__args [2] = new JniArgumentValue (__id_TagID);
+				__args [2] = new JniArgumentValue (native_TagID);
 				__args [3] = new JniArgumentValue (ReadMem);
-				__args [4] = new JniArgumentValue (__id_WordPtr);
+				__args [4] = new JniArgumentValue (native_WordPtr);
 				__args [5] = new JniArgumentValue (WordNum);
-				__args [6] = new JniArgumentValue (__id_Readword);
-				__args [7] = new JniArgumentValue (__id_Data);
-				__args [8] = new JniArgumentValue (__id_Errorcode);
+				__args [6] = new JniArgumentValue (native_Readword);
+				__args [7] = new JniArgumentValue (native_Data);
+				__args [8] = new JniArgumentValue (native_Errorcode);
 				// The string after the dot must match the JNI signature in the Register attribute
 				// exactly, or the method lookup fails at runtime. The int result is returned
 				// unchanged.
@@ -47,24 +47,24 @@ namespace Com.Rfid.Trans {
 							// as out-parameters. Reversing the two steps would read from a freed
 							// reference.
 							if (TagID != null) {
-								JNIEnv.CopyArray (__id_TagID, TagID);
-								JNIEnv.DeleteLocalRef (__id_TagID);
+								JNIEnv.CopyArray (native_TagID, TagID);
+								JNIEnv.DeleteLocalRef (native_TagID);
 							}
 				if (WordPtr != null) {
-					JNIEnv.CopyArray (__id_WordPtr, WordPtr);
-					JNIEnv.DeleteLocalRef (__id_WordPtr);
+					JNIEnv.CopyArray (native_WordPtr, WordPtr);
+					JNIEnv.DeleteLocalRef (native_WordPtr);
 				}
 				if (Readword != null) {
-					JNIEnv.CopyArray (__id_Readword, Readword);
-					JNIEnv.DeleteLocalRef (__id_Readword);
+					JNIEnv.CopyArray (native_Readword, Readword);
+					JNIEnv.DeleteLocalRef (native_Readword);
 				}
 				if (Data != null) {
-					JNIEnv.CopyArray (__id_Data, Data);
-					JNIEnv.DeleteLocalRef (__id_Data);
+					JNIEnv.CopyArray (native_Data, Data);
+					JNIEnv.DeleteLocalRef (native_Data);
 				}
 				if (Errorcode != null) {
-					JNIEnv.CopyArray (__id_Errorcode, Errorcode);
-					JNIEnv.DeleteLocalRef (__id_Errorcode);
+					JNIEnv.CopyArray (native_Errorcode, Errorcode);
+					JNIEnv.DeleteLocalRef (native_Errorcode);
 				}
 				// These keep the caller's arrays reachable until the copy-back has finished, so
 				// the collector cannot reclaim them while the Java call is still running.
@@ -128,46 +128,46 @@ namespace Com.Rfid.Trans {
 		{
 			// These are the same marshalling rules as in ReadData_GB. Each array is copied into a
 			// Java local reference, and a null array becomes a Java null.
-			var __id_TagID = JNIEnv.NewArray (TagID);
-			var __id_WordPtr = JNIEnv.NewArray (WordPtr);
-			var __id_Readword = JNIEnv.NewArray (Readword);
-			var __id_Data = JNIEnv.NewArray (Data);
-			var __id_Errorcode = JNIEnv.NewArray (Errorcode);
+			var native_TagID = JNIEnv.NewArray (TagID);
+			var native_WordPtr = JNIEnv.NewArray (WordPtr);
+			var native_Readword = JNIEnv.NewArray (Readword);
+			var native_Data = JNIEnv.NewArray (Data);
+			var native_Errorcode = JNIEnv.NewArray (Errorcode);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [9];
 				__args [0] = new JniArgumentValue (ComAddr);
 				__args [1] = new JniArgumentValue (TNum);
-				__args [2] = new JniArgumentValue (__id_TagID);
+				__args [2] = new JniArgumentValue (native_TagID);
 				__args [3] = new JniArgumentValue (ReadMem);
-				__args [4] = new JniArgumentValue (__id_WordPtr);
+				__args [4] = new JniArgumentValue (native_WordPtr);
 				__args [5] = new JniArgumentValue (WordNum);
-				__args [6] = new JniArgumentValue (__id_Readword);
-				__args [7] = new JniArgumentValue (__id_Data);
-				__args [8] = new JniArgumentValue (__id_Errorcode);
+				__args [6] = new JniArgumentValue (native_Readword);
+				__args [7] = new JniArgumentValue (native_Data);
+				__args [8] = new JniArgumentValue (native_Errorcode);
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("ReadData_GJB.(BB[BB[BB[B[B[B)I", this, __args);
 				return __rm;
 			} finally {
 				// The arrays are copied back and the references freed even if the Java call
 				// throws, so the caller's arrays always reflect whatever Java wrote.
 				if (TagID != null) {
-					JNIEnv.CopyArray (__id_TagID, TagID);
-					JNIEnv.DeleteLocalRef (__id_TagID);
+					JNIEnv.CopyArray (native_TagID, TagID);
+					JNIEnv.DeleteLocalRef (native_TagID);
 				}
 				if (WordPtr != null) {
-					JNIEnv.CopyArray (__id_WordPtr, WordPtr);
-					JNIEnv.DeleteLocalRef (__id_WordPtr);
+					JNIEnv.CopyArray (native_WordPtr, WordPtr);
+					JNIEnv.DeleteLocalRef (native_WordPtr);
 				}
 				if (Readword != null) {
-					JNIEnv.CopyArray (__id_Readword, Readword);
-					JNIEnv.DeleteLocalRef (__id_Readword);
+					JNIEnv.CopyArray (native_Readword, Readword);
+					JNIEnv.DeleteLocalRef (native_Readword);
 				}
 				if (Data != null) {
-					JNIEnv.CopyArray (__id_Data, Data);
-					JNIEnv.DeleteLocalRef (__id_Data);
+					JNIEnv.CopyArray (native_Data, Data);
+					JNIEnv.DeleteLocalRef (native_Data);
 				}
 				if (Errorcode != null) {
-					JNIEnv.CopyArray (__id_Errorcode, Errorcode);
-					JNIEnv.DeleteLocalRef (__id_Errorcode);
+					JNIEnv.CopyArray (native_Errorcode, Errorcode);
+					JNIEnv.DeleteLocalRef (native_Errorcode);
 				}
 				GC.KeepAlive (TagID);
 				GC.KeepAlive (WordPtr);
@@ -212,17 +212,17 @@ namespace Com.Rfid.Trans {
 		{
 			// Times acts as an in/out buffer: whatever Java writes into the copy is copied back
 			// into the caller's array when the call completes.
-			var __id_Times = JNIEnv.NewArray (Times);
+			var native_Times = JNIEnv.NewArray (Times);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (ComAddr);
-				__args [1] = new JniArgumentValue (__id_Times);
+				__args [1] = new JniArgumentValue (native_Times);
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("RetryTimes.(B[B)I", this, __args);
 				return __rm;
 			} finally {
 				if (Times != null) {
-					JNIEnv.CopyArray (__id_Times, Times);
-					JNIEnv.DeleteLocalRef (__id_Times);
+					JNIEnv.CopyArray (native_Times, Times);
+					JNIEnv.DeleteLocalRef (native_Times);
 				}
 				GC.KeepAlive (Times);
 			}
@@ -545,13 +545,13 @@ namespace Com.Rfid.Trans {
 		{
 			// The len argument is passed separately and is not checked against cfgData's length.
 			// Java receives both exactly as given.
-			var __id_cfgData = JNIEnv.NewArray (cfgData);
+			var native_cfgData = JNIEnv.NewArray (cfgData);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [5];
 				__args [0] = new JniArgumentValue (ComAddr);
 				__args [1] = new JniArgumentValue (opt);
 				__args [2] = new JniArgumentValue (cfgNo);
-				__args [3] = new JniArgumentValue (__id_cfgData);
+				__args [3] = new JniArgumentValue (native_cfgData);
 				__args [4] = new JniArgumentValue (len);
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("SetCfgParameter.(BBB[BI)I", this, __args);
 				return __rm;
@@ -559,8 +559,8 @@ namespace Com.Rfid.Trans {
 				if (cfgData != null) {
 					// Any bytes Java writes into the configuration buffer are copied back to the
 					// caller's array before the reference is freed.
-					JNIEnv.CopyArray (__id_cfgData, cfgData);
-					JNIEnv.DeleteLocalRef (__id_cfgData);
+					JNIEnv.CopyArray (native_cfgData, cfgData);
+					JNIEnv.DeleteLocalRef (native_cfgData);
 				}
 				GC.KeepAlive (cfgData);
 			}

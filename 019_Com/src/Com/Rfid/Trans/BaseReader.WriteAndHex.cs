@@ -10,11 +10,11 @@ namespace Com.Rfid.Trans {
 		[Register ("WriteData_GB", "(BBB[BB[B[B[B[B)I", "GetWriteData_GB_BBBarrayBBarrayBarrayBarrayBarrayBHandler")]
 		public unsafe virtual int WriteData_GB (sbyte ComAddr, sbyte WNum, sbyte TNum, byte[] TagID, sbyte WMem, byte[] WordPtr, byte[] Writedata, byte[] WPwd, byte[] Errorcode)
 		{
-			var __dstarray1 = JNIEnv.NewArray (TagID);
-			var __dstarray5 = JNIEnv.NewArray (WordPtr);
-			var __dstarray6 = JNIEnv.NewArray (Writedata);
-			var __dstarray7 = JNIEnv.NewArray (WPwd);
-			var __dstarray8 = JNIEnv.NewArray (Errorcode);
+			var native_TagID = JNIEnv.NewArray (TagID);
+			var native_WordPtr = JNIEnv.NewArray (WordPtr);
+			var native_Writedata = JNIEnv.NewArray (Writedata);
+			var native_WPwd = JNIEnv.NewArray (WPwd);
+			var native_Errorcode = JNIEnv.NewArray (Errorcode);
 			try {
 				// The slots must follow the parameter order of the JNI signature
 				// "(BBB[BB[B[B[B[B)I". Java byte ("B") is signed, hence sbyte for the scalar
@@ -23,12 +23,12 @@ namespace Com.Rfid.Trans {
 				__args [0] = new JniArgumentValue (ComAddr);
 				__args [1] = new JniArgumentValue (WNum);
 				__args [2] = new JniArgumentValue (TNum);
-				__args [3] = new JniArgumentValue (__dstarray1);
+				__args [3] = new JniArgumentValue (native_TagID);
 				__args [4] = new JniArgumentValue (WMem);
-				__args [5] = new JniArgumentValue (__dstarray5);
-				__args [6] = new JniArgumentValue (__dstarray6);
-				__args [7] = new JniArgumentValue (__dstarray7);
-				__args [8] = new JniArgumentValue (__dstarray8);
+				__args [5] = new JniArgumentValue (native_WordPtr);
+				__args [6] = new JniArgumentValue (native_Writedata);
+				__args [7] = new JniArgumentValue (native_WPwd);
+				__args [8] = new JniArgumentValue (native_Errorcode);
 				// The Java method runs synchronously, so the reader has finished filling Errorcode
 				// and any other output arrays before this returns; the finally block then copies
 				// them into the caller's arrays.
@@ -39,27 +39,27 @@ namespace Com.Rfid.Trans {
 				// by the reader (Errorcode above all) visible in the managed arrays. Null arrays
 				// are skipped because nothing was allocated for them.
 				if (TagID != null) {
-					JNIEnv.CopyArray (__dstarray1, TagID);
+					JNIEnv.CopyArray (native_TagID, TagID);
 					// The local reference is deleted only after the copy-back. Deleting it first
 					// would leave nothing to read from. Skipping the delete leaks a JNI
 					// local-reference slot on every call.
-					JNIEnv.DeleteLocalRef (__dstarray1);
+					JNIEnv.DeleteLocalRef (native_TagID);
 				}
 				if (WordPtr != null) {
-					JNIEnv.CopyArray (__dstarray5, WordPtr);
-					JNIEnv.DeleteLocalRef (__dstarray5);
+					JNIEnv.CopyArray (native_WordPtr, WordPtr);
+					JNIEnv.DeleteLocalRef (native_WordPtr);
 				}
 				if (Writedata != null) {
-					JNIEnv.CopyArray (__dstarray6, Writedata);
-					JNIEnv.DeleteLocalRef (__dstarray6);
+					JNIEnv.CopyArray (native_Writedata, Writedata);
+					JNIEnv.DeleteLocalRef (native_Writedata);
 				}
 				if (WPwd != null) {
-					JNIEnv.CopyArray (__dstarray7, WPwd);
-					JNIEnv.DeleteLocalRef (__dstarray7);
+					JNIEnv.CopyArray (native_WPwd, WPwd);
+					JNIEnv.DeleteLocalRef (native_WPwd);
 				}
 				if (Errorcode != null) {
-					JNIEnv.CopyArray (__dstarray8, Errorcode);
-					JNIEnv.DeleteLocalRef (__dstarray8);
+					JNIEnv.CopyArray (native_Errorcode, Errorcode);
+					JNIEnv.DeleteLocalRef (native_Errorcode);
 				}
 				// Keeps the managed arrays reachable until the native call and copy-back are done,
 				// so they cannot be collected mid-call.
@@ -117,46 +117,46 @@ namespace Com.Rfid.Trans {
 		[Register ("WriteData_GJB", "(BBB[BB[B[B[B[B)I", "GetWriteData_GJB_BBBarrayBBarrayBarrayBarrayBarrayBHandler")]
 		public unsafe virtual int WriteData_GJB (sbyte ComAddr, sbyte WNum, sbyte TNum, byte[] TagID, sbyte WMem, byte[] WordPtr, byte[] Writedata, byte[] WPwd, byte[] Errorcode)
 		{
-			var __dstarray1 = JNIEnv.NewArray (TagID);
-			var __dstarray5 = JNIEnv.NewArray (WordPtr);
-			var __dstarray6 = JNIEnv.NewArray (Writedata);
-			var __dstarray7 = JNIEnv.NewArray (WPwd);
-			var __dstarray8 = JNIEnv.NewArray (Errorcode);
+			var native_TagID = JNIEnv.NewArray (TagID);
+			var native_WordPtr = JNIEnv.NewArray (WordPtr);
+			var native_Writedata = JNIEnv.NewArray (Writedata);
+			var native_WPwd = JNIEnv.NewArray (WPwd);
+			var native_Errorcode = JNIEnv.NewArray (Errorcode);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [9];
 				__args [0] = new JniArgumentValue (ComAddr);
 				__args [1] = new JniArgumentValue (WNum);
 				__args [2] = new JniArgumentValue (TNum);
-				__args [3] = new JniArgumentValue (__dstarray1);
+				__args [3] = new JniArgumentValue (native_TagID);
 				__args [4] = new JniArgumentValue (WMem);
-				__args [5] = new JniArgumentValue (__dstarray5);
-				__args [6] = new JniArgumentValue (__dstarray6);
-				__args [7] = new JniArgumentValue (__dstarray7);
-				__args [8] = new JniArgumentValue (__dstarray8);
+				__args [5] = new JniArgumentValue (native_WordPtr);
+				__args [6] = new JniArgumentValue (native_Writedata);
+				__args [7] = new JniArgumentValue (native_WPwd);
+				__args [8] = new JniArgumentValue (native_Errorcode);
 				// The lookup key is "name.signature" and must match the Register attribute above
 				// character for character.
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("WriteData_GJB.(BBB[BB[B[B[B[B)I", this, __args);
 				return __rm;
 			} finally {
 				if (TagID != null) {
-					JNIEnv.CopyArray (__dstarray1, TagID);
-					JNIEnv.DeleteLocalRef (__dstarray1);
+					JNIEnv.CopyArray (native_TagID, TagID);
+					JNIEnv.DeleteLocalRef (native_TagID);
 				}
 				if (WordPtr != null) {
-					JNIEnv.CopyArray (__dstarray5, WordPtr);
-					JNIEnv.DeleteLocalRef (__dstarray5);
+					JNIEnv.CopyArray (native_WordPtr, WordPtr);
+					JNIEnv.DeleteLocalRef (native_WordPtr);
 				}
 				if (Writedata != null) {
-					JNIEnv.CopyArray (__dstarray6, Writedata);
-					JNIEnv.DeleteLocalRef (__dstarray6);
+					JNIEnv.CopyArray (native_Writedata, Writedata);
+					JNIEnv.DeleteLocalRef (native_Writedata);
 				}
 				if (WPwd != null) {
-					JNIEnv.CopyArray (__dstarray7, WPwd);
-					JNIEnv.DeleteLocalRef (__dstarray7);
+					JNIEnv.CopyArray (native_WPwd, WPwd);
+					JNIEnv.DeleteLocalRef (native_WPwd);
 				}
 				if (Errorcode != null) {
-					JNIEnv.CopyArray (__dstarray8, Errorcode);
-					JNIEnv.DeleteLocalRef (__dstarray8);
+					JNIEnv.CopyArray (native_Errorcode, Errorcode);
+					JNIEnv.DeleteLocalRef (native_Errorcode);
 				}
 				GC.KeepAlive (TagID);
 				GC.KeepAlive (WordPtr);
@@ -198,30 +198,30 @@ namespace Com.Rfid.Trans {
 		[Register ("WriteEPC_G2", "(BB[B[B[B)I", "GetWriteEPC_G2_BBarrayBarrayBarrayBHandler")]
 		public unsafe virtual int WriteEPC_G2 (sbyte ComAddr, sbyte ENum, byte[] Password, byte[] WriteEPC, byte[] Errorcode)
 		{
-			var __dstarray1 = JNIEnv.NewArray (Password);
-			var __dstarray2 = JNIEnv.NewArray (WriteEPC);
-			var __dstarray3 = JNIEnv.NewArray (Errorcode);
+			var native_Password = JNIEnv.NewArray (Password);
+			var native_WriteEPC = JNIEnv.NewArray (WriteEPC);
+			var native_Errorcode = JNIEnv.NewArray (Errorcode);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [5];
 				__args [0] = new JniArgumentValue (ComAddr);
 				__args [1] = new JniArgumentValue (ENum);
-				__args [2] = new JniArgumentValue (__dstarray1);
-				__args [3] = new JniArgumentValue (__dstarray2);
-				__args [4] = new JniArgumentValue (__dstarray3);
+				__args [2] = new JniArgumentValue (native_Password);
+				__args [3] = new JniArgumentValue (native_WriteEPC);
+				__args [4] = new JniArgumentValue (native_Errorcode);
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("WriteEPC_G2.(BB[B[B[B)I", this, __args);
 				return __rm;
 			} finally {
 				if (Password != null) {
-					JNIEnv.CopyArray (__dstarray1, Password);
-					JNIEnv.DeleteLocalRef (__dstarray1);
+					JNIEnv.CopyArray (native_Password, Password);
+					JNIEnv.DeleteLocalRef (native_Password);
 				}
 				if (WriteEPC != null) {
-					JNIEnv.CopyArray (__dstarray2, WriteEPC);
-					JNIEnv.DeleteLocalRef (__dstarray2);
+					JNIEnv.CopyArray (native_WriteEPC, WriteEPC);
+					JNIEnv.DeleteLocalRef (native_WriteEPC);
 				}
 				if (Errorcode != null) {
-					JNIEnv.CopyArray (__dstarray3, Errorcode);
-					JNIEnv.DeleteLocalRef (__dstarray3);
+					JNIEnv.CopyArray (native_Errorcode, Errorcode);
+					JNIEnv.DeleteLocalRef (native_Errorcode);
 				}
 				GC.KeepAlive (Password);
 				GC.KeepAlive (WriteEPC);
