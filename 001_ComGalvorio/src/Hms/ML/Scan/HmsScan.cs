@@ -92,22 +92,22 @@ namespace Com.Galvorio.Hms.ML.Scan
             }
             // A null string or array becomes a zero handle, which the Java constructor receives as
             // null.
-            IntPtr ptr2 = JNIEnv.NewString(p0);
-            IntPtr ptr3 = JNIEnv.NewString(p2);
-            IntPtr ptr4 = JNIEnv.NewArray(p4);
-            IntPtr ptr5 = JNIEnv.NewArray(p5);
+            IntPtr native_p0 = JNIEnv.NewString(p0);
+            IntPtr native_p2 = JNIEnv.NewString(p2);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
+            IntPtr native_p5 = JNIEnv.NewArray(p5);
             try
             {
                 // The slot order must match the JNI signature exactly: String, int, String, int,
                 // byte[], Point[], options. A reordering still compiles but passes mismatched
                 // types to Java.
                 JniArgumentValue* argumentValueList = stackalloc JniArgumentValue[7];
-                argumentValueList[0] = new JniArgumentValue(ptr2);
+                argumentValueList[0] = new JniArgumentValue(native_p0);
                 argumentValueList[1] = new JniArgumentValue(p1);
-                argumentValueList[2] = new JniArgumentValue(ptr3);
+                argumentValueList[2] = new JniArgumentValue(native_p2);
                 argumentValueList[3] = new JniArgumentValue(p3);
-                argumentValueList[4] = new JniArgumentValue(ptr4);
-                argumentValueList[5] = new JniArgumentValue(ptr5);
+                argumentValueList[4] = new JniArgumentValue(native_p4);
+                argumentValueList[5] = new JniArgumentValue(native_p5);
                 argumentValueList[6] = new JniArgumentValue((p6 == null) ? IntPtr.Zero : p6.Handle);
                 JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("(Ljava/lang/String;ILjava/lang/String;I[B[Landroid/graphics/Point;Lcom/galvorio/hms/ml/scan/HmsScanAnalyzerOptions;)V", GetType(), argumentValueList);
                 SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
@@ -118,22 +118,22 @@ namespace Com.Galvorio.Hms.ML.Scan
                 // The call has finished, so these local references are no longer needed. Releasing
                 // them keeps the local reference table from growing when many scans are built on
                 // one thread.
-                JNIEnv.DeleteLocalRef(ptr2);
-                JNIEnv.DeleteLocalRef(ptr3);
+                JNIEnv.DeleteLocalRef(native_p0);
+                JNIEnv.DeleteLocalRef(native_p2);
                 if (p4 != null)
                 {
                     // Copies back any writes the Java constructor made to its array, so the
                     // caller's byte[] shows them. This is skipped for a null input because no Java
                     // array exists then.
-                    JNIEnv.CopyArray(ptr4, p4);
-                    JNIEnv.DeleteLocalRef(ptr4);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
                 if (p5 != null)
                 {
                     // The Point[] gets the same copy-back and release, again only for a non-null
                     // array.
-                    JNIEnv.CopyArray(ptr5, p5);
-                    JNIEnv.DeleteLocalRef(ptr5);
+                    JNIEnv.CopyArray(native_p5, p5);
+                    JNIEnv.DeleteLocalRef(native_p5);
                 }
                 // Keeps the managed array and options wrappers reachable until the native work
                 // above is done.
@@ -154,20 +154,20 @@ namespace Com.Galvorio.Hms.ML.Scan
             {
                 return;
             }
-            IntPtr ptr2 = JNIEnv.NewString(p0);
-            IntPtr ptr3 = JNIEnv.NewString(p2);
-            IntPtr ptr4 = JNIEnv.NewArray(p4);
-            IntPtr ptr5 = JNIEnv.NewArray(p5);
+            IntPtr native_p0 = JNIEnv.NewString(p0);
+            IntPtr native_p2 = JNIEnv.NewString(p2);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
+            IntPtr native_p5 = JNIEnv.NewArray(p5);
             try
             {
                 // Eight slots are used, in signature order, with the F handle last.
                 JniArgumentValue* argumentValueList = stackalloc JniArgumentValue[8];
-                argumentValueList[0] = new JniArgumentValue(ptr2);
+                argumentValueList[0] = new JniArgumentValue(native_p0);
                 argumentValueList[1] = new JniArgumentValue(p1);
-                argumentValueList[2] = new JniArgumentValue(ptr3);
+                argumentValueList[2] = new JniArgumentValue(native_p2);
                 argumentValueList[3] = new JniArgumentValue(p3);
-                argumentValueList[4] = new JniArgumentValue(ptr4);
-                argumentValueList[5] = new JniArgumentValue(ptr5);
+                argumentValueList[4] = new JniArgumentValue(native_p4);
+                argumentValueList[5] = new JniArgumentValue(native_p5);
                 argumentValueList[6] = new JniArgumentValue((p6 == null) ? IntPtr.Zero : p6.Handle);
                 argumentValueList[7] = new JniArgumentValue((p7 == null) ? IntPtr.Zero : p7.Handle);
                 JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("(Ljava/lang/String;ILjava/lang/String;I[B[Landroid/graphics/Point;Lcom/galvorio/hms/ml/scan/HmsScanAnalyzerOptions;Lcom/galvorio/hms/scankit/F;)V", GetType(), argumentValueList);
@@ -176,17 +176,17 @@ namespace Com.Galvorio.Hms.ML.Scan
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(ptr2);
-                JNIEnv.DeleteLocalRef(ptr3);
+                JNIEnv.DeleteLocalRef(native_p0);
+                JNIEnv.DeleteLocalRef(native_p2);
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(ptr4, p4);
-                    JNIEnv.DeleteLocalRef(ptr4);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
                 if (p5 != null)
                 {
-                    JNIEnv.CopyArray(ptr5, p5);
-                    JNIEnv.DeleteLocalRef(ptr5);
+                    JNIEnv.CopyArray(native_p5, p5);
+                    JNIEnv.DeleteLocalRef(native_p5);
                 }
                 GC.KeepAlive(p4);
                 GC.KeepAlive(p5);
