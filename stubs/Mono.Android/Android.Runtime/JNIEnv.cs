@@ -196,8 +196,8 @@ namespace Android.Runtime {
 		static IntPtr AsHandle (object? v) => v is IntPtr h ? h : JavaVM.ToHandle (v);
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => AsHandle (JavaVM.GetFieldValue (jobject, Id (jfieldID).Name));
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => AsHandle (JavaVM.GetStaticFieldValue (Id (jfieldID).Class, Id (jfieldID).Name));
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) => JavaVM.SetFieldValue (jobject, Id (jfieldID).Name, val == IntPtr.Zero ? null : (object) val);
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val) => JavaVM.SetStaticFieldValue (Id (jfieldID).Class, Id (jfieldID).Name, val == IntPtr.Zero ? null : (object) val);
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) => JavaVM.SetFieldValue (jobject, Id (jfieldID).Name, val == IntPtr.Zero ? null : val);
+		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val) => JavaVM.SetStaticFieldValue (Id (jfieldID).Class, Id (jfieldID).Name, val == IntPtr.Zero ? null : val);
 
 		public static IntPtr NewString (string? text) => text == null ? IntPtr.Zero : JavaVM.ToHandle (text);
 		public static IntPtr NewString (Java.Lang.String? text) => text == null ? IntPtr.Zero : NewString (text.ToString ());

@@ -99,7 +99,7 @@ namespace Java.Interop {
 
 		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value)
 		{
-			StandIn.JavaVM.SetFieldValue (self.PeerReference.Handle, StandIn.JniSignature.SplitMember (encodedMember).Name, value.Handle == IntPtr.Zero ? null : (object) value.Handle);
+			StandIn.JavaVM.SetFieldValue (self.PeerReference.Handle, StandIn.JniSignature.SplitMember (encodedMember).Name, value.Handle == IntPtr.Zero ? null : value.Handle);
 		}
 	}
 }

@@ -99,7 +99,7 @@ namespace Java.Interop {
 
 		public void SetValue (string encodedMember, JniObjectReference value)
 		{
-			StandIn.JavaVM.SetStaticFieldValue (members.JniPeerTypeName, StandIn.JniSignature.SplitMember (encodedMember).Name, value.Handle == IntPtr.Zero ? null : (object) value.Handle);
+			StandIn.JavaVM.SetStaticFieldValue (members.JniPeerTypeName, StandIn.JniSignature.SplitMember (encodedMember).Name, value.Handle == IntPtr.Zero ? null : value.Handle);
 		}
 	}
 }

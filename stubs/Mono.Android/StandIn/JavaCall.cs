@@ -11,7 +11,7 @@ namespace StandIn {
 		public string ClassName { get; }
 		public string Member { get; }
 		public string Signature { get; }
-		public object? Target => TargetHandle == IntPtr.Zero ? null : (JavaVM.PeerOf (TargetHandle) ?? (object) TargetHandle);
+		public object? Target => TargetHandle == IntPtr.Zero ? null : (JavaVM.PeerOf (TargetHandle) ?? TargetHandle);
 		public IntPtr TargetHandle { get; internal set; }
 		public object? [] Args { get; }
 		public bool IsStatic { get; }

@@ -80,7 +80,7 @@ namespace StandIn {
 		{
 			var o = Find (handle);
 			if (o == null)
-				return handle == IntPtr.Zero ? null : (object) handle;
+				return handle == IntPtr.Zero ? null : handle;
 			switch (o.Value) {
 			case string s when o.ClassName == "java/lang/String":
 				return s;
@@ -93,7 +93,7 @@ namespace StandIn {
 			case List<KeyValuePair<IntPtr, IntPtr>> map:
 				return map.ToDictionary (e => ToValue (e.Key) ?? "", e => ToValue (e.Value));
 			case null:
-				return o.Peer ?? (object) handle;
+				return o.Peer ?? handle;
 			case object v when IsPrimitive (v):
 				return v;
 			default:

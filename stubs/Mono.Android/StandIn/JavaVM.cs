@@ -105,7 +105,7 @@ namespace StandIn {
 		static IntPtr HandleOf (object target) => target is IntPtr h ? h : ToHandle (target);
 
 		// Fields hold primitives boxed and references as handles.
-		static object? Store (object? value) => value == null || IsPrimitive (value) ? value : (object) ToHandle (value);
+		static object? Store (object? value) => value == null || IsPrimitive (value) ? value : ToHandle (value);
 
 		static object? Read (object? stored) => stored is IntPtr h ? ToValue (h) : stored;
 
