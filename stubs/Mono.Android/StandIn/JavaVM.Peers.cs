@@ -125,7 +125,6 @@ namespace StandIn {
 		{
 			if (!type.IsInterface && !type.IsAbstract)
 				return type;
-			var generic = type.IsGenericType ? type.GetGenericTypeDefinition () : null;
 			var r = type.GetCustomAttribute<RegisterAttribute> (false);
 			var names = new List<string> ();
 			if (!string.IsNullOrEmpty (r?.Connector))
