@@ -3,7 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Dorvivex.Deviceapi {
-	// The slices of DeviceAPI (DeviceAPI.cs ... DeviceAPI.4.cs) call _members but carry no
+	// The slices of DeviceAPI (DeviceAPI.cs and the other DeviceAPI.*.cs) call _members but carry no
 	// [Register], member table or constructor: written here for com/dorvivex/deviceapi/DeviceAPI.
 	[global::Android.Runtime.Register ("com/dorvivex/deviceapi/DeviceAPI", DoNotGenerateAcw=true)]
 	public sealed partial class DeviceAPI {

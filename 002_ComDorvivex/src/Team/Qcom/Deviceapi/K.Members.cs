@@ -4,7 +4,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Dorvivex.Team.Qcom.Deviceapi {
-	// The pieces of K (K.cs, K.2.cs ... K.5.cs) carry no [Register], constructor or handler caches,
+	// The pieces of K (K.cs and the other K.*.cs) carry no [Register], constructor or handler caches,
 	// and 34 IUHFProtocolParse members are in none of them: written here from the interface.
 	[global::Android.Runtime.Register ("com/dorvivex/team/qcom/deviceapi/K", DoNotGenerateAcw=true)]
 	public partial class K {
