@@ -233,15 +233,15 @@ namespace Com.Dorvivex.Deviceapi
         {
             // The managed arrays are copied into new Java arrays before the call. The Java side
             // works on those copies, not on p1 and p2 directly.
-            IntPtr intPtr = JNIEnv.NewArray (p1);
-            IntPtr intPtr2 = JNIEnv.NewArray (p2);
+            IntPtr native_p1 = JNIEnv.NewArray (p1);
+            IntPtr native_p2 = JNIEnv.NewArray (p2);
 
             try {
                 JniArgumentValue* args = stackalloc JniArgumentValue [3];
                 // A null BufferEnum is passed as a null Java reference. No check is made here.
                 args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
-                args [1] = new JniArgumentValue (intPtr);
-                args [2] = new JniArgumentValue (intPtr2);
+                args [1] = new JniArgumentValue (native_p1);
+                args [2] = new JniArgumentValue (native_p2);
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod ("downChar.(Lcom/dorvivex/deviceapi/FingerprintWithZAZ$BufferEnum;[B[I)Z", this, args);
             } finally {
                 // Values written by the Java method are copied back into the caller's arrays. This
@@ -249,14 +249,14 @@ namespace Com.Dorvivex.Deviceapi
                 // p2[0]. The copy-back runs in finally, so it happens even if the call throws. A
                 // null array is never copied or deleted.
                 if (p1 != null) {
-                    JNIEnv.CopyArray (intPtr, p1);
+                    JNIEnv.CopyArray (native_p1, p1);
                     // The local reference is released right after the copy. Leaving it would use
                     // up the thread's local reference table when this is called in a loop.
-                    JNIEnv.DeleteLocalRef (intPtr);
+                    JNIEnv.DeleteLocalRef (native_p1);
                 }
                 if (p2 != null) {
-                    JNIEnv.CopyArray (intPtr2, p2);
-                    JNIEnv.DeleteLocalRef (intPtr2);
+                    JNIEnv.CopyArray (native_p2, p2);
+                    JNIEnv.DeleteLocalRef (native_p2);
                 }
                 // These keep the managed objects reachable until the Java call has finished.
                 // Otherwise the collector could free p0's peer while its handle is still an
@@ -343,17 +343,17 @@ namespace Com.Dorvivex.Deviceapi
             // Generate, like the methods that follow, reports a boolean and returns extra results
             // only through the caller-supplied int array. Pass an array with room for them, or
             // nothing comes back.
-            IntPtr intPtr = JNIEnv.NewArray (p1);
+            IntPtr native_p1 = JNIEnv.NewArray (p1);
 
             try {
                 JniArgumentValue* args = stackalloc JniArgumentValue [2];
                 args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
-                args [1] = new JniArgumentValue (intPtr);
+                args [1] = new JniArgumentValue (native_p1);
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod ("generate.(Lcom/dorvivex/deviceapi/FingerprintWithZAZ$BufferEnum;[I)Z", this, args);
             } finally {
                 if (p1 != null) {
-                    JNIEnv.CopyArray (intPtr, p1);
-                    JNIEnv.DeleteLocalRef (intPtr);
+                    JNIEnv.CopyArray (native_p1, p1);
+                    JNIEnv.DeleteLocalRef (native_p1);
                 }
                 global::System.GC.KeepAlive (p0);
                 global::System.GC.KeepAlive (p1);
@@ -384,18 +384,18 @@ namespace Com.Dorvivex.Deviceapi
         {
             // p2 is the only reference argument, so it is the only one kept alive and copied back.
             // p0 and p1 are plain ints passed by value.
-            IntPtr intPtr = JNIEnv.NewArray (p2);
+            IntPtr native_p2 = JNIEnv.NewArray (p2);
 
             try {
                 JniArgumentValue* args = stackalloc JniArgumentValue [3];
                 args [0] = new JniArgumentValue (p0);
                 args [1] = new JniArgumentValue (p1);
-                args [2] = new JniArgumentValue (intPtr);
+                args [2] = new JniArgumentValue (native_p2);
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod ("getBrokenId.(II[I)Z", this, args);
             } finally {
                 if (p2 != null) {
-                    JNIEnv.CopyArray (intPtr, p2);
-                    JNIEnv.DeleteLocalRef (intPtr);
+                    JNIEnv.CopyArray (native_p2, p2);
+                    JNIEnv.DeleteLocalRef (native_p2);
                 }
                 global::System.GC.KeepAlive (p2);
             }
@@ -453,18 +453,18 @@ namespace Com.Dorvivex.Deviceapi
         [Register ("getEnrollCount", "(II[I)Z", "GetGetEnrollCount_IIarrayIHandler")]
         public virtual unsafe bool GetEnrollCount (int p0, int p1, int[] p2)
         {
-            IntPtr intPtr = JNIEnv.NewArray (p2);
+            IntPtr native_p2 = JNIEnv.NewArray (p2);
 
             try {
                 JniArgumentValue* args = stackalloc JniArgumentValue [3];
                 args [0] = new JniArgumentValue (p0);
                 args [1] = new JniArgumentValue (p1);
-                args [2] = new JniArgumentValue (intPtr);
+                args [2] = new JniArgumentValue (native_p2);
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod ("getEnrollCount.(II[I)Z", this, args);
             } finally {
                 if (p2 != null) {
-                    JNIEnv.CopyArray (intPtr, p2);
-                    JNIEnv.DeleteLocalRef (intPtr);
+                    JNIEnv.CopyArray (native_p2, p2);
+                    JNIEnv.DeleteLocalRef (native_p2);
                 }
                 global::System.GC.KeepAlive (p2);
             }
@@ -525,16 +525,16 @@ namespace Com.Dorvivex.Deviceapi
         public virtual unsafe int GetImage (int[] p0)
         {
             // getImage returns an int status while filling p0 through the copied Java array.
-            IntPtr intPtr = JNIEnv.NewArray (p0);
+            IntPtr native_p0 = JNIEnv.NewArray (p0);
 
             try {
                 JniArgumentValue* args = stackalloc JniArgumentValue [1];
-                args [0] = new JniArgumentValue (intPtr);
+                args [0] = new JniArgumentValue (native_p0);
                 return _members.InstanceMethods.InvokeVirtualInt32Method ("getImage.([I)I", this, args);
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray (intPtr, p0);
-                    JNIEnv.DeleteLocalRef (intPtr);
+                    JNIEnv.CopyArray (native_p0, p0);
+                    JNIEnv.DeleteLocalRef (native_p0);
                 }
                 global::System.GC.KeepAlive (p0);
             }
@@ -613,18 +613,18 @@ namespace Com.Dorvivex.Deviceapi
         [Register ("loadChar", "(ILcom/dorvivex/deviceapi/FingerprintWithZAZ$BufferEnum;[I)Z", "GetLoadChar_ILcom_dorvivex_deviceapi_FingerprintWithZAZ_BufferEnum_arrayIHandler")]
         public virtual unsafe bool LoadChar (int p0, FingerprintWithZAZ.BufferEnum p1, int[] p2)
         {
-            IntPtr intPtr = JNIEnv.NewArray (p2);
+            IntPtr native_p2 = JNIEnv.NewArray (p2);
 
             try {
                 JniArgumentValue* args = stackalloc JniArgumentValue [3];
                 args [0] = new JniArgumentValue (p0);
                 args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p1).Handle);
-                args [2] = new JniArgumentValue (intPtr);
+                args [2] = new JniArgumentValue (native_p2);
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod ("loadChar.(ILcom/dorvivex/deviceapi/FingerprintWithZAZ$BufferEnum;[I)Z", this, args);
             } finally {
                 if (p2 != null) {
-                    JNIEnv.CopyArray (intPtr, p2);
-                    JNIEnv.DeleteLocalRef (intPtr);
+                    JNIEnv.CopyArray (native_p2, p2);
+                    JNIEnv.DeleteLocalRef (native_p2);
                 }
                 global::System.GC.KeepAlive (p1);
                 global::System.GC.KeepAlive (p2);
@@ -664,19 +664,19 @@ namespace Com.Dorvivex.Deviceapi
         {
             // Match compares the contents of two buffers and reports through p2. A null p2 means
             // nothing is copied back.
-            IntPtr intPtr = JNIEnv.NewArray (p2);
+            IntPtr native_p2 = JNIEnv.NewArray (p2);
 
             try {
                 JniArgumentValue* args = stackalloc JniArgumentValue [3];
                 args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
                 args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p1).Handle);
-                args [2] = new JniArgumentValue (intPtr);
+                args [2] = new JniArgumentValue (native_p2);
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod ("match.(Lcom/dorvivex/deviceapi/FingerprintWithZAZ$BufferEnum;Lcom/dorvivex/deviceapi/FingerprintWithZAZ$BufferEnum;[I)Z", this, args);
             } finally {
                 if (p2 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p2);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
                 global::System.GC.KeepAlive (p0);
                 global::System.GC.KeepAlive (p1);
@@ -708,18 +708,18 @@ namespace Com.Dorvivex.Deviceapi
         public virtual unsafe bool Merge (FingerprintWithZAZ.BufferEnum p0, int p1, int[] p2)
         {
             // p1 is a plain int passed by value, so only p2 is copied back after the merge.
-            IntPtr intPtr = JNIEnv.NewArray (p2);
+            IntPtr native_p2 = JNIEnv.NewArray (p2);
 
             try {
                 JniArgumentValue* args = stackalloc JniArgumentValue [3];
                 args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
                 args [1] = new JniArgumentValue (p1);
-                args [2] = new JniArgumentValue (intPtr);
+                args [2] = new JniArgumentValue (native_p2);
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod ("merge.(Lcom/dorvivex/deviceapi/FingerprintWithZAZ$BufferEnum;I[I)Z", this, args);
             } finally {
                 if (p2 != null) {
-                    JNIEnv.CopyArray (intPtr, p2);
-                    JNIEnv.DeleteLocalRef (intPtr);
+                    JNIEnv.CopyArray (native_p2, p2);
+                    JNIEnv.DeleteLocalRef (native_p2);
                 }
                 global::System.GC.KeepAlive (p0);
                 global::System.GC.KeepAlive (p2);
@@ -769,9 +769,9 @@ namespace Com.Dorvivex.Deviceapi
         {
             // All three Java arrays are created before the try block. If a later allocation
             // throws, the earlier local references are not released by this method.
-            IntPtr intPtr = JNIEnv.NewArray(p3);
-            IntPtr intPtr2 = JNIEnv.NewArray(p4);
-            IntPtr intPtr3 = JNIEnv.NewArray(p5);
+            IntPtr native_p3 = JNIEnv.NewArray(p3);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
+            IntPtr native_p5 = JNIEnv.NewArray(p5);
 
             try
             {
@@ -779,9 +779,9 @@ namespace Com.Dorvivex.Deviceapi
                 args[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
                 args[1] = new JniArgumentValue(p1);
                 args[2] = new JniArgumentValue(p2);
-                args[3] = new JniArgumentValue(intPtr);
-                args[4] = new JniArgumentValue(intPtr2);
-                args[5] = new JniArgumentValue(intPtr3);
+                args[3] = new JniArgumentValue(native_p3);
+                args[4] = new JniArgumentValue(native_p4);
+                args[5] = new JniArgumentValue(native_p5);
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod("search.(Lcom/dorvivex/deviceapi/FingerprintWithZAZ$BufferEnum;II[I[I[I)Z", this, args);
             }
             finally
@@ -790,18 +790,18 @@ namespace Com.Dorvivex.Deviceapi
                 // for one result does not stop the others from being filled.
                 if (p3 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p3);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p3, p3);
+                    JNIEnv.DeleteLocalRef(native_p3);
                 }
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p4);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
                 if (p5 != null)
                 {
-                    JNIEnv.CopyArray(intPtr3, p5);
-                    JNIEnv.DeleteLocalRef(intPtr3);
+                    JNIEnv.CopyArray(native_p5, p5);
+                    JNIEnv.DeleteLocalRef(native_p5);
                 }
                 global::System.GC.KeepAlive(p0);
                 global::System.GC.KeepAlive(p3);
@@ -839,18 +839,18 @@ namespace Com.Dorvivex.Deviceapi
         {
             // p2 is copied back after setParam, so any value the Java side writes there reaches
             // the caller.
-            IntPtr intPtr = JNIEnv.NewArray (p2);
+            IntPtr native_p2 = JNIEnv.NewArray (p2);
 
             try {
                 JniArgumentValue* args = stackalloc JniArgumentValue [3];
                 args [0] = new JniArgumentValue (p0);
                 args [1] = new JniArgumentValue (p1);
-                args [2] = new JniArgumentValue (intPtr);
+                args [2] = new JniArgumentValue (native_p2);
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setParam.(II[I)Z", this, args);
             } finally {
                 if (p2 != null) {
-                    JNIEnv.CopyArray (intPtr, p2);
-                    JNIEnv.DeleteLocalRef (intPtr);
+                    JNIEnv.CopyArray (native_p2, p2);
+                    JNIEnv.DeleteLocalRef (native_p2);
                 }
                 global::System.GC.KeepAlive (p2);
             }
@@ -912,18 +912,18 @@ namespace Com.Dorvivex.Deviceapi
         public virtual unsafe bool StoreChar (int p0, FingerprintWithZAZ.BufferEnum p1, int[] p2)
         {
             // p0 is passed by value. Only p2 carries results back.
-            IntPtr intPtr = JNIEnv.NewArray (p2);
+            IntPtr native_p2 = JNIEnv.NewArray (p2);
 
             try {
                 JniArgumentValue* args = stackalloc JniArgumentValue [3];
                 args [0] = new JniArgumentValue (p0);
                 args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p1).Handle);
-                args [2] = new JniArgumentValue (intPtr);
+                args [2] = new JniArgumentValue (native_p2);
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod ("storeChar.(ILcom/dorvivex/deviceapi/FingerprintWithZAZ$BufferEnum;[I)Z", this, args);
             } finally {
                 if (p2 != null) {
-                    JNIEnv.CopyArray (intPtr, p2);
-                    JNIEnv.DeleteLocalRef (intPtr);
+                    JNIEnv.CopyArray (native_p2, p2);
+                    JNIEnv.DeleteLocalRef (native_p2);
                 }
                 global::System.GC.KeepAlive (p1);
                 global::System.GC.KeepAlive (p2);
@@ -955,20 +955,20 @@ namespace Com.Dorvivex.Deviceapi
         [Register ("upChar", "(Lcom/dorvivex/deviceapi/FingerprintWithZAZ$BufferEnum;[I)[B", "GetUpChar_Lcom_dorvivex_deviceapi_FingerprintWithZAZ_BufferEnum_arrayIHandler")]
         public virtual unsafe byte[] UpChar (FingerprintWithZAZ.BufferEnum p0, int[] p1)
         {
-            IntPtr intPtr = JNIEnv.NewArray (p1);
+            IntPtr native_p1 = JNIEnv.NewArray (p1);
 
             try {
                 JniArgumentValue* args = stackalloc JniArgumentValue [2];
                 args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
-                args [1] = new JniArgumentValue (intPtr);
+                args [1] = new JniArgumentValue (native_p1);
                 var result = _members.InstanceMethods.InvokeVirtualObjectMethod ("upChar.(Lcom/dorvivex/deviceapi/FingerprintWithZAZ$BufferEnum;[I)[B", this, args);
                 // The returned Java byte array is copied into a new managed array and its local
                 // reference is released. A null result gives null.
                 return (byte[]) JNIEnv.GetArray (result.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
             } finally {
                 if (p1 != null) {
-                    JNIEnv.CopyArray (intPtr, p1);
-                    JNIEnv.DeleteLocalRef (intPtr);
+                    JNIEnv.CopyArray (native_p1, p1);
+                    JNIEnv.DeleteLocalRef (native_p1);
                 }
                 global::System.GC.KeepAlive (p0);
                 global::System.GC.KeepAlive (p1);
@@ -1001,22 +1001,22 @@ namespace Com.Dorvivex.Deviceapi
         {
             // A Java string is created for p1 and always released in finally. It stays valid only
             // for the length of the call.
-            IntPtr intPtr = JNIEnv.NewString (p1);
-            IntPtr intPtr2 = JNIEnv.NewArray (p2);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            IntPtr native_p2 = JNIEnv.NewArray (p2);
 
             try {
                 JniArgumentValue* args = stackalloc JniArgumentValue [3];
                 args [0] = new JniArgumentValue (p0);
-                args [1] = new JniArgumentValue (intPtr);
-                args [2] = new JniArgumentValue (intPtr2);
+                args [1] = new JniArgumentValue (native_p1);
+                args [2] = new JniArgumentValue (native_p2);
                 return _members.InstanceMethods.InvokeVirtualInt32Method ("upImageData.(ILjava/lang/String;[I)I", this, args);
             } finally {
                 // This release is unconditional, unlike the array releases, because the string
                 // reference is always created above.
-                JNIEnv.DeleteLocalRef (intPtr);
+                JNIEnv.DeleteLocalRef (native_p1);
                 if (p2 != null) {
-                    JNIEnv.CopyArray (intPtr2, p2);
-                    JNIEnv.DeleteLocalRef (intPtr2);
+                    JNIEnv.CopyArray (native_p2, p2);
+                    JNIEnv.DeleteLocalRef (native_p2);
                 }
                 global::System.GC.KeepAlive (p2);
             }
@@ -1056,30 +1056,30 @@ namespace Com.Dorvivex.Deviceapi
         {
             // The three arrays are copied in this order, and each Java copy is released once its
             // results have been copied back.
-            IntPtr intPtr = JNIEnv.NewArray (p2);
-            IntPtr intPtr2 = JNIEnv.NewArray (p3);
-            IntPtr intPtr3 = JNIEnv.NewArray (p4);
+            IntPtr native_p2 = JNIEnv.NewArray (p2);
+            IntPtr native_p3 = JNIEnv.NewArray (p3);
+            IntPtr native_p4 = JNIEnv.NewArray (p4);
 
             try {
                 JniArgumentValue* args = stackalloc JniArgumentValue [5];
                 args [0] = new JniArgumentValue (p0);
                 args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p1).Handle);
-                args [2] = new JniArgumentValue (intPtr);
-                args [3] = new JniArgumentValue (intPtr2);
-                args [4] = new JniArgumentValue (intPtr3);
+                args [2] = new JniArgumentValue (native_p2);
+                args [3] = new JniArgumentValue (native_p3);
+                args [4] = new JniArgumentValue (native_p4);
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod ("verify.(ILcom/dorvivex/deviceapi/FingerprintWithZAZ$BufferEnum;[I[I[I)Z", this, args);
             } finally {
                 if (p2 != null) {
-                    JNIEnv.CopyArray (intPtr, p2);
-                    JNIEnv.DeleteLocalRef (intPtr);
+                    JNIEnv.CopyArray (native_p2, p2);
+                    JNIEnv.DeleteLocalRef (native_p2);
                 }
                 if (p3 != null) {
-                    JNIEnv.CopyArray (intPtr2, p3);
-                    JNIEnv.DeleteLocalRef (intPtr2);
+                    JNIEnv.CopyArray (native_p3, p3);
+                    JNIEnv.DeleteLocalRef (native_p3);
                 }
                 if (p4 != null) {
-                    JNIEnv.CopyArray (intPtr3, p4);
-                    JNIEnv.DeleteLocalRef (intPtr3);
+                    JNIEnv.CopyArray (native_p4, p4);
+                    JNIEnv.DeleteLocalRef (native_p4);
                 }
                 global::System.GC.KeepAlive (p1);
                 global::System.GC.KeepAlive (p2);
@@ -1124,23 +1124,23 @@ namespace Com.Dorvivex.Deviceapi
         {
             // p1 is copied to Java before the call and back afterwards. Changes the Java side
             // makes to the image bytes reach the caller's array.
-            IntPtr intPtr = JNIEnv.NewArray (p1);
-            IntPtr intPtr2 = JNIEnv.NewArray (p2);
+            IntPtr native_p1 = JNIEnv.NewArray (p1);
+            IntPtr native_p2 = JNIEnv.NewArray (p2);
 
             try {
                 JniArgumentValue* args = stackalloc JniArgumentValue [3];
                 args [0] = new JniArgumentValue (p0);
-                args [1] = new JniArgumentValue (intPtr);
-                args [2] = new JniArgumentValue (intPtr2);
+                args [1] = new JniArgumentValue (native_p1);
+                args [2] = new JniArgumentValue (native_p2);
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod ("downImageData.(I[B[I)Z", this, args);
             } finally {
                 if (p1 != null) {
-                    JNIEnv.CopyArray (intPtr, p1);
-                    JNIEnv.DeleteLocalRef (intPtr);
+                    JNIEnv.CopyArray (native_p1, p1);
+                    JNIEnv.DeleteLocalRef (native_p1);
                 }
                 if (p2 != null) {
-                    JNIEnv.CopyArray (intPtr2, p2);
-                    JNIEnv.DeleteLocalRef (intPtr2);
+                    JNIEnv.CopyArray (native_p2, p2);
+                    JNIEnv.DeleteLocalRef (native_p2);
                 }
                 global::System.GC.KeepAlive (p1);
                 global::System.GC.KeepAlive (p2);
@@ -1227,15 +1227,15 @@ namespace Com.Dorvivex.Deviceapi
             {
                 // The name string is released in finally, whether or not valueOf succeeds. Java's
                 // valueOf throws for a name that matches no constant.
-                IntPtr intPtr = JNIEnv.NewString (p0);
+                IntPtr native_p0 = JNIEnv.NewString (p0);
 
                 try {
                     JniArgumentValue* args = stackalloc JniArgumentValue [1];
-                    args [0] = new JniArgumentValue (intPtr);
+                    args [0] = new JniArgumentValue (native_p0);
                     var result = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/dorvivex/deviceapi/FingerprintWithZAZ$BufferEnum;", args);
                     return global::Java.Lang.Object.GetObject<BufferEnum> (result.Handle, JniHandleOwnership.TransferLocalRef);
                 } finally {
-                    JNIEnv.DeleteLocalRef (intPtr);
+                    JNIEnv.DeleteLocalRef (native_p0);
                 }
             }
 

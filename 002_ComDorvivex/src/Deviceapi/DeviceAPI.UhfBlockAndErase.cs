@@ -17,20 +17,20 @@ namespace Com.Dorvivex.Deviceapi
         {
             // JNIEnv.NewArray copies the managed array into a new Java array and returns a local
             // reference. The native side works on that copy, not on p0 or p4 directly.
-            IntPtr intPtr = JNIEnv.NewArray(p0);
-            IntPtr intPtr2 = JNIEnv.NewArray(p4);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
             try
             {
                 // The argument block must match the JNI signature slot for slot. Java arrays go in
                 // as their handles, and chars and ints go in as values. This block has eight
                 // slots, matching the eight parameters of "([BCII[BCIC)[B".
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[8]
+                JniArgumentValue* __args = stackalloc JniArgumentValue[8]
                 {
-                    new JniArgumentValue(intPtr),
+                    new JniArgumentValue(native_p0),
                     new JniArgumentValue(p1),
                     new JniArgumentValue(p2),
                     new JniArgumentValue(p3),
-                    new JniArgumentValue(intPtr2),
+                    new JniArgumentValue(native_p4),
                     new JniArgumentValue(p5),
                     new JniArgumentValue(p6),
                     new JniArgumentValue(p7)
@@ -38,7 +38,7 @@ namespace Com.Dorvivex.Deviceapi
                 // TransferLocalRef hands ownership of the returned local reference to GetArray,
                 // which copies it into a new managed byte[] and releases the Java reference. The
                 // cast through object is needed because GetArray returns Array.
-                return (byte[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFBlockEraseDataSendData.([BCII[BCIC)[B", this, ptr).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
+                return (byte[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFBlockEraseDataSendData.([BCII[BCIC)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
             finally
             {
@@ -49,14 +49,14 @@ namespace Com.Dorvivex.Deviceapi
                     // Copying back before the delete lets any changes the Java method made to the
                     // array show up in the caller's p0. This is how in/out buffers reach the
                     // caller. Deleting first would lose those changes and leave a dangling handle.
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p4);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
 
                 // KeepAlive holds the managed arrays until after the native call and the
@@ -73,48 +73,48 @@ namespace Com.Dorvivex.Deviceapi
         [global::Android.Runtime.Register("UHFBlockPermalock", "([CCCC[CCCCC[C)[C", "")]
         public unsafe char[] UHFBlockPermalock(char[] p0, char p1, char p2, char p3, char[] p4, char p5, char p6, char p7, char p8, char[] p9)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
-            IntPtr intPtr2 = JNIEnv.NewArray(p4);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
             // This is a third in/out array. Like the other two, it is copied back and released in
             // the finally block even if the Java call throws.
-            IntPtr intPtr3 = JNIEnv.NewArray(p9);
+            IntPtr native_p9 = JNIEnv.NewArray(p9);
             try
             {
                 // There are ten argument slots, one per parameter of "([CCCC[CCCCC[C)[C". The
                 // three arrays sit in slots 0, 4 and 9.
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[10]
+                JniArgumentValue* __args = stackalloc JniArgumentValue[10]
                 {
-                    new JniArgumentValue(intPtr),
+                    new JniArgumentValue(native_p0),
                     new JniArgumentValue(p1),
                     new JniArgumentValue(p2),
                     new JniArgumentValue(p3),
-                    new JniArgumentValue(intPtr2),
+                    new JniArgumentValue(native_p4),
                     new JniArgumentValue(p5),
                     new JniArgumentValue(p6),
                     new JniArgumentValue(p7),
                     new JniArgumentValue(p8),
-                    new JniArgumentValue(intPtr3)
+                    new JniArgumentValue(native_p9)
                 };
-                return (char[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFBlockPermalock.([CCCC[CCCCC[C)[C", this, ptr).Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
+                return (char[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFBlockPermalock.([CCCC[CCCCC[C)[C", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
             }
             finally
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p4);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
 
                 if (p9 != null)
                 {
-                    JNIEnv.CopyArray(intPtr3, p9);
-                    JNIEnv.DeleteLocalRef(intPtr3);
+                    JNIEnv.CopyArray(native_p9, p9);
+                    JNIEnv.DeleteLocalRef(native_p9);
                 }
 
                 GC.KeepAlive(p0);
@@ -131,44 +131,44 @@ namespace Com.Dorvivex.Deviceapi
         [global::Android.Runtime.Register("UHFBlockPermalock_Ex", "([CCII[CCCIC[B)[C", "")]
         public unsafe char[] UHFBlockPermalock_Ex(char[] p0, char p1, int p2, int p3, char[] p4, char p5, char p6, int p7, char p8, byte[] p9)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
-            IntPtr intPtr2 = JNIEnv.NewArray(p4);
-            IntPtr intPtr3 = JNIEnv.NewArray(p9);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
+            IntPtr native_p9 = JNIEnv.NewArray(p9);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[10]
+                JniArgumentValue* __args = stackalloc JniArgumentValue[10]
                 {
-                    new JniArgumentValue(intPtr),
+                    new JniArgumentValue(native_p0),
                     new JniArgumentValue(p1),
                     new JniArgumentValue(p2),
                     new JniArgumentValue(p3),
-                    new JniArgumentValue(intPtr2),
+                    new JniArgumentValue(native_p4),
                     new JniArgumentValue(p5),
                     new JniArgumentValue(p6),
                     new JniArgumentValue(p7),
                     new JniArgumentValue(p8),
-                    new JniArgumentValue(intPtr3)
+                    new JniArgumentValue(native_p9)
                 };
-                return (char[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFBlockPermalock_Ex.([CCII[CCCIC[B)[C", this, ptr).Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
+                return (char[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFBlockPermalock_Ex.([CCII[CCCIC[B)[C", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
             }
             finally
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p4);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
 
                 if (p9 != null)
                 {
-                    JNIEnv.CopyArray(intPtr3, p9);
-                    JNIEnv.DeleteLocalRef(intPtr3);
+                    JNIEnv.CopyArray(native_p9, p9);
+                    JNIEnv.DeleteLocalRef(native_p9);
                 }
 
                 GC.KeepAlive(p0);
@@ -184,45 +184,45 @@ namespace Com.Dorvivex.Deviceapi
         [global::Android.Runtime.Register("UHFBlockWriteData", "([CCII[CCII[C)I", "")]
         public unsafe int UHFBlockWriteData(char[] p0, char p1, int p2, int p3, char[] p4, char p5, int p6, int p7, char[] p8)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
-            IntPtr intPtr2 = JNIEnv.NewArray(p4);
-            IntPtr intPtr3 = JNIEnv.NewArray(p8);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
+            IntPtr native_p8 = JNIEnv.NewArray(p8);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[9]
+                JniArgumentValue* __args = stackalloc JniArgumentValue[9]
                 {
-                    new JniArgumentValue(intPtr),
+                    new JniArgumentValue(native_p0),
                     new JniArgumentValue(p1),
                     new JniArgumentValue(p2),
                     new JniArgumentValue(p3),
-                    new JniArgumentValue(intPtr2),
+                    new JniArgumentValue(native_p4),
                     new JniArgumentValue(p5),
                     new JniArgumentValue(p6),
                     new JniArgumentValue(p7),
-                    new JniArgumentValue(intPtr3)
+                    new JniArgumentValue(native_p8)
                 };
                 // The int result comes back by value, so there is no returned local reference to
                 // release here. Only the argument arrays need cleanup.
-                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFBlockWriteData.([CCII[CCII[C)I", this, ptr);
+                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFBlockWriteData.([CCII[CCII[C)I", this, __args);
             }
             finally
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p4);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
 
                 if (p8 != null)
                 {
-                    JNIEnv.CopyArray(intPtr3, p8);
-                    JNIEnv.DeleteLocalRef(intPtr3);
+                    JNIEnv.CopyArray(native_p8, p8);
+                    JNIEnv.DeleteLocalRef(native_p8);
                 }
 
                 GC.KeepAlive(p0);
@@ -239,22 +239,22 @@ namespace Com.Dorvivex.Deviceapi
         [global::Android.Runtime.Register("UHFBlockWriteDataRecvData", "([BI)I", "")]
         public unsafe int UHFBlockWriteDataRecvData(byte[] p0, int p1)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[2]
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2]
                 {
-                    new JniArgumentValue(intPtr),
+                    new JniArgumentValue(native_p0),
                     new JniArgumentValue(p1)
                 };
-                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFBlockWriteDataRecvData.([BI)I", this, ptr);
+                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFBlockWriteDataRecvData.([BI)I", this, __args);
             }
             finally
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 GC.KeepAlive(p0);
@@ -269,43 +269,43 @@ namespace Com.Dorvivex.Deviceapi
         [global::Android.Runtime.Register("UHFBlockWriteDataSendData", "([BCII[BCIC[B)[B", "")]
         public unsafe byte[] UHFBlockWriteDataSendData(byte[] p0, char p1, int p2, int p3, byte[] p4, char p5, int p6, char p7, byte[] p8)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
-            IntPtr intPtr2 = JNIEnv.NewArray(p4);
-            IntPtr intPtr3 = JNIEnv.NewArray(p8);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
+            IntPtr native_p8 = JNIEnv.NewArray(p8);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[9]
+                JniArgumentValue* __args = stackalloc JniArgumentValue[9]
                 {
-                    new JniArgumentValue(intPtr),
+                    new JniArgumentValue(native_p0),
                     new JniArgumentValue(p1),
                     new JniArgumentValue(p2),
                     new JniArgumentValue(p3),
-                    new JniArgumentValue(intPtr2),
+                    new JniArgumentValue(native_p4),
                     new JniArgumentValue(p5),
                     new JniArgumentValue(p6),
                     new JniArgumentValue(p7),
-                    new JniArgumentValue(intPtr3)
+                    new JniArgumentValue(native_p8)
                 };
-                return (byte[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFBlockWriteDataSendData.([BCII[BCIC[B)[B", this, ptr).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
+                return (byte[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFBlockWriteDataSendData.([BCII[BCIC[B)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
             finally
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p4);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
 
                 if (p8 != null)
                 {
-                    JNIEnv.CopyArray(intPtr3, p8);
-                    JNIEnv.DeleteLocalRef(intPtr3);
+                    JNIEnv.CopyArray(native_p8, p8);
+                    JNIEnv.DeleteLocalRef(native_p8);
                 }
 
                 GC.KeepAlive(p0);
@@ -328,33 +328,33 @@ namespace Com.Dorvivex.Deviceapi
         [global::Android.Runtime.Register("UHFDeactivate", "(I[CCII[C)I", "")]
         public unsafe int UHFDeactivate(int p0, char[] p1, char p2, int p3, int p4, char[] p5)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p1);
-            IntPtr intPtr2 = JNIEnv.NewArray(p5);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
+            IntPtr native_p5 = JNIEnv.NewArray(p5);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[6]
+                JniArgumentValue* __args = stackalloc JniArgumentValue[6]
                 {
                     new JniArgumentValue(p0),
-                    new JniArgumentValue(intPtr),
+                    new JniArgumentValue(native_p1),
                     new JniArgumentValue(p2),
                     new JniArgumentValue(p3),
                     new JniArgumentValue(p4),
-                    new JniArgumentValue(intPtr2)
+                    new JniArgumentValue(native_p5)
                 };
-                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFDeactivate.(I[CCII[C)I", this, ptr);
+                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFDeactivate.(I[CCII[C)I", this, __args);
             }
             finally
             {
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p1);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 if (p5 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p5);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p5, p5);
+                    JNIEnv.DeleteLocalRef(native_p5);
                 }
 
                 GC.KeepAlive(p1);
@@ -370,22 +370,22 @@ namespace Com.Dorvivex.Deviceapi
         [global::Android.Runtime.Register("UHFDecSM4", "([BI)[B", "")]
         public unsafe byte[] UHFDecSM4(byte[] p0, int p1)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[2]
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2]
                 {
-                    new JniArgumentValue(intPtr),
+                    new JniArgumentValue(native_p0),
                     new JniArgumentValue(p1)
                 };
-                return (byte[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFDecSM4.([BI)[B", this, ptr).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
+                return (byte[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFDecSM4.([BI)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
             finally
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 GC.KeepAlive(p0);
@@ -399,12 +399,12 @@ namespace Com.Dorvivex.Deviceapi
         [global::Android.Runtime.Register("UHFDecUSER", "(II)[B", "")]
         public unsafe byte[] UHFDecUSER(int p0, int p1)
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[2]
+            JniArgumentValue* __args = stackalloc JniArgumentValue[2]
             {
                 new JniArgumentValue(p0),
                 new JniArgumentValue(p1)
             };
-            return (byte[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFDecUSER.(II)[B", this, ptr).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
+            return (byte[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFDecUSER.(II)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
         }
 
         /// <summary>
@@ -414,30 +414,30 @@ namespace Com.Dorvivex.Deviceapi
         [global::Android.Runtime.Register("UHFDecryptSM4", "(C[C[B)I", "")]
         public unsafe int UHFDecryptSM4(char p0, char[] p1, byte[] p2)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p1);
-            IntPtr intPtr2 = JNIEnv.NewArray(p2);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
+            IntPtr native_p2 = JNIEnv.NewArray(p2);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[3]
+                JniArgumentValue* __args = stackalloc JniArgumentValue[3]
                 {
                     new JniArgumentValue(p0),
-                    new JniArgumentValue(intPtr),
-                    new JniArgumentValue(intPtr2)
+                    new JniArgumentValue(native_p1),
+                    new JniArgumentValue(native_p2)
                 };
-                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFDecryptSM4.(C[C[B)I", this, ptr);
+                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFDecryptSM4.(C[C[B)I", this, __args);
             }
             finally
             {
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p1);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 if (p2 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p2);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
 
                 GC.KeepAlive(p1);
@@ -451,33 +451,33 @@ namespace Com.Dorvivex.Deviceapi
         [global::Android.Runtime.Register("UHFDwell", "(II)I", "")]
         public unsafe int UHFDwell(int p0, int p1)
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[2]
+            JniArgumentValue* __args = stackalloc JniArgumentValue[2]
             {
                 new JniArgumentValue(p0),
                 new JniArgumentValue(p1)
             };
-            return _members.InstanceMethods.InvokeAbstractInt32Method("UHFDwell.(II)I", this, ptr);
+            return _members.InstanceMethods.InvokeAbstractInt32Method("UHFDwell.(II)I", this, __args);
         }
 
         [global::Android.Runtime.Register("UHFEncSM4", "([BI)[B", "")]
         public unsafe byte[] UHFEncSM4(byte[] p0, int p1)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[2]
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2]
                 {
-                    new JniArgumentValue(intPtr),
+                    new JniArgumentValue(native_p0),
                     new JniArgumentValue(p1)
                 };
-                return (byte[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFEncSM4.([BI)[B", this, ptr).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
+                return (byte[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFEncSM4.([BI)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
             finally
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 GC.KeepAlive(p0);
@@ -491,23 +491,23 @@ namespace Com.Dorvivex.Deviceapi
         [global::Android.Runtime.Register("UHFEncUSER", "(II[B)I", "")]
         public unsafe int UHFEncUSER(int p0, int p1, byte[] p2)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p2);
+            IntPtr native_p2 = JNIEnv.NewArray(p2);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[3]
+                JniArgumentValue* __args = stackalloc JniArgumentValue[3]
                 {
                     new JniArgumentValue(p0),
                     new JniArgumentValue(p1),
-                    new JniArgumentValue(intPtr)
+                    new JniArgumentValue(native_p2)
                 };
-                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFEncUSER.(II[B)I", this, ptr);
+                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFEncUSER.(II[B)I", this, __args);
             }
             finally
             {
                 if (p2 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p2);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
 
                 GC.KeepAlive(p2);
@@ -517,30 +517,30 @@ namespace Com.Dorvivex.Deviceapi
         [global::Android.Runtime.Register("UHFEncryptSM4", "(C[C[B)I", "")]
         public unsafe int UHFEncryptSM4(char p0, char[] p1, byte[] p2)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p1);
-            IntPtr intPtr2 = JNIEnv.NewArray(p2);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
+            IntPtr native_p2 = JNIEnv.NewArray(p2);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[3]
+                JniArgumentValue* __args = stackalloc JniArgumentValue[3]
                 {
                     new JniArgumentValue(p0),
-                    new JniArgumentValue(intPtr),
-                    new JniArgumentValue(intPtr2)
+                    new JniArgumentValue(native_p1),
+                    new JniArgumentValue(native_p2)
                 };
-                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFEncryptSM4.(C[C[B)I", this, ptr);
+                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFEncryptSM4.(C[C[B)I", this, __args);
             }
             finally
             {
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p1);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 if (p2 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p2);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
 
                 GC.KeepAlive(p1);
@@ -556,32 +556,32 @@ namespace Com.Dorvivex.Deviceapi
         [global::Android.Runtime.Register("UHFEraseData", "([CCIC[C)I", "")]
         public unsafe int UHFEraseData(char[] p0, char p1, int p2, char p3, char[] p4)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
-            IntPtr intPtr2 = JNIEnv.NewArray(p4);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[5]
+                JniArgumentValue* __args = stackalloc JniArgumentValue[5]
                 {
-                    new JniArgumentValue(intPtr),
+                    new JniArgumentValue(native_p0),
                     new JniArgumentValue(p1),
                     new JniArgumentValue(p2),
                     new JniArgumentValue(p3),
-                    new JniArgumentValue(intPtr2)
+                    new JniArgumentValue(native_p4)
                 };
-                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFEraseData.([CCIC[C)I", this, ptr);
+                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFEraseData.([CCIC[C)I", this, __args);
             }
             finally
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p4);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
 
                 GC.KeepAlive(p0);
@@ -592,35 +592,35 @@ namespace Com.Dorvivex.Deviceapi
         [global::Android.Runtime.Register("UHFEraseDataEx", "([CCIC[CCII)I", "")]
         public unsafe int UHFEraseDataEx(char[] p0, char p1, int p2, char p3, char[] p4, char p5, int p6, int p7)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
-            IntPtr intPtr2 = JNIEnv.NewArray(p4);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[8]
+                JniArgumentValue* __args = stackalloc JniArgumentValue[8]
                 {
-                    new JniArgumentValue(intPtr),
+                    new JniArgumentValue(native_p0),
                     new JniArgumentValue(p1),
                     new JniArgumentValue(p2),
                     new JniArgumentValue(p3),
-                    new JniArgumentValue(intPtr2),
+                    new JniArgumentValue(native_p4),
                     new JniArgumentValue(p5),
                     new JniArgumentValue(p6),
                     new JniArgumentValue(p7)
                 };
-                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFEraseDataEx.([CCIC[CCII)I", this, ptr);
+                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFEraseDataEx.([CCIC[CCII)I", this, __args);
             }
             finally
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p4);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
 
                 GC.KeepAlive(p0);
@@ -631,24 +631,24 @@ namespace Com.Dorvivex.Deviceapi
         [global::Android.Runtime.Register("UHFEraseDataSingle", "([CCIC)[C", "")]
         public unsafe char[] UHFEraseDataSingle(char[] p0, char p1, int p2, char p3)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[4]
+                JniArgumentValue* __args = stackalloc JniArgumentValue[4]
                 {
-                    new JniArgumentValue(intPtr),
+                    new JniArgumentValue(native_p0),
                     new JniArgumentValue(p1),
                     new JniArgumentValue(p2),
                     new JniArgumentValue(p3)
                 };
-                return (char[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFEraseDataSingle.([CCIC)[C", this, ptr).Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
+                return (char[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFEraseDataSingle.([CCIC)[C", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
             }
             finally
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 GC.KeepAlive(p0);
@@ -676,20 +676,20 @@ namespace Com.Dorvivex.Deviceapi
         {
             // NewString creates a Java string local reference. Unlike the arrays, strings are
             // immutable, so nothing is copied back. The reference is only deleted.
-            IntPtr intPtr = JNIEnv.NewString(p0);
+            IntPtr native_p0 = JNIEnv.NewString(p0);
             try
             {
                 // For a single argument, the slot is assigned through the pointer instead of with
                 // an initializer list. The effect is the same.
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                *ptr = new JniArgumentValue(intPtr);
-                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFFree.(Ljava/lang/String;)I", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                *__args = new JniArgumentValue(native_p0);
+                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFFree.(Ljava/lang/String;)I", this, __args);
             }
             finally
             {
                 // The delete runs without a null check, unlike the array cleanup elsewhere in this
                 // class.
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
         }
 
@@ -700,35 +700,35 @@ namespace Com.Dorvivex.Deviceapi
         [global::Android.Runtime.Register("UHFGBTagLock", "([CCII[CIII)I", "")]
         public unsafe int UHFGBTagLock(char[] p0, char p1, int p2, int p3, char[] p4, int p5, int p6, int p7)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
-            IntPtr intPtr2 = JNIEnv.NewArray(p4);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[8]
+                JniArgumentValue* __args = stackalloc JniArgumentValue[8]
                 {
-                    new JniArgumentValue(intPtr),
+                    new JniArgumentValue(native_p0),
                     new JniArgumentValue(p1),
                     new JniArgumentValue(p2),
                     new JniArgumentValue(p3),
-                    new JniArgumentValue(intPtr2),
+                    new JniArgumentValue(native_p4),
                     new JniArgumentValue(p5),
                     new JniArgumentValue(p6),
                     new JniArgumentValue(p7)
                 };
-                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFGBTagLock.([CCII[CIII)I", this, ptr);
+                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFGBTagLock.([CCII[CIII)I", this, __args);
             }
             finally
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p4);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
 
                 GC.KeepAlive(p0);
@@ -739,22 +739,22 @@ namespace Com.Dorvivex.Deviceapi
         [global::Android.Runtime.Register("UHFGBTagLockRecvData", "([BI)I", "")]
         public unsafe int UHFGBTagLockRecvData(byte[] p0, int p1)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[2]
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2]
                 {
-                    new JniArgumentValue(intPtr),
+                    new JniArgumentValue(native_p0),
                     new JniArgumentValue(p1)
                 };
-                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFGBTagLockRecvData.([BI)I", this, ptr);
+                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFGBTagLockRecvData.([BI)I", this, __args);
             }
             finally
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 GC.KeepAlive(p0);
@@ -768,35 +768,35 @@ namespace Com.Dorvivex.Deviceapi
         [global::Android.Runtime.Register("UHFGBTagLockSendData", "([BCII[BCCC)[B", "")]
         public unsafe byte[] UHFGBTagLockSendData(byte[] p0, char p1, int p2, int p3, byte[] p4, char p5, char p6, char p7)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
-            IntPtr intPtr2 = JNIEnv.NewArray(p4);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[8]
+                JniArgumentValue* __args = stackalloc JniArgumentValue[8]
                 {
-                    new JniArgumentValue(intPtr),
+                    new JniArgumentValue(native_p0),
                     new JniArgumentValue(p1),
                     new JniArgumentValue(p2),
                     new JniArgumentValue(p3),
-                    new JniArgumentValue(intPtr2),
+                    new JniArgumentValue(native_p4),
                     new JniArgumentValue(p5),
                     new JniArgumentValue(p6),
                     new JniArgumentValue(p7)
                 };
-                return (byte[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFGBTagLockSendData.([BCII[BCCC)[B", this, ptr).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
+                return (byte[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFGBTagLockSendData.([BCII[BCCC)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
             finally
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p4);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
 
                 GC.KeepAlive(p0);

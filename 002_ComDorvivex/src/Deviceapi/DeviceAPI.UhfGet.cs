@@ -9,24 +9,24 @@ namespace Com.Dorvivex.Deviceapi
         [Register("UHFGETSM4", "([B[B[B)I", "")]
         public unsafe int UHFGETSM4(byte[] p0, byte[] p1, byte[] p2)
         {
-            IntPtr ptr = JNIEnv.NewArray(p0);
-            IntPtr ptr2 = JNIEnv.NewArray(p1);
-            IntPtr ptr3 = JNIEnv.NewArray(p2);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
+            IntPtr native_p2 = JNIEnv.NewArray(p2);
 
             try
             {
                 // The argument buffer lives on the stack for this call only. The slots must follow
                 // the order of the "([B[B[B)I" signature exactly, because JNI reads them by
                 // position and no type check matches a slot to its parameter.
-                Java.Interop.JniArgumentValue* ptr4 = stackalloc Java.Interop.JniArgumentValue[3];
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[3];
 
-                *ptr4 = new Java.Interop.JniArgumentValue(ptr);
-                *(ptr4 + 1) = new Java.Interop.JniArgumentValue(ptr2);
-                *(ptr4 + 2) = new Java.Interop.JniArgumentValue(ptr3);
+                *__args = new Java.Interop.JniArgumentValue(native_p0);
+                *(__args + 1) = new Java.Interop.JniArgumentValue(native_p1);
+                *(__args + 2) = new Java.Interop.JniArgumentValue(native_p2);
 
                 // The name and signature string must match the Register attribute above. A
                 // mismatch fails method lookup at run time, not at build time.
-                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFGETSM4.([B[B[B)I", this, ptr4);
+                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFGETSM4.([B[B[B)I", this, __args);
             }
             finally
             {
@@ -38,23 +38,23 @@ namespace Com.Dorvivex.Deviceapi
                     // this, anything the Java side writes into the array never reaches the caller,
                     // since the managed and Java arrays are separate copies. The same copy-back
                     // applies to every array argument in this class.
-                    JNIEnv.CopyArray(ptr, p0);
+                    JNIEnv.CopyArray(native_p0, p0);
                     // The local reference must be deleted only after the copy-back. Leaving it out
                     // would hold JNI local references until this thread returns to Java, and a
                     // long loop of calls could exhaust the local reference table.
-                    JNIEnv.DeleteLocalRef(ptr);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(ptr2, p1);
-                    JNIEnv.DeleteLocalRef(ptr2);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 if (p2 != null)
                 {
-                    JNIEnv.CopyArray(ptr3, p2);
-                    JNIEnv.DeleteLocalRef(ptr3);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
 
                 // Keep the managed arrays reachable until the native call and the copy-back have
@@ -78,22 +78,22 @@ namespace Com.Dorvivex.Deviceapi
         [Register("UHFGetANT", "([B)I", "")]
         public unsafe int UHFGetANT(byte[] p0)
         {
-            IntPtr ptr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
 
             try
             {
-                Java.Interop.JniArgumentValue* ptr2 = stackalloc Java.Interop.JniArgumentValue[1];
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
 
-                *ptr2 = new Java.Interop.JniArgumentValue(ptr);
+                *__args = new Java.Interop.JniArgumentValue(native_p0);
 
-                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFGetANT.([B)I", this, ptr2);
+                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFGetANT.([B)I", this, __args);
             }
             finally
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr, p0);
-                    JNIEnv.DeleteLocalRef(ptr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 GC.KeepAlive(p0);
@@ -103,16 +103,16 @@ namespace Com.Dorvivex.Deviceapi
         [Register("UHFGetANTRecvData", "([BI)[B", "")]
         public unsafe byte[] UHFGetANTRecvData(byte[] p0, int p1)
         {
-            IntPtr ptr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
 
             try
             {
-                Java.Interop.JniArgumentValue* ptr2 = stackalloc Java.Interop.JniArgumentValue[2];
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
 
-                *ptr2 = new Java.Interop.JniArgumentValue(ptr);
-                *(ptr2 + 1) = new Java.Interop.JniArgumentValue(p1);
+                *__args = new Java.Interop.JniArgumentValue(native_p0);
+                *(__args + 1) = new Java.Interop.JniArgumentValue(p1);
 
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetANTRecvData.([BI)[B", this, ptr2);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetANTRecvData.([BI)[B", this, __args);
 
                 // The result is read into a new managed array and the local reference is handed
                 // over. This happens inside try, so the finally block still copies p0 back after
@@ -123,8 +123,8 @@ namespace Com.Dorvivex.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr, p0);
-                    JNIEnv.DeleteLocalRef(ptr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 GC.KeepAlive(p0);
@@ -144,16 +144,16 @@ namespace Com.Dorvivex.Deviceapi
         [Register("UHFGetANTWorkTime", "(B[I)I", "")]
         public unsafe int UHFGetANTWorkTime(sbyte p0, int[] p1)
         {
-            IntPtr ptr = JNIEnv.NewArray(p1);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
 
             try
             {
-                Java.Interop.JniArgumentValue* ptr2 = stackalloc Java.Interop.JniArgumentValue[2];
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
 
-                *ptr2 = new Java.Interop.JniArgumentValue(p0);
-                *(ptr2 + 1) = new Java.Interop.JniArgumentValue(ptr);
+                *__args = new Java.Interop.JniArgumentValue(p0);
+                *(__args + 1) = new Java.Interop.JniArgumentValue(native_p1);
 
-                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFGetANTWorkTime.(B[I)I", this, ptr2);
+                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFGetANTWorkTime.(B[I)I", this, __args);
             }
             finally
             {
@@ -161,8 +161,8 @@ namespace Com.Dorvivex.Deviceapi
                 {
                     // The int[] is copied back so that values the Java side stores into it reach
                     // the caller.
-                    JNIEnv.CopyArray(ptr, p1);
-                    JNIEnv.DeleteLocalRef(ptr);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 GC.KeepAlive(p1);
@@ -196,18 +196,18 @@ namespace Com.Dorvivex.Deviceapi
         [Register("UHFGetCWRecvData", "([BI)[B", "")]
         public unsafe byte[] UHFGetCWRecvData(byte[] p0, int p1)
         {
-            IntPtr ptr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
 
             try
             {
-                Java.Interop.JniArgumentValue* ptr2 = stackalloc Java.Interop.JniArgumentValue[2];
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
 
-                *ptr2 = new Java.Interop.JniArgumentValue(ptr);
-                *(ptr2 + 1) = new Java.Interop.JniArgumentValue(p1);
+                *__args = new Java.Interop.JniArgumentValue(native_p0);
+                *(__args + 1) = new Java.Interop.JniArgumentValue(p1);
 
                 // The same pattern as the other RecvData calls: the array and the int are passed,
                 // then the returned array is read before finally copies p0 back.
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetCWRecvData.([BI)[B", this, ptr2);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetCWRecvData.([BI)[B", this, __args);
 
                 return (byte[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
@@ -215,8 +215,8 @@ namespace Com.Dorvivex.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr, p0);
-                    JNIEnv.DeleteLocalRef(ptr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 GC.KeepAlive(p0);
@@ -232,18 +232,18 @@ namespace Com.Dorvivex.Deviceapi
         [Register("UHFGetCalibrationData", "([CC[C)[C", "")]
         public unsafe char[] UHFGetCalibrationData(char[] p0, char p1, char[] p2)
         {
-            IntPtr ptr = JNIEnv.NewArray(p0);
-            IntPtr ptr2 = JNIEnv.NewArray(p2);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p2 = JNIEnv.NewArray(p2);
 
             try
             {
-                Java.Interop.JniArgumentValue* ptr3 = stackalloc Java.Interop.JniArgumentValue[3];
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[3];
 
-                *ptr3 = new Java.Interop.JniArgumentValue(ptr);
-                *(ptr3 + 1) = new Java.Interop.JniArgumentValue(p1);
-                *(ptr3 + 2) = new Java.Interop.JniArgumentValue(ptr2);
+                *__args = new Java.Interop.JniArgumentValue(native_p0);
+                *(__args + 1) = new Java.Interop.JniArgumentValue(p1);
+                *(__args + 2) = new Java.Interop.JniArgumentValue(native_p2);
 
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetCalibrationData.([CC[C)[C", this, ptr3);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetCalibrationData.([CC[C)[C", this, __args);
 
                 return (char[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
             }
@@ -253,14 +253,14 @@ namespace Com.Dorvivex.Deviceapi
                 // the other.
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr, p0);
-                    JNIEnv.DeleteLocalRef(ptr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p2 != null)
                 {
-                    JNIEnv.CopyArray(ptr2, p2);
-                    JNIEnv.DeleteLocalRef(ptr2);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
 
                 GC.KeepAlive(p0);
@@ -271,30 +271,30 @@ namespace Com.Dorvivex.Deviceapi
         [Register("UHFGetDestIp", "([B[I)I", "")]
         public unsafe int UHFGetDestIp(byte[] p0, int[] p1)
         {
-            IntPtr ptr = JNIEnv.NewArray(p0);
-            IntPtr ptr2 = JNIEnv.NewArray(p1);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
 
             try
             {
-                Java.Interop.JniArgumentValue* ptr3 = stackalloc Java.Interop.JniArgumentValue[2];
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
 
-                *ptr3 = new Java.Interop.JniArgumentValue(ptr);
-                *(ptr3 + 1) = new Java.Interop.JniArgumentValue(ptr2);
+                *__args = new Java.Interop.JniArgumentValue(native_p0);
+                *(__args + 1) = new Java.Interop.JniArgumentValue(native_p1);
 
-                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFGetDestIp.([B[I)I", this, ptr3);
+                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFGetDestIp.([B[I)I", this, __args);
             }
             finally
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr, p0);
-                    JNIEnv.DeleteLocalRef(ptr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(ptr2, p1);
-                    JNIEnv.DeleteLocalRef(ptr2);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 GC.KeepAlive(p0);
@@ -311,16 +311,16 @@ namespace Com.Dorvivex.Deviceapi
         [Register("UHFGetEPCTIDModeRecvData", "([BI)[B", "")]
         public unsafe byte[] UHFGetEPCTIDModeRecvData(byte[] p0, int p1)
         {
-            IntPtr ptr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
 
             try
             {
-                Java.Interop.JniArgumentValue* ptr2 = stackalloc Java.Interop.JniArgumentValue[2];
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
 
-                *ptr2 = new Java.Interop.JniArgumentValue(ptr);
-                *(ptr2 + 1) = new Java.Interop.JniArgumentValue(p1);
+                *__args = new Java.Interop.JniArgumentValue(native_p0);
+                *(__args + 1) = new Java.Interop.JniArgumentValue(p1);
 
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetEPCTIDModeRecvData.([BI)[B", this, ptr2);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetEPCTIDModeRecvData.([BI)[B", this, __args);
 
                 return (byte[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
@@ -328,8 +328,8 @@ namespace Com.Dorvivex.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr, p0);
-                    JNIEnv.DeleteLocalRef(ptr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 GC.KeepAlive(p0);
@@ -341,14 +341,14 @@ namespace Com.Dorvivex.Deviceapi
         {
             // Both arguments are scalars, so there is no try/finally. No JNI reference is created
             // for them, and none needs freeing.
-            Java.Interop.JniArgumentValue* ptr = stackalloc Java.Interop.JniArgumentValue[2];
+            Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
 
-            *ptr = new Java.Interop.JniArgumentValue(p0);
-            *(ptr + 1) = new Java.Interop.JniArgumentValue(p1);
+            *__args = new Java.Interop.JniArgumentValue(p0);
+            *(__args + 1) = new Java.Interop.JniArgumentValue(p1);
 
             // The returned byte[] is signed on the Java side, but the managed byte[] is unsigned.
             // The bit pattern is kept, so a Java -1 reads here as 255.
-            return (byte[])JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetEPCTIDModeSendData.(CC)[B", this, ptr).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
+            return (byte[])JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetEPCTIDModeSendData.(CC)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
         }
 
         [Register("UHFGetEPCTIDUSERAddrLength", "()[C", "")]
@@ -378,16 +378,16 @@ namespace Com.Dorvivex.Deviceapi
         [Register("UHFGetGen2RecvData", "([BI)[B", "")]
         public unsafe byte[] UHFGetGen2RecvData(byte[] p0, int p1)
         {
-            IntPtr ptr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
 
             try
             {
-                Java.Interop.JniArgumentValue* ptr2 = stackalloc Java.Interop.JniArgumentValue[2];
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
 
-                *ptr2 = new Java.Interop.JniArgumentValue(ptr);
-                *(ptr2 + 1) = new Java.Interop.JniArgumentValue(p1);
+                *__args = new Java.Interop.JniArgumentValue(native_p0);
+                *(__args + 1) = new Java.Interop.JniArgumentValue(p1);
 
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetGen2RecvData.([BI)[B", this, ptr2);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetGen2RecvData.([BI)[B", this, __args);
 
                 return (byte[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
@@ -395,8 +395,8 @@ namespace Com.Dorvivex.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr, p0);
-                    JNIEnv.DeleteLocalRef(ptr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 GC.KeepAlive(p0);
@@ -430,21 +430,21 @@ namespace Com.Dorvivex.Deviceapi
         [Register("UHFGetIp", "([B[I[B[B)I", "")]
         public unsafe int UHFGetIp(byte[] p0, int[] p1, byte[] p2, byte[] p3)
         {
-            IntPtr ptr = JNIEnv.NewArray(p0);
-            IntPtr ptr2 = JNIEnv.NewArray(p1);
-            IntPtr ptr3 = JNIEnv.NewArray(p2);
-            IntPtr ptr4 = JNIEnv.NewArray(p3);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
+            IntPtr native_p2 = JNIEnv.NewArray(p2);
+            IntPtr native_p3 = JNIEnv.NewArray(p3);
 
             try
             {
-                Java.Interop.JniArgumentValue* ptr5 = stackalloc Java.Interop.JniArgumentValue[4];
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[4];
 
-                *ptr5 = new Java.Interop.JniArgumentValue(ptr);
-                *(ptr5 + 1) = new Java.Interop.JniArgumentValue(ptr2);
-                *(ptr5 + 2) = new Java.Interop.JniArgumentValue(ptr3);
-                *(ptr5 + 3) = new Java.Interop.JniArgumentValue(ptr4);
+                *__args = new Java.Interop.JniArgumentValue(native_p0);
+                *(__args + 1) = new Java.Interop.JniArgumentValue(native_p1);
+                *(__args + 2) = new Java.Interop.JniArgumentValue(native_p2);
+                *(__args + 3) = new Java.Interop.JniArgumentValue(native_p3);
 
-                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFGetIp.([B[I[B[B)I", this, ptr5);
+                return _members.InstanceMethods.InvokeAbstractInt32Method("UHFGetIp.([B[I[B[B)I", this, __args);
             }
             finally
             {
@@ -452,26 +452,26 @@ namespace Com.Dorvivex.Deviceapi
                 // all four managed arrays alive through the whole cleanup.
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr, p0);
-                    JNIEnv.DeleteLocalRef(ptr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(ptr2, p1);
-                    JNIEnv.DeleteLocalRef(ptr2);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 if (p2 != null)
                 {
-                    JNIEnv.CopyArray(ptr3, p2);
-                    JNIEnv.DeleteLocalRef(ptr3);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
 
                 if (p3 != null)
                 {
-                    JNIEnv.CopyArray(ptr4, p3);
-                    JNIEnv.DeleteLocalRef(ptr4);
+                    JNIEnv.CopyArray(native_p3, p3);
+                    JNIEnv.DeleteLocalRef(native_p3);
                 }
 
                 GC.KeepAlive(p0);
@@ -484,16 +484,16 @@ namespace Com.Dorvivex.Deviceapi
         [Register("UHFGetIpRecvData", "([BI)[B", "")]
         public unsafe byte[] UHFGetIpRecvData(byte[] p0, int p1)
         {
-            IntPtr ptr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
 
             try
             {
-                Java.Interop.JniArgumentValue* ptr2 = stackalloc Java.Interop.JniArgumentValue[2];
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
 
-                *ptr2 = new Java.Interop.JniArgumentValue(ptr);
-                *(ptr2 + 1) = new Java.Interop.JniArgumentValue(p1);
+                *__args = new Java.Interop.JniArgumentValue(native_p0);
+                *(__args + 1) = new Java.Interop.JniArgumentValue(p1);
 
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetIpRecvData.([BI)[B", this, ptr2);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetIpRecvData.([BI)[B", this, __args);
 
                 return (byte[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
@@ -501,8 +501,8 @@ namespace Com.Dorvivex.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr, p0);
-                    JNIEnv.DeleteLocalRef(ptr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 GC.KeepAlive(p0);
@@ -530,18 +530,18 @@ namespace Com.Dorvivex.Deviceapi
         [Register("UHFGetOnChipRSSI", "([CC[C)[C", "")]
         public unsafe char[] UHFGetOnChipRSSI(char[] p0, char p1, char[] p2)
         {
-            IntPtr ptr = JNIEnv.NewArray(p0);
-            IntPtr ptr2 = JNIEnv.NewArray(p2);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p2 = JNIEnv.NewArray(p2);
 
             try
             {
-                Java.Interop.JniArgumentValue* ptr3 = stackalloc Java.Interop.JniArgumentValue[3];
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[3];
 
-                *ptr3 = new Java.Interop.JniArgumentValue(ptr);
-                *(ptr3 + 1) = new Java.Interop.JniArgumentValue(p1);
-                *(ptr3 + 2) = new Java.Interop.JniArgumentValue(ptr2);
+                *__args = new Java.Interop.JniArgumentValue(native_p0);
+                *(__args + 1) = new Java.Interop.JniArgumentValue(p1);
+                *(__args + 2) = new Java.Interop.JniArgumentValue(native_p2);
 
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetOnChipRSSI.([CC[C)[C", this, ptr3);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetOnChipRSSI.([CC[C)[C", this, __args);
 
                 return (char[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
             }
@@ -549,14 +549,14 @@ namespace Com.Dorvivex.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr, p0);
-                    JNIEnv.DeleteLocalRef(ptr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p2 != null)
                 {
-                    JNIEnv.CopyArray(ptr2, p2);
-                    JNIEnv.DeleteLocalRef(ptr2);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
 
                 GC.KeepAlive(p0);
@@ -567,18 +567,18 @@ namespace Com.Dorvivex.Deviceapi
         [Register("UHFGetOnChipRSSIAndTempCode", "([CC[C)[C", "")]
         public unsafe char[] UHFGetOnChipRSSIAndTempCode(char[] p0, char p1, char[] p2)
         {
-            IntPtr ptr = JNIEnv.NewArray(p0);
-            IntPtr ptr2 = JNIEnv.NewArray(p2);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p2 = JNIEnv.NewArray(p2);
 
             try
             {
-                Java.Interop.JniArgumentValue* ptr3 = stackalloc Java.Interop.JniArgumentValue[3];
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[3];
 
-                *ptr3 = new Java.Interop.JniArgumentValue(ptr);
-                *(ptr3 + 1) = new Java.Interop.JniArgumentValue(p1);
-                *(ptr3 + 2) = new Java.Interop.JniArgumentValue(ptr2);
+                *__args = new Java.Interop.JniArgumentValue(native_p0);
+                *(__args + 1) = new Java.Interop.JniArgumentValue(p1);
+                *(__args + 2) = new Java.Interop.JniArgumentValue(native_p2);
 
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetOnChipRSSIAndTempCode.([CC[C)[C", this, ptr3);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetOnChipRSSIAndTempCode.([CC[C)[C", this, __args);
 
                 return (char[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
             }
@@ -586,14 +586,14 @@ namespace Com.Dorvivex.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr, p0);
-                    JNIEnv.DeleteLocalRef(ptr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p2 != null)
                 {
-                    JNIEnv.CopyArray(ptr2, p2);
-                    JNIEnv.DeleteLocalRef(ptr2);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
 
                 GC.KeepAlive(p0);
@@ -604,16 +604,16 @@ namespace Com.Dorvivex.Deviceapi
         [Register("UHFGetParam", "(C[C)[C", "")]
         public unsafe char[] UHFGetParam(char p0, char[] p1)
         {
-            IntPtr ptr = JNIEnv.NewArray(p1);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
 
             try
             {
-                Java.Interop.JniArgumentValue* ptr2 = stackalloc Java.Interop.JniArgumentValue[2];
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
 
-                *ptr2 = new Java.Interop.JniArgumentValue(p0);
-                *(ptr2 + 1) = new Java.Interop.JniArgumentValue(ptr);
+                *__args = new Java.Interop.JniArgumentValue(p0);
+                *(__args + 1) = new Java.Interop.JniArgumentValue(native_p1);
 
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetParam.(C[C)[C", this, ptr2);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetParam.(C[C)[C", this, __args);
 
                 return (char[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
             }
@@ -621,8 +621,8 @@ namespace Com.Dorvivex.Deviceapi
             {
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(ptr, p1);
-                    JNIEnv.DeleteLocalRef(ptr);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 GC.KeepAlive(p1);
@@ -638,16 +638,16 @@ namespace Com.Dorvivex.Deviceapi
         [Register("UHFGetPowerRecvData", "([BI)[B", "")]
         public unsafe byte[] UHFGetPowerRecvData(byte[] p0, int p1)
         {
-            IntPtr ptr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
 
             try
             {
-                Java.Interop.JniArgumentValue* ptr2 = stackalloc Java.Interop.JniArgumentValue[2];
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
 
-                *ptr2 = new Java.Interop.JniArgumentValue(ptr);
-                *(ptr2 + 1) = new Java.Interop.JniArgumentValue(p1);
+                *__args = new Java.Interop.JniArgumentValue(native_p0);
+                *(__args + 1) = new Java.Interop.JniArgumentValue(p1);
 
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetPowerRecvData.([BI)[B", this, ptr2);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetPowerRecvData.([BI)[B", this, __args);
 
                 return (byte[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
@@ -655,8 +655,8 @@ namespace Com.Dorvivex.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr, p0);
-                    JNIEnv.DeleteLocalRef(ptr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 GC.KeepAlive(p0);
@@ -678,16 +678,16 @@ namespace Com.Dorvivex.Deviceapi
         [Register("UHFGetProtocolTypeRecvData", "([BI)[B", "")]
         public unsafe byte[] UHFGetProtocolTypeRecvData(byte[] p0, int p1)
         {
-            IntPtr ptr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
 
             try
             {
-                Java.Interop.JniArgumentValue* ptr2 = stackalloc Java.Interop.JniArgumentValue[2];
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
 
-                *ptr2 = new Java.Interop.JniArgumentValue(ptr);
-                *(ptr2 + 1) = new Java.Interop.JniArgumentValue(p1);
+                *__args = new Java.Interop.JniArgumentValue(native_p0);
+                *(__args + 1) = new Java.Interop.JniArgumentValue(p1);
 
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetProtocolTypeRecvData.([BI)[B", this, ptr2);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetProtocolTypeRecvData.([BI)[B", this, __args);
 
                 return (byte[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
@@ -695,8 +695,8 @@ namespace Com.Dorvivex.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr, p0);
-                    JNIEnv.DeleteLocalRef(ptr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 GC.KeepAlive(p0);

@@ -17,21 +17,21 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         {
             // All four Java arrays are created before the try block. If one of these calls throws,
             // the arrays already created are not released by the finally block.
-            IntPtr intPtr = JNIEnv.NewArray(p0);
-            IntPtr intPtr2 = JNIEnv.NewArray(p1);
-            IntPtr intPtr3 = JNIEnv.NewArray(p2);
-            IntPtr intPtr4 = JNIEnv.NewArray(p3);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
+            IntPtr native_p2 = JNIEnv.NewArray(p2);
+            IntPtr native_p3 = JNIEnv.NewArray(p3);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[4];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(intPtr2);
-                ptr[2] = new JniArgumentValue(intPtr3);
-                ptr[3] = new JniArgumentValue(intPtr4);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[4];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(native_p1);
+                __args[2] = new JniArgumentValue(native_p2);
+                __args[3] = new JniArgumentValue(native_p3);
                 // The descriptor string must match the Register attribute exactly, name plus JNI
                 // signature. A mismatch makes the method lookup fail at run time, not at build
                 // time.
-                var result = _members.InstanceMethods.InvokeAbstractInt32Method("UHFGetIp.([B[I[B[B)I", this, ptr);
+                var result = _members.InstanceMethods.InvokeAbstractInt32Method("UHFGetIp.([B[I[B[B)I", this, __args);
                 return result;
             }
             finally
@@ -42,39 +42,39 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
                 {
                     // A null managed array yields no Java array, so the pointer is zero. The null
                     // and zero checks together skip both the copy and the release in that case.
-                    if (intPtr != IntPtr.Zero)
+                    if (native_p0 != IntPtr.Zero)
                     {
                         // The copy has to come before DeleteLocalRef, because the handle is
                         // invalid once its local reference is deleted.
-                        JNIEnv.CopyArray(intPtr, p0);
+                        JNIEnv.CopyArray(native_p0, p0);
                         // Local references are freed here rather than left for the frame to
                         // release. Repeated calls on one thread would otherwise pile up references
                         // toward the JNI local reference limit.
-                        JNIEnv.DeleteLocalRef(intPtr);
+                        JNIEnv.DeleteLocalRef(native_p0);
                     }
                 }
                 if (p1 != null)
                 {
-                    if (intPtr2 != IntPtr.Zero)
+                    if (native_p1 != IntPtr.Zero)
                     {
-                        JNIEnv.CopyArray(intPtr2, p1);
-                        JNIEnv.DeleteLocalRef(intPtr2);
+                        JNIEnv.CopyArray(native_p1, p1);
+                        JNIEnv.DeleteLocalRef(native_p1);
                     }
                 }
                 if (p2 != null)
                 {
-                    if (intPtr3 != IntPtr.Zero)
+                    if (native_p2 != IntPtr.Zero)
                     {
-                        JNIEnv.CopyArray(intPtr3, p2);
-                        JNIEnv.DeleteLocalRef(intPtr3);
+                        JNIEnv.CopyArray(native_p2, p2);
+                        JNIEnv.DeleteLocalRef(native_p2);
                     }
                 }
                 if (p3 != null)
                 {
-                    if (intPtr4 != IntPtr.Zero)
+                    if (native_p3 != IntPtr.Zero)
                     {
-                        JNIEnv.CopyArray(intPtr4, p3);
-                        JNIEnv.DeleteLocalRef(intPtr4);
+                        JNIEnv.CopyArray(native_p3, p3);
+                        JNIEnv.DeleteLocalRef(native_p3);
                     }
                 }
 
@@ -95,14 +95,14 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register("UHFGetIpRecvData", "([BI)[B", "")]
         public unsafe byte[] UHFGetIpRecvData(byte[] p0, int p1)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
                 // The returned reference is a JNI local reference.
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetIpRecvData.([BI)[B", this, ptr);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetIpRecvData.([BI)[B", this, __args);
                 // TransferLocalRef hands ownership of the local reference to GetArray, which
                 // releases it after copying into a new managed array. The reference must not be
                 // deleted again here. If the Java method returns null, the handle is zero.
@@ -112,10 +112,10 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
             {
                 if (p0 != null)
                 {
-                    if (intPtr != IntPtr.Zero)
+                    if (native_p0 != IntPtr.Zero)
                     {
-                        JNIEnv.CopyArray(intPtr, p0);
-                        JNIEnv.DeleteLocalRef(intPtr);
+                        JNIEnv.CopyArray(native_p0, p0);
+                        JNIEnv.DeleteLocalRef(native_p0);
                     }
                 }
 
@@ -179,33 +179,33 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         public unsafe char[] UHFGetOnChipRSSI(char[] p0, char p1, char[] p2)
         {
             // Both arrays are created before the try block; see UHFGetIp for the cleanup rule.
-            IntPtr intPtr = JNIEnv.NewArray(p0);
-            IntPtr intPtr2 = JNIEnv.NewArray(p2);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p2 = JNIEnv.NewArray(p2);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[3];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                ptr[2] = new JniArgumentValue(intPtr2);
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetOnChipRSSI.([CC[C)[C", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[3];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                __args[2] = new JniArgumentValue(native_p2);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetOnChipRSSI.([CC[C)[C", this, __args);
                 return (char[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
             }
             finally
             {
                 if (p0 != null)
                 {
-                    if (intPtr != IntPtr.Zero)
+                    if (native_p0 != IntPtr.Zero)
                     {
-                        JNIEnv.CopyArray(intPtr, p0);
-                        JNIEnv.DeleteLocalRef(intPtr);
+                        JNIEnv.CopyArray(native_p0, p0);
+                        JNIEnv.DeleteLocalRef(native_p0);
                     }
                 }
                 if (p2 != null)
                 {
-                    if (intPtr2 != IntPtr.Zero)
+                    if (native_p2 != IntPtr.Zero)
                     {
-                        JNIEnv.CopyArray(intPtr2, p2);
-                        JNIEnv.DeleteLocalRef(intPtr2);
+                        JNIEnv.CopyArray(native_p2, p2);
+                        JNIEnv.DeleteLocalRef(native_p2);
                     }
                 }
 
@@ -220,33 +220,33 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register("UHFGetOnChipRSSIAndTempCode", "([CC[C)[C", "")]
         public unsafe char[] UHFGetOnChipRSSIAndTempCode(char[] p0, char p1, char[] p2)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
-            IntPtr intPtr2 = JNIEnv.NewArray(p2);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p2 = JNIEnv.NewArray(p2);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[3];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                ptr[2] = new JniArgumentValue(intPtr2);
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetOnChipRSSIAndTempCode.([CC[C)[C", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[3];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                __args[2] = new JniArgumentValue(native_p2);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetOnChipRSSIAndTempCode.([CC[C)[C", this, __args);
                 return (char[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
             }
             finally
             {
                 if (p0 != null)
                 {
-                    if (intPtr != IntPtr.Zero)
+                    if (native_p0 != IntPtr.Zero)
                     {
-                        JNIEnv.CopyArray(intPtr, p0);
-                        JNIEnv.DeleteLocalRef(intPtr);
+                        JNIEnv.CopyArray(native_p0, p0);
+                        JNIEnv.DeleteLocalRef(native_p0);
                     }
                 }
                 if (p2 != null)
                 {
-                    if (intPtr2 != IntPtr.Zero)
+                    if (native_p2 != IntPtr.Zero)
                     {
-                        JNIEnv.CopyArray(intPtr2, p2);
-                        JNIEnv.DeleteLocalRef(intPtr2);
+                        JNIEnv.CopyArray(native_p2, p2);
+                        JNIEnv.DeleteLocalRef(native_p2);
                     }
                 }
 
@@ -262,23 +262,23 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register("UHFGetParam", "(C[C)[C", "")]
         public unsafe char[] UHFGetParam(char p0, char[] p1)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p1);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-                ptr[0] = new JniArgumentValue(p0);
-                ptr[1] = new JniArgumentValue(intPtr);
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetParam.(C[C)[C", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(p0);
+                __args[1] = new JniArgumentValue(native_p1);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetParam.(C[C)[C", this, __args);
                 return (char[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
             }
             finally
             {
                 if (p1 != null)
                 {
-                    if (intPtr != IntPtr.Zero)
+                    if (native_p1 != IntPtr.Zero)
                     {
-                        JNIEnv.CopyArray(intPtr, p1);
-                        JNIEnv.DeleteLocalRef(intPtr);
+                        JNIEnv.CopyArray(native_p1, p1);
+                        JNIEnv.DeleteLocalRef(native_p1);
                     }
                 }
 
@@ -305,23 +305,23 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register("UHFGetPowerRecvData", "([BI)[B", "")]
         public unsafe byte[] UHFGetPowerRecvData(byte[] p0, int p1)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetPowerRecvData.([BI)[B", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetPowerRecvData.([BI)[B", this, __args);
                 return (byte[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
             finally
             {
                 if (p0 != null)
                 {
-                    if (intPtr != IntPtr.Zero)
+                    if (native_p0 != IntPtr.Zero)
                     {
-                        JNIEnv.CopyArray(intPtr, p0);
-                        JNIEnv.DeleteLocalRef(intPtr);
+                        JNIEnv.CopyArray(native_p0, p0);
+                        JNIEnv.DeleteLocalRef(native_p0);
                     }
                 }
 
@@ -358,23 +358,23 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register("UHFGetProtocolTypeRecvData", "([BI)[B", "")]
         public unsafe byte[] UHFGetProtocolTypeRecvData(byte[] p0, int p1)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetProtocolTypeRecvData.([BI)[B", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetProtocolTypeRecvData.([BI)[B", this, __args);
                 return (byte[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
             finally
             {
                 if (p0 != null)
                 {
-                    if (intPtr != IntPtr.Zero)
+                    if (native_p0 != IntPtr.Zero)
                     {
-                        JNIEnv.CopyArray(intPtr, p0);
-                        JNIEnv.DeleteLocalRef(intPtr);
+                        JNIEnv.CopyArray(native_p0, p0);
+                        JNIEnv.DeleteLocalRef(native_p0);
                     }
                 }
 
@@ -444,23 +444,23 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register("UHFGetReaderBeepRecvData", "([BI)I", "")]
         public unsafe int UHFGetReaderBeepRecvData(byte[] p0, int p1)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                var result = _members.InstanceMethods.InvokeAbstractInt32Method("UHFGetReaderBeepRecvData.([BI)I", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                var result = _members.InstanceMethods.InvokeAbstractInt32Method("UHFGetReaderBeepRecvData.([BI)I", this, __args);
                 return result;
             }
             finally
             {
                 if (p0 != null)
                 {
-                    if (intPtr != IntPtr.Zero)
+                    if (native_p0 != IntPtr.Zero)
                     {
-                        JNIEnv.CopyArray(intPtr, p0);
-                        JNIEnv.DeleteLocalRef(intPtr);
+                        JNIEnv.CopyArray(native_p0, p0);
+                        JNIEnv.DeleteLocalRef(native_p0);
                     }
                 }
 
@@ -515,22 +515,22 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         public unsafe int UHFGetReceived_EX2(char[] p0)
         {
             // If p0 is null, the Java side receives a null array.
-            IntPtr intPtr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                ptr[0] = new JniArgumentValue(intPtr);
-                var result = _members.InstanceMethods.InvokeAbstractInt32Method("UHFGetReceived_EX2.([C)I", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(native_p0);
+                var result = _members.InstanceMethods.InvokeAbstractInt32Method("UHFGetReceived_EX2.([C)I", this, __args);
                 return result;
             }
             finally
             {
                 if (p0 != null)
                 {
-                    if (intPtr != IntPtr.Zero)
+                    if (native_p0 != IntPtr.Zero)
                     {
-                        JNIEnv.CopyArray(intPtr, p0);
-                        JNIEnv.DeleteLocalRef(intPtr);
+                        JNIEnv.CopyArray(native_p0, p0);
+                        JNIEnv.DeleteLocalRef(native_p0);
                     }
                 }
 
@@ -557,23 +557,23 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register("UHFGetRegionRecvData", "([BI)[B", "")]
         public unsafe byte[] UHFGetRegionRecvData(byte[] p0, int p1)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetRegionRecvData.([BI)[B", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetRegionRecvData.([BI)[B", this, __args);
                 return (byte[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
             finally
             {
                 if (p0 != null)
                 {
-                    if (intPtr != IntPtr.Zero)
+                    if (native_p0 != IntPtr.Zero)
                     {
-                        JNIEnv.CopyArray(intPtr, p0);
-                        JNIEnv.DeleteLocalRef(intPtr);
+                        JNIEnv.CopyArray(native_p0, p0);
+                        JNIEnv.DeleteLocalRef(native_p0);
                     }
                 }
 
@@ -613,23 +613,23 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register("UHFGetSTM32VersionRecvData", "([BI)[B", "")]
         public unsafe byte[] UHFGetSTM32VersionRecvData(byte[] p0, int p1)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetSTM32VersionRecvData.([BI)[B", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetSTM32VersionRecvData.([BI)[B", this, __args);
                 return (byte[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
             finally
             {
                 if (p0 != null)
                 {
-                    if (intPtr != IntPtr.Zero)
+                    if (native_p0 != IntPtr.Zero)
                     {
-                        JNIEnv.CopyArray(intPtr, p0);
-                        JNIEnv.DeleteLocalRef(intPtr);
+                        JNIEnv.CopyArray(native_p0, p0);
+                        JNIEnv.DeleteLocalRef(native_p0);
                     }
                 }
 
@@ -656,33 +656,33 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register("UHFGetSensorCode", "([CC[C)[C", "")]
         public unsafe char[] UHFGetSensorCode(char[] p0, char p1, char[] p2)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
-            IntPtr intPtr2 = JNIEnv.NewArray(p2);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p2 = JNIEnv.NewArray(p2);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[3];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                ptr[2] = new JniArgumentValue(intPtr2);
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetSensorCode.([CC[C)[C", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[3];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                __args[2] = new JniArgumentValue(native_p2);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetSensorCode.([CC[C)[C", this, __args);
                 return (char[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
             }
             finally
             {
                 if (p0 != null)
                 {
-                    if (intPtr != IntPtr.Zero)
+                    if (native_p0 != IntPtr.Zero)
                     {
-                        JNIEnv.CopyArray(intPtr, p0);
-                        JNIEnv.DeleteLocalRef(intPtr);
+                        JNIEnv.CopyArray(native_p0, p0);
+                        JNIEnv.DeleteLocalRef(native_p0);
                     }
                 }
                 if (p2 != null)
                 {
-                    if (intPtr2 != IntPtr.Zero)
+                    if (native_p2 != IntPtr.Zero)
                     {
-                        JNIEnv.CopyArray(intPtr2, p2);
-                        JNIEnv.DeleteLocalRef(intPtr2);
+                        JNIEnv.CopyArray(native_p2, p2);
+                        JNIEnv.DeleteLocalRef(native_p2);
                     }
                 }
 
@@ -714,23 +714,23 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register("UHFGetSleepTimeRecvData", "([BI)[B", "")]
         public unsafe byte[] UHFGetSleepTimeRecvData(byte[] p0, int p1)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetSleepTimeRecvData.([BI)[B", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetSleepTimeRecvData.([BI)[B", this, __args);
                 return (byte[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
             finally
             {
                 if (p0 != null)
                 {
-                    if (intPtr != IntPtr.Zero)
+                    if (native_p0 != IntPtr.Zero)
                     {
-                        JNIEnv.CopyArray(intPtr, p0);
-                        JNIEnv.DeleteLocalRef(intPtr);
+                        JNIEnv.CopyArray(native_p0, p0);
+                        JNIEnv.DeleteLocalRef(native_p0);
                     }
                 }
 
@@ -757,23 +757,23 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register("UHFGetSoftwareVersionRecvData", "([BI)[B", "")]
         public unsafe byte[] UHFGetSoftwareVersionRecvData(byte[] p0, int p1)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetSoftwareVersionRecvData.([BI)[B", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetSoftwareVersionRecvData.([BI)[B", this, __args);
                 return (byte[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
             finally
             {
                 if (p0 != null)
                 {
-                    if (intPtr != IntPtr.Zero)
+                    if (native_p0 != IntPtr.Zero)
                     {
-                        JNIEnv.CopyArray(intPtr, p0);
-                        JNIEnv.DeleteLocalRef(intPtr);
+                        JNIEnv.CopyArray(native_p0, p0);
+                        JNIEnv.DeleteLocalRef(native_p0);
                     }
                 }
 
@@ -801,23 +801,23 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register("UHFGetTagfocusRecvData", "([BI)[B", "")]
         public unsafe byte[] UHFGetTagfocusRecvData(byte[] p0, int p1)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetTagfocusRecvData.([BI)[B", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetTagfocusRecvData.([BI)[B", this, __args);
                 return (byte[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
             finally
             {
                 if (p0 != null)
                 {
-                    if (intPtr != IntPtr.Zero)
+                    if (native_p0 != IntPtr.Zero)
                     {
-                        JNIEnv.CopyArray(intPtr, p0);
-                        JNIEnv.DeleteLocalRef(intPtr);
+                        JNIEnv.CopyArray(native_p0, p0);
+                        JNIEnv.DeleteLocalRef(native_p0);
                     }
                 }
 
@@ -844,23 +844,23 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register("UHFGetTagsDataRecvData", "([BI)[B", "")]
         public unsafe byte[] UHFGetTagsDataRecvData(byte[] p0, int p1)
         {
-            IntPtr intPtr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetTagsDataRecvData.([BI)[B", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                var jniObjectReference = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetTagsDataRecvData.([BI)[B", this, __args);
                 return (byte[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
             finally
             {
                 if (p0 != null)
                 {
-                    if (intPtr != IntPtr.Zero)
+                    if (native_p0 != IntPtr.Zero)
                     {
-                        JNIEnv.CopyArray(intPtr, p0);
-                        JNIEnv.DeleteLocalRef(intPtr);
+                        JNIEnv.CopyArray(native_p0, p0);
+                        JNIEnv.DeleteLocalRef(native_p0);
                     }
                 }
 

@@ -11,17 +11,17 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
         /// </summary>
         [Register("UHFLockMem", "([C[C[C)I", "")]
         public unsafe int UHFLockMem(char[] p0, char[] p1, char[] p2) {
-            nint ptr0 = JNIEnv.NewArray(p0);
-            nint ptr1 = JNIEnv.NewArray(p1);
-            nint ptr2 = JNIEnv.NewArray(p2);
+            nint native_p0 = JNIEnv.NewArray(p0);
+            nint native_p1 = JNIEnv.NewArray(p1);
+            nint native_p2 = JNIEnv.NewArray(p2);
             try {
                 // The argument block lives on the stack and holds exactly one slot per Java
                 // parameter, in the order of the JNI signature; adding or reordering a parameter
                 // means changing the count, the slots and the signature string together.
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[3];
-                __args [0] = new JniArgumentValue (ptr0);
-                __args [1] = new JniArgumentValue (ptr1);
-                __args [2] = new JniArgumentValue (ptr2);
+                __args [0] = new JniArgumentValue (native_p0);
+                __args [1] = new JniArgumentValue (native_p1);
+                __args [2] = new JniArgumentValue (native_p2);
                 // The Int32 result is passed straight through; this layer gives it no meaning and
                 // throws on no particular value.
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("UHFLockMem.([C[C[C)I", this, __args);
@@ -31,16 +31,16 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
                 // was made for a null argument; a null array therefore reaches Java as null and
                 // nothing is written back.
                 if (p0 != null) {
-                    JNIEnv.CopyArray(ptr0, p0);
-                    JNIEnv.DeleteLocalRef(ptr0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p1 != null) {
-                    JNIEnv.CopyArray(ptr1, p1);
-                    JNIEnv.DeleteLocalRef(ptr1);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
                 if (p2 != null) {
-                    JNIEnv.CopyArray(ptr2, p2);
-                    JNIEnv.DeleteLocalRef(ptr2);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
                 // KeepAlive holds the managed arrays reachable until the copy-back above has
                 // finished, so the collector cannot reclaim them while the call is still running.
@@ -56,33 +56,33 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
         /// </summary>
         [Register("UHFLockMemEx", "([CCII[C[C)I", "")]
         public unsafe int UHFLockMemEx(char[] p0, char p1, int p2, int p3, char[] p4, char[] p5) {
-            nint ptr0 = JNIEnv.NewArray(p0);
-            nint ptr4 = JNIEnv.NewArray(p4);
-            nint ptr5 = JNIEnv.NewArray(p5);
+            nint native_p0 = JNIEnv.NewArray(p0);
+            nint native_p4 = JNIEnv.NewArray(p4);
+            nint native_p5 = JNIEnv.NewArray(p5);
             try {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[6];
-                __args [0] = new JniArgumentValue (ptr0);
+                __args [0] = new JniArgumentValue (native_p0);
                 // A C# char maps to a Java char (16-bit), matching the "C" in the signature, so a
                 // value outside the UTF-16 range cannot be passed here.
                 __args [1] = new JniArgumentValue (p1);
                 __args [2] = new JniArgumentValue (p2);
                 __args [3] = new JniArgumentValue (p3);
-                __args [4] = new JniArgumentValue (ptr4);
-                __args [5] = new JniArgumentValue (ptr5);
+                __args [4] = new JniArgumentValue (native_p4);
+                __args [5] = new JniArgumentValue (native_p5);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("UHFLockMemEx.([CCII[C[C)I", this, __args);
                 return __rm;
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray(ptr0, p0);
-                    JNIEnv.DeleteLocalRef(ptr0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p4 != null) {
-                    JNIEnv.CopyArray(ptr4, p4);
-                    JNIEnv.DeleteLocalRef(ptr4);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
                 if (p5 != null) {
-                    JNIEnv.CopyArray(ptr5, p5);
-                    JNIEnv.DeleteLocalRef(ptr5);
+                    JNIEnv.CopyArray(native_p5, p5);
+                    JNIEnv.DeleteLocalRef(native_p5);
                 }
                 GC.KeepAlive(p0);
                 GC.KeepAlive(p4);
@@ -96,24 +96,24 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
         /// </summary>
         [Register("UHFLockMemSingle", "([C[C)[C", "")]
         public unsafe char[] UHFLockMemSingle(char[] p0, char[] p1) {
-            nint ptr0 = JNIEnv.NewArray(p0);
-            nint ptr1 = JNIEnv.NewArray(p1);
+            nint native_p0 = JNIEnv.NewArray(p0);
+            nint native_p1 = JNIEnv.NewArray(p1);
             try {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
-                __args [0] = new JniArgumentValue (ptr0);
-                __args [1] = new JniArgumentValue (ptr1);
+                __args [0] = new JniArgumentValue (native_p0);
+                __args [1] = new JniArgumentValue (native_p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFLockMemSingle.([C[C)[C", this, __args);
                 // If the Java method returns null, the handle is zero and the cast gives null even
                 // though the declared return type is non-nullable, so callers must check for null.
                 return (char[]?) JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (char));
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray(ptr0, p0);
-                    JNIEnv.DeleteLocalRef(ptr0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p1 != null) {
-                    JNIEnv.CopyArray(ptr1, p1);
-                    JNIEnv.DeleteLocalRef(ptr1);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
                 GC.KeepAlive(p0);
                 GC.KeepAlive(p1);
@@ -126,17 +126,17 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
         /// </summary>
         [Register("UHFLockTagRecvData", "([BI)I", "")]
         public unsafe int UHFLockTagRecvData(byte[] p0, int p1) {
-            nint ptr0 = JNIEnv.NewArray(p0);
+            nint native_p0 = JNIEnv.NewArray(p0);
             try {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
-                __args [0] = new JniArgumentValue (ptr0);
+                __args [0] = new JniArgumentValue (native_p0);
                 __args [1] = new JniArgumentValue (p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("UHFLockTagRecvData.([BI)I", this, __args);
                 return __rm;
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray(ptr0, p0);
-                    JNIEnv.DeleteLocalRef(ptr0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 GC.KeepAlive(p0);
             }
@@ -148,32 +148,32 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
         /// </summary>
         [Register("UHFLockTagSendData", "([BCII[B[B)[B", "")]
         public unsafe byte[] UHFLockTagSendData(byte[] p0, char p1, int p2, int p3, byte[] p4, byte[] p5) {
-            nint ptr0 = JNIEnv.NewArray(p0);
-            nint ptr4 = JNIEnv.NewArray(p4);
-            nint ptr5 = JNIEnv.NewArray(p5);
+            nint native_p0 = JNIEnv.NewArray(p0);
+            nint native_p4 = JNIEnv.NewArray(p4);
+            nint native_p5 = JNIEnv.NewArray(p5);
             try {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[6];
-                __args [0] = new JniArgumentValue (ptr0);
+                __args [0] = new JniArgumentValue (native_p0);
                 __args [1] = new JniArgumentValue (p1);
                 __args [2] = new JniArgumentValue (p2);
                 __args [3] = new JniArgumentValue (p3);
-                __args [4] = new JniArgumentValue (ptr4);
-                __args [5] = new JniArgumentValue (ptr5);
+                __args [4] = new JniArgumentValue (native_p4);
+                __args [5] = new JniArgumentValue (native_p5);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFLockTagSendData.([BCII[B[B)[B", this, __args);
                 // The frame that comes back is a new managed array, separate from p0, p4 and p5.
                 return (byte[]?) JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray(ptr0, p0);
-                    JNIEnv.DeleteLocalRef(ptr0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p4 != null) {
-                    JNIEnv.CopyArray(ptr4, p4);
-                    JNIEnv.DeleteLocalRef(ptr4);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
                 if (p5 != null) {
-                    JNIEnv.CopyArray(ptr5, p5);
-                    JNIEnv.DeleteLocalRef(ptr5);
+                    JNIEnv.CopyArray(native_p5, p5);
+                    JNIEnv.DeleteLocalRef(native_p5);
                 }
                 GC.KeepAlive(p0);
                 GC.KeepAlive(p4);
@@ -187,16 +187,16 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
         /// </summary>
         [Register("UHFOpenAndConnect", "(Ljava/lang/String;)I", "")]
         public unsafe int UHFOpenAndConnect(string? p0) {
-            nint ptr0 = JNIEnv.NewString(p0);
+            nint native_p0 = JNIEnv.NewString(p0);
             try {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
-                __args [0] = new JniArgumentValue (ptr0);
+                __args [0] = new JniArgumentValue (native_p0);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("UHFOpenAndConnect.(Ljava/lang/String;)I", this, __args);
                 return __rm;
             } finally {
                 // This is not guarded by a null check; for a null p0 the pointer is zero and
                 // deleting it is expected to do nothing.
-                JNIEnv.DeleteLocalRef(ptr0);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
         }
 
@@ -206,14 +206,14 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
         /// </summary>
         [Register("UHFOpenAndConnect_Ex", "(Ljava/lang/String;)I", "")]
         public unsafe int UHFOpenAndConnect_Ex(string? p0) {
-            nint ptr0 = JNIEnv.NewString(p0);
+            nint native_p0 = JNIEnv.NewString(p0);
             try {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
-                __args [0] = new JniArgumentValue (ptr0);
+                __args [0] = new JniArgumentValue (native_p0);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("UHFOpenAndConnect_Ex.(Ljava/lang/String;)I", this, __args);
                 return __rm;
             } finally {
-                JNIEnv.DeleteLocalRef(ptr0);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
         }
 
@@ -223,25 +223,25 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
         /// </summary>
         [Register("UHFReadData", "([CCII[C)[C", "")]
         public unsafe char[] UHFReadData(char[] p0, char p1, int p2, int p3, char[] p4) {
-            nint ptr0 = JNIEnv.NewArray(p0);
-            nint ptr4 = JNIEnv.NewArray(p4);
+            nint native_p0 = JNIEnv.NewArray(p0);
+            nint native_p4 = JNIEnv.NewArray(p4);
             try {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[5];
-                __args [0] = new JniArgumentValue (ptr0);
+                __args [0] = new JniArgumentValue (native_p0);
                 __args [1] = new JniArgumentValue (p1);
                 __args [2] = new JniArgumentValue (p2);
                 __args [3] = new JniArgumentValue (p3);
-                __args [4] = new JniArgumentValue (ptr4);
+                __args [4] = new JniArgumentValue (native_p4);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFReadData.([CCII[C)[C", this, __args);
                 return (char[]?) JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (char));
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray(ptr0, p0);
-                    JNIEnv.DeleteLocalRef(ptr0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p4 != null) {
-                    JNIEnv.CopyArray(ptr4, p4);
-                    JNIEnv.DeleteLocalRef(ptr4);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
                 GC.KeepAlive(p0);
                 GC.KeepAlive(p4);
@@ -254,17 +254,17 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
         /// </summary>
         [Register("UHFReadDataRecvData", "([BI)[B", "")]
         public unsafe byte[] UHFReadDataRecvData(byte[] p0, int p1) {
-            nint ptr0 = JNIEnv.NewArray(p0);
+            nint native_p0 = JNIEnv.NewArray(p0);
             try {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
-                __args [0] = new JniArgumentValue (ptr0);
+                __args [0] = new JniArgumentValue (native_p0);
                 __args [1] = new JniArgumentValue (p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFReadDataRecvData.([BI)[B", this, __args);
                 return (byte[]?) JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray(ptr0, p0);
-                    JNIEnv.DeleteLocalRef(ptr0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 GC.KeepAlive(p0);
             }
@@ -276,15 +276,15 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
         /// </summary>
         [Register("UHFReadDataSendData", "([BCII[BCIC)[B", "")]
         public unsafe byte[] UHFReadDataSendData(byte[] p0, char p1, int p2, int p3, byte[] p4, char p5, int p6, char p7) {
-            nint ptr0 = JNIEnv.NewArray(p0);
-            nint ptr4 = JNIEnv.NewArray(p4);
+            nint native_p0 = JNIEnv.NewArray(p0);
+            nint native_p4 = JNIEnv.NewArray(p4);
             try {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[8];
-                __args [0] = new JniArgumentValue (ptr0);
+                __args [0] = new JniArgumentValue (native_p0);
                 __args [1] = new JniArgumentValue (p1);
                 __args [2] = new JniArgumentValue (p2);
                 __args [3] = new JniArgumentValue (p3);
-                __args [4] = new JniArgumentValue (ptr4);
+                __args [4] = new JniArgumentValue (native_p4);
                 __args [5] = new JniArgumentValue (p5);
                 __args [6] = new JniArgumentValue (p6);
                 __args [7] = new JniArgumentValue (p7);
@@ -292,12 +292,12 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
                 return (byte[]?) JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray(ptr0, p0);
-                    JNIEnv.DeleteLocalRef(ptr0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p4 != null) {
-                    JNIEnv.CopyArray(ptr4, p4);
-                    JNIEnv.DeleteLocalRef(ptr4);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
                 GC.KeepAlive(p0);
                 GC.KeepAlive(p4);
@@ -309,10 +309,10 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
         /// </summary>
         [Register("UHFReadDataSingle", "([CCIC)[C", "")]
         public unsafe char[] UHFReadDataSingle(char[] p0, char p1, int p2, char p3) {
-            nint ptr0 = JNIEnv.NewArray(p0);
+            nint native_p0 = JNIEnv.NewArray(p0);
             try {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[4];
-                __args [0] = new JniArgumentValue (ptr0);
+                __args [0] = new JniArgumentValue (native_p0);
                 __args [1] = new JniArgumentValue (p1);
                 __args [2] = new JniArgumentValue (p2);
                 __args [3] = new JniArgumentValue (p3);
@@ -320,8 +320,8 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
                 return (char[]?) JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (char));
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray(ptr0, p0);
-                    JNIEnv.DeleteLocalRef(ptr0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 GC.KeepAlive(p0);
             }
@@ -329,25 +329,25 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 
         [Register("UHFReadData_EX", "([CCIC[C)[C", "")]
         public unsafe char[] UHFReadData_EX(char[] p0, char p1, int p2, char p3, char[] p4) {
-            nint ptr0 = JNIEnv.NewArray(p0);
-            nint ptr4 = JNIEnv.NewArray(p4);
+            nint native_p0 = JNIEnv.NewArray(p0);
+            nint native_p4 = JNIEnv.NewArray(p4);
             try {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[5];
-                __args [0] = new JniArgumentValue (ptr0);
+                __args [0] = new JniArgumentValue (native_p0);
                 __args [1] = new JniArgumentValue (p1);
                 __args [2] = new JniArgumentValue (p2);
                 __args [3] = new JniArgumentValue (p3);
-                __args [4] = new JniArgumentValue (ptr4);
+                __args [4] = new JniArgumentValue (native_p4);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFReadData_EX.([CCIC[C)[C", this, __args);
                 return (char[]?) JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (char));
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray(ptr0, p0);
-                    JNIEnv.DeleteLocalRef(ptr0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p4 != null) {
-                    JNIEnv.CopyArray(ptr4, p4);
-                    JNIEnv.DeleteLocalRef(ptr4);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
                 GC.KeepAlive(p0);
                 GC.KeepAlive(p4);
@@ -360,15 +360,15 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
         /// </summary>
         [Register("UHFReadData_Ex2", "([CCII[CCII)[C", "")]
         public unsafe char[] UHFReadData_Ex2(char[] p0, char p1, int p2, int p3, char[] p4, char p5, int p6, int p7) {
-            nint ptr0 = JNIEnv.NewArray(p0);
-            nint ptr4 = JNIEnv.NewArray(p4);
+            nint native_p0 = JNIEnv.NewArray(p0);
+            nint native_p4 = JNIEnv.NewArray(p4);
             try {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[8];
-                __args [0] = new JniArgumentValue (ptr0);
+                __args [0] = new JniArgumentValue (native_p0);
                 __args [1] = new JniArgumentValue (p1);
                 __args [2] = new JniArgumentValue (p2);
                 __args [3] = new JniArgumentValue (p3);
-                __args [4] = new JniArgumentValue (ptr4);
+                __args [4] = new JniArgumentValue (native_p4);
                 __args [5] = new JniArgumentValue (p5);
                 __args [6] = new JniArgumentValue (p6);
                 __args [7] = new JniArgumentValue (p7);
@@ -376,12 +376,12 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
                 return (char[]?) JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (char));
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray(ptr0, p0);
-                    JNIEnv.DeleteLocalRef(ptr0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p4 != null) {
-                    JNIEnv.CopyArray(ptr4, p4);
-                    JNIEnv.DeleteLocalRef(ptr4);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
                 GC.KeepAlive(p0);
                 GC.KeepAlive(p4);
@@ -390,25 +390,25 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 
         [Register("UHFReadQTData", "([CCIC[C)[C", "")]
         public unsafe char[] UHFReadQTData(char[] p0, char p1, int p2, char p3, char[] p4) {
-            nint ptr0 = JNIEnv.NewArray(p0);
-            nint ptr4 = JNIEnv.NewArray(p4);
+            nint native_p0 = JNIEnv.NewArray(p0);
+            nint native_p4 = JNIEnv.NewArray(p4);
             try {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[5];
-                __args [0] = new JniArgumentValue (ptr0);
+                __args [0] = new JniArgumentValue (native_p0);
                 __args [1] = new JniArgumentValue (p1);
                 __args [2] = new JniArgumentValue (p2);
                 __args [3] = new JniArgumentValue (p3);
-                __args [4] = new JniArgumentValue (ptr4);
+                __args [4] = new JniArgumentValue (native_p4);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFReadQTData.([CCIC[C)[C", this, __args);
                 return (char[]?) JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (char));
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray(ptr0, p0);
-                    JNIEnv.DeleteLocalRef(ptr0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p4 != null) {
-                    JNIEnv.CopyArray(ptr4, p4);
-                    JNIEnv.DeleteLocalRef(ptr4);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
                 GC.KeepAlive(p0);
                 GC.KeepAlive(p4);
@@ -417,10 +417,10 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 
         [Register("UHFReadQTDataSingle", "([CCIC)[C", "")]
         public unsafe char[] UHFReadQTDataSingle(char[] p0, char p1, int p2, char p3) {
-            nint ptr0 = JNIEnv.NewArray(p0);
+            nint native_p0 = JNIEnv.NewArray(p0);
             try {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[4];
-                __args [0] = new JniArgumentValue (ptr0);
+                __args [0] = new JniArgumentValue (native_p0);
                 __args [1] = new JniArgumentValue (p1);
                 __args [2] = new JniArgumentValue (p2);
                 __args [3] = new JniArgumentValue (p3);
@@ -428,8 +428,8 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
                 return (char[]?) JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (char));
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray(ptr0, p0);
-                    JNIEnv.DeleteLocalRef(ptr0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 GC.KeepAlive(p0);
             }
@@ -440,15 +440,15 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
         /// </summary>
         [Register("UHFReadQTData_Ex", "([CCII[CCIC)[C", "")]
         public unsafe char[] UHFReadQTData_Ex(char[] p0, char p1, int p2, int p3, char[] p4, char p5, int p6, char p7) {
-            nint ptr0 = JNIEnv.NewArray(p0);
-            nint ptr4 = JNIEnv.NewArray(p4);
+            nint native_p0 = JNIEnv.NewArray(p0);
+            nint native_p4 = JNIEnv.NewArray(p4);
             try {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[8];
-                __args [0] = new JniArgumentValue (ptr0);
+                __args [0] = new JniArgumentValue (native_p0);
                 __args [1] = new JniArgumentValue (p1);
                 __args [2] = new JniArgumentValue (p2);
                 __args [3] = new JniArgumentValue (p3);
-                __args [4] = new JniArgumentValue (ptr4);
+                __args [4] = new JniArgumentValue (native_p4);
                 __args [5] = new JniArgumentValue (p5);
                 __args [6] = new JniArgumentValue (p6);
                 __args [7] = new JniArgumentValue (p7);
@@ -456,12 +456,12 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
                 return (char[]?) JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (char));
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray(ptr0, p0);
-                    JNIEnv.DeleteLocalRef(ptr0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p4 != null) {
-                    JNIEnv.CopyArray(ptr4, p4);
-                    JNIEnv.DeleteLocalRef(ptr4);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
                 GC.KeepAlive(p0);
                 GC.KeepAlive(p4);
@@ -475,26 +475,26 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
         /// </summary>
         [Register("UHFReadTagTemp", "(III[B[F)I", "")]
         public unsafe int UHFReadTagTemp(int p0, int p1, int p2, byte[] p3, float[] p4) {
-            nint ptr3 = JNIEnv.NewArray(p3);
-            nint ptr4 = JNIEnv.NewArray(p4);
+            nint native_p3 = JNIEnv.NewArray(p3);
+            nint native_p4 = JNIEnv.NewArray(p4);
             try {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[5];
                 __args [0] = new JniArgumentValue (p0);
                 __args [1] = new JniArgumentValue (p1);
                 __args [2] = new JniArgumentValue (p2);
-                __args [3] = new JniArgumentValue (ptr3);
-                __args [4] = new JniArgumentValue (ptr4);
+                __args [3] = new JniArgumentValue (native_p3);
+                __args [4] = new JniArgumentValue (native_p4);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("UHFReadTagTemp.(III[B[F)I", this, __args);
                 return __rm;
             } finally {
                 if (p3 != null) {
-                    JNIEnv.CopyArray(ptr3, p3);
-                    JNIEnv.DeleteLocalRef(ptr3);
+                    JNIEnv.CopyArray(native_p3, p3);
+                    JNIEnv.DeleteLocalRef(native_p3);
                 }
                 if (p4 != null) {
                     // The float values are copied back as 32-bit floats with no conversion.
-                    JNIEnv.CopyArray(ptr4, p4);
-                    JNIEnv.DeleteLocalRef(ptr4);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
                 GC.KeepAlive(p3);
                 GC.KeepAlive(p4);
@@ -507,23 +507,23 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
         /// </summary>
         [Register("UHFSETSM4", "(C[C[C)I", "")]
         public unsafe int UHFSETSM4(char p0, char[] p1, char[] p2) {
-            nint ptr1 = JNIEnv.NewArray(p1);
-            nint ptr2 = JNIEnv.NewArray(p2);
+            nint native_p1 = JNIEnv.NewArray(p1);
+            nint native_p2 = JNIEnv.NewArray(p2);
             try {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[3];
                 __args [0] = new JniArgumentValue (p0);
-                __args [1] = new JniArgumentValue (ptr1);
-                __args [2] = new JniArgumentValue (ptr2);
+                __args [1] = new JniArgumentValue (native_p1);
+                __args [2] = new JniArgumentValue (native_p2);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("UHFSETSM4.(C[C[C)I", this, __args);
                 return __rm;
             } finally {
                 if (p1 != null) {
-                    JNIEnv.CopyArray(ptr1, p1);
-                    JNIEnv.DeleteLocalRef(ptr1);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
                 if (p2 != null) {
-                    JNIEnv.CopyArray(ptr2, p2);
-                    JNIEnv.DeleteLocalRef(ptr2);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
                 GC.KeepAlive(p1);
                 GC.KeepAlive(p2);
@@ -537,17 +537,17 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
         /// </summary>
         [Register("UHFSetANT", "(B[B)I", "")]
         public unsafe int UHFSetANT(sbyte p0, byte[] p1) {
-            nint ptr1 = JNIEnv.NewArray(p1);
+            nint native_p1 = JNIEnv.NewArray(p1);
             try {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
                 __args [0] = new JniArgumentValue (p0);
-                __args [1] = new JniArgumentValue (ptr1);
+                __args [1] = new JniArgumentValue (native_p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("UHFSetANT.(B[B)I", this, __args);
                 return __rm;
             } finally {
                 if (p1 != null) {
-                    JNIEnv.CopyArray(ptr1, p1);
-                    JNIEnv.DeleteLocalRef(ptr1);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
                 GC.KeepAlive(p1);
             }
@@ -559,17 +559,17 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
         /// </summary>
         [Register("UHFSetANT", "(I[C)I", "")]
         public unsafe int UHFSetANT(int p0, char[] p1) {
-            nint ptr1 = JNIEnv.NewArray(p1);
+            nint native_p1 = JNIEnv.NewArray(p1);
             try {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
                 __args [0] = new JniArgumentValue (p0);
-                __args [1] = new JniArgumentValue (ptr1);
+                __args [1] = new JniArgumentValue (native_p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("UHFSetANT.(I[C)I", this, __args);
                 return __rm;
             } finally {
                 if (p1 != null) {
-                    JNIEnv.CopyArray(ptr1, p1);
-                    JNIEnv.DeleteLocalRef(ptr1);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
                 GC.KeepAlive(p1);
             }
@@ -577,17 +577,17 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 
         [Register("UHFSetANTRecvData", "([BI)I", "")]
         public unsafe int UHFSetANTRecvData(byte[] p0, int p1) {
-            nint ptr0 = JNIEnv.NewArray(p0);
+            nint native_p0 = JNIEnv.NewArray(p0);
             try {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
-                __args [0] = new JniArgumentValue (ptr0);
+                __args [0] = new JniArgumentValue (native_p0);
                 __args [1] = new JniArgumentValue (p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("UHFSetANTRecvData.([BI)I", this, __args);
                 return __rm;
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray(ptr0, p0);
-                    JNIEnv.DeleteLocalRef(ptr0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 GC.KeepAlive(p0);
             }
@@ -598,18 +598,18 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
         /// </summary>
         [Register("UHFSetANTSendData", "(C[BI)[B", "")]
         public unsafe byte[] UHFSetANTSendData(char p0, byte[] p1, int p2) {
-            nint ptr1 = JNIEnv.NewArray(p1);
+            nint native_p1 = JNIEnv.NewArray(p1);
             try {
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[3];
                 __args [0] = new JniArgumentValue (p0);
-                __args [1] = new JniArgumentValue (ptr1);
+                __args [1] = new JniArgumentValue (native_p1);
                 __args [2] = new JniArgumentValue (p2);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFSetANTSendData.(C[BI)[B", this, __args);
                 return (byte[]?) JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
             } finally {
                 if (p1 != null) {
-                    JNIEnv.CopyArray(ptr1, p1);
-                    JNIEnv.DeleteLocalRef(ptr1);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
                 GC.KeepAlive(p1);
             }

@@ -20,23 +20,23 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             const string __id = "UHFBTReadData.([CCII[CCIC)[C";
             // Each managed array is copied into a new Java array, and the Java method works on
             // that copy. A null managed array produces a zero handle, so Java receives null.
-            IntPtr intPtr = JNIEnv.NewArray(p0);
-            IntPtr intPtr2 = JNIEnv.NewArray(p4);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
             try
             {
                 // There must be exactly one slot per parameter in the descriptor, filled in Java
                 // parameter order. Eight descriptor parameters means eight slots here.
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[8];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                ptr[2] = new JniArgumentValue(p2);
-                ptr[3] = new JniArgumentValue(p3);
-                ptr[4] = new JniArgumentValue(intPtr2);
-                ptr[5] = new JniArgumentValue(p5);
-                ptr[6] = new JniArgumentValue(p6);
-                ptr[7] = new JniArgumentValue(p7);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[8];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                __args[2] = new JniArgumentValue(p2);
+                __args[3] = new JniArgumentValue(p3);
+                __args[4] = new JniArgumentValue(native_p4);
+                __args[5] = new JniArgumentValue(p5);
+                __args[6] = new JniArgumentValue(p6);
+                __args[7] = new JniArgumentValue(p7);
                 // Returns a local reference to the Java char array the method produced.
-                JniObjectReference val = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, ptr);
+                JniObjectReference val = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
                 // TransferLocalRef hands the local reference to GetArray, which copies the
                 // contents into a new managed char array and releases the reference. Do not delete
                 // val afterwards.
@@ -49,15 +49,15 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 // The null check skips arrays that were never created.
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
+                    JNIEnv.CopyArray(native_p0, p0);
                     // Releases the local reference made by NewArray. Local reference slots are
                     // limited, so repeated calls would otherwise exhaust them.
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p4);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
                 // Keeps the managed arrays reachable until after the copy back, so they cannot be
                 // collected while the call is still in progress.
@@ -75,14 +75,14 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         {
             const string __id = "UHFBTReadEpcTidUserMode.(II[B)I";
             // When p2 is null, Java receives null and nothing is copied back.
-            IntPtr intPtr = JNIEnv.NewArray(p2);
+            IntPtr native_p2 = JNIEnv.NewArray(p2);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[3];
-                ptr[0] = new JniArgumentValue(p0);
-                ptr[1] = new JniArgumentValue(p1);
-                ptr[2] = new JniArgumentValue(intPtr);
-                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[3];
+                __args[0] = new JniArgumentValue(p0);
+                __args[1] = new JniArgumentValue(p1);
+                __args[2] = new JniArgumentValue(native_p2);
+                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, __args);
                 return result;
             }
             finally
@@ -91,8 +91,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 // reference is deleted.
                 if (p2 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p2);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
                 GC.KeepAlive(p2);
             }
@@ -107,20 +107,20 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         {
             const string __id = "UHFBTSTM32Version.([B)I";
             // When p0 is null, Java receives null.
-            IntPtr intPtr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                ptr[0] = new JniArgumentValue(intPtr);
-                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(native_p0);
+                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, __args);
                 return result;
             }
             finally
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 GC.KeepAlive(p0);
             }
@@ -138,9 +138,9 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             // references to release.
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                ptr[0] = new JniArgumentValue(p0);
-                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(p0);
+                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, __args);
                 return result;
             }
             finally
@@ -155,21 +155,21 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         public unsafe int UHFBTSetBeepRecvData(byte[]? p0, int p1)
         {
             const string __id = "UHFBTSetBeepRecvData.([BI)I";
-            IntPtr intPtr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, __args);
                 return result;
             }
             finally
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 GC.KeepAlive(p0);
             }
@@ -184,9 +184,9 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             const string __id = "UHFBTSetCW.(I)I";
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                ptr[0] = new JniArgumentValue(p0);
-                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(p0);
+                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, __args);
                 return result;
             }
             finally
@@ -204,12 +204,12 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             const string __id = "UHFBTSetEpcTidUserMode.(IIII)I";
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[4];
-                ptr[0] = new JniArgumentValue(p0);
-                ptr[1] = new JniArgumentValue(p1);
-                ptr[2] = new JniArgumentValue(p2);
-                ptr[3] = new JniArgumentValue(p3);
-                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[4];
+                __args[0] = new JniArgumentValue(p0);
+                __args[1] = new JniArgumentValue(p1);
+                __args[2] = new JniArgumentValue(p2);
+                __args[3] = new JniArgumentValue(p3);
+                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, __args);
                 return result;
             }
             finally
@@ -228,22 +228,22 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             const string __id = "UHFBTSetGen2.(CCCCCCCCCCCCCC)I";
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[14];
-                ptr[0] = new JniArgumentValue(p0);
-                ptr[1] = new JniArgumentValue(p1);
-                ptr[2] = new JniArgumentValue(p2);
-                ptr[3] = new JniArgumentValue(p3);
-                ptr[4] = new JniArgumentValue(p4);
-                ptr[5] = new JniArgumentValue(p5);
-                ptr[6] = new JniArgumentValue(p6);
-                ptr[7] = new JniArgumentValue(p7);
-                ptr[8] = new JniArgumentValue(p8);
-                ptr[9] = new JniArgumentValue(p9);
-                ptr[10] = new JniArgumentValue(p10);
-                ptr[11] = new JniArgumentValue(p11);
-                ptr[12] = new JniArgumentValue(p12);
-                ptr[13] = new JniArgumentValue(p13);
-                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[14];
+                __args[0] = new JniArgumentValue(p0);
+                __args[1] = new JniArgumentValue(p1);
+                __args[2] = new JniArgumentValue(p2);
+                __args[3] = new JniArgumentValue(p3);
+                __args[4] = new JniArgumentValue(p4);
+                __args[5] = new JniArgumentValue(p5);
+                __args[6] = new JniArgumentValue(p6);
+                __args[7] = new JniArgumentValue(p7);
+                __args[8] = new JniArgumentValue(p8);
+                __args[9] = new JniArgumentValue(p9);
+                __args[10] = new JniArgumentValue(p10);
+                __args[11] = new JniArgumentValue(p11);
+                __args[12] = new JniArgumentValue(p12);
+                __args[13] = new JniArgumentValue(p13);
+                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, __args);
                 return result;
             }
             finally
@@ -260,9 +260,9 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             const string __id = "UHFBTSetPower.(B)I";
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                ptr[0] = new JniArgumentValue(p0);
-                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(p0);
+                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, __args);
                 return result;
             }
             finally
@@ -279,9 +279,9 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             const string __id = "UHFBTSetProtocolType.(I)I";
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                ptr[0] = new JniArgumentValue(p0);
-                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(p0);
+                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, __args);
                 return result;
             }
             finally
@@ -298,9 +298,9 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             const string __id = "UHFBTSetR6Workmode.(I)I";
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                ptr[0] = new JniArgumentValue(p0);
-                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(p0);
+                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, __args);
                 return result;
             }
             finally
@@ -375,20 +375,20 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             const string __id = "UHFBTUHFGBTagLock.([CCII[CIII)I";
             // Two independent Java arrays are created here. Either one can be a zero handle if its
             // managed array is null.
-            IntPtr intPtr = JNIEnv.NewArray(p0);
-            IntPtr intPtr2 = JNIEnv.NewArray(p4);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[8];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                ptr[2] = new JniArgumentValue(p2);
-                ptr[3] = new JniArgumentValue(p3);
-                ptr[4] = new JniArgumentValue(intPtr2);
-                ptr[5] = new JniArgumentValue(p5);
-                ptr[6] = new JniArgumentValue(p6);
-                ptr[7] = new JniArgumentValue(p7);
-                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[8];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                __args[2] = new JniArgumentValue(p2);
+                __args[3] = new JniArgumentValue(p3);
+                __args[4] = new JniArgumentValue(native_p4);
+                __args[5] = new JniArgumentValue(p5);
+                __args[6] = new JniArgumentValue(p6);
+                __args[7] = new JniArgumentValue(p7);
+                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, __args);
                 return result;
             }
             finally
@@ -397,13 +397,13 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 // from being handled.
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p4);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
                 GC.KeepAlive(p0);
                 GC.KeepAlive(p4);
@@ -435,20 +435,20 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         public unsafe int UHFBTUpdateData(byte[]? p0)
         {
             const string __id = "UHFBTUpdateData.([B)I";
-            IntPtr intPtr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                ptr[0] = new JniArgumentValue(intPtr);
-                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(native_p0);
+                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, __args);
                 return result;
             }
             finally
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 GC.KeepAlive(p0);
             }
@@ -464,22 +464,22 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             const string __id = "UHFBTWriteData.([CCII[CCII[C)I";
             // Three Java arrays are created in parameter order. Each one needs its own copy-back
             // and its own delete in the finally block.
-            IntPtr intPtr = JNIEnv.NewArray(p0);
-            IntPtr intPtr2 = JNIEnv.NewArray(p4);
-            IntPtr intPtr3 = JNIEnv.NewArray(p8);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
+            IntPtr native_p8 = JNIEnv.NewArray(p8);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[9];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                ptr[2] = new JniArgumentValue(p2);
-                ptr[3] = new JniArgumentValue(p3);
-                ptr[4] = new JniArgumentValue(intPtr2);
-                ptr[5] = new JniArgumentValue(p5);
-                ptr[6] = new JniArgumentValue(p6);
-                ptr[7] = new JniArgumentValue(p7);
-                ptr[8] = new JniArgumentValue(intPtr3);
-                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[9];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                __args[2] = new JniArgumentValue(p2);
+                __args[3] = new JniArgumentValue(p3);
+                __args[4] = new JniArgumentValue(native_p4);
+                __args[5] = new JniArgumentValue(p5);
+                __args[6] = new JniArgumentValue(p6);
+                __args[7] = new JniArgumentValue(p7);
+                __args[8] = new JniArgumentValue(native_p8);
+                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, __args);
                 return result;
             }
             finally
@@ -488,18 +488,18 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 // managed array is non-null.
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p4);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
                 if (p8 != null)
                 {
-                    JNIEnv.CopyArray(intPtr3, p8);
-                    JNIEnv.DeleteLocalRef(intPtr3);
+                    JNIEnv.CopyArray(native_p8, p8);
+                    JNIEnv.DeleteLocalRef(native_p8);
                 }
                 // All three managed arrays are kept reachable until the copy-back has finished.
                 GC.KeepAlive(p0);
@@ -515,21 +515,21 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         public unsafe int UHFBlockEraseDataRecvData(byte[]? p0, int p1)
         {
             const string __id = "UHFBlockEraseDataRecvData.([BI)I";
-            IntPtr intPtr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, __args);
                 return result;
             }
             finally
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 GC.KeepAlive(p0);
             }
@@ -543,20 +543,20 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         public unsafe byte[] UHFBlockEraseDataSendData(byte[]? p0, char p1, int p2, int p3, byte[]? p4, char p5, int p6, char p7)
         {
             const string __id = "UHFBlockEraseDataSendData.([BCII[BCIC)[B";
-            IntPtr intPtr = JNIEnv.NewArray(p0);
-            IntPtr intPtr2 = JNIEnv.NewArray(p4);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[8];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                ptr[2] = new JniArgumentValue(p2);
-                ptr[3] = new JniArgumentValue(p3);
-                ptr[4] = new JniArgumentValue(intPtr2);
-                ptr[5] = new JniArgumentValue(p5);
-                ptr[6] = new JniArgumentValue(p6);
-                ptr[7] = new JniArgumentValue(p7);
-                JniObjectReference val = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[8];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                __args[2] = new JniArgumentValue(p2);
+                __args[3] = new JniArgumentValue(p3);
+                __args[4] = new JniArgumentValue(native_p4);
+                __args[5] = new JniArgumentValue(p5);
+                __args[6] = new JniArgumentValue(p6);
+                __args[7] = new JniArgumentValue(p7);
+                JniObjectReference val = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
                 // TransferLocalRef means GetArray owns and releases the returned reference. The
                 // result is a separate managed copy, not a view onto the Java array.
                 return (byte[])JNIEnv.GetArray(val.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
@@ -566,13 +566,13 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 // The input arrays are copied back even though a result array is also returned.
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p4);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
                 GC.KeepAlive(p0);
                 GC.KeepAlive(p4);
@@ -588,25 +588,25 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         {
             const string __id = "UHFBlockPermalock.([CCCC[CCCCC[C)[C";
             // Three Java arrays are created in order for p0, p4 and p9.
-            IntPtr intPtr = JNIEnv.NewArray(p0);
-            IntPtr intPtr2 = JNIEnv.NewArray(p4);
-            IntPtr intPtr3 = JNIEnv.NewArray(p9);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
+            IntPtr native_p9 = JNIEnv.NewArray(p9);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[10];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                ptr[2] = new JniArgumentValue(p2);
-                ptr[3] = new JniArgumentValue(p3);
-                ptr[4] = new JniArgumentValue(intPtr2);
-                ptr[5] = new JniArgumentValue(p5);
-                ptr[6] = new JniArgumentValue(p6);
-                ptr[7] = new JniArgumentValue(p7);
-                ptr[8] = new JniArgumentValue(p8);
-                ptr[9] = new JniArgumentValue(intPtr3);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[10];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                __args[2] = new JniArgumentValue(p2);
+                __args[3] = new JniArgumentValue(p3);
+                __args[4] = new JniArgumentValue(native_p4);
+                __args[5] = new JniArgumentValue(p5);
+                __args[6] = new JniArgumentValue(p6);
+                __args[7] = new JniArgumentValue(p7);
+                __args[8] = new JniArgumentValue(p8);
+                __args[9] = new JniArgumentValue(native_p9);
                 // Returns a local reference that is converted into a managed char array on the
                 // next line.
-                JniObjectReference val = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, ptr);
+                JniObjectReference val = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
                 return (char[])JNIEnv.GetArray(val.Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
             }
             finally
@@ -614,18 +614,18 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 // All three input arrays are copied back and released even if the Java call threw.
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p4);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
                 if (p9 != null)
                 {
-                    JNIEnv.CopyArray(intPtr3, p9);
-                    JNIEnv.DeleteLocalRef(intPtr3);
+                    JNIEnv.CopyArray(native_p9, p9);
+                    JNIEnv.DeleteLocalRef(native_p9);
                 }
                 GC.KeepAlive(p0);
                 GC.KeepAlive(p4);
@@ -641,25 +641,25 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         public unsafe char[] UHFBlockPermalock_Ex(char[]? p0, char p1, int p2, int p3, char[]? p4, char p5, char p6, int p7, char p8, byte[]? p9)
         {
             const string __id = "UHFBlockPermalock_Ex.([CCII[CCCIC[B)[C";
-            IntPtr intPtr = JNIEnv.NewArray(p0);
-            IntPtr intPtr2 = JNIEnv.NewArray(p4);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
             // p9 is a byte array, so NewArray creates a Java byte array here rather than a char
             // array.
-            IntPtr intPtr3 = JNIEnv.NewArray(p9);
+            IntPtr native_p9 = JNIEnv.NewArray(p9);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[10];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                ptr[2] = new JniArgumentValue(p2);
-                ptr[3] = new JniArgumentValue(p3);
-                ptr[4] = new JniArgumentValue(intPtr2);
-                ptr[5] = new JniArgumentValue(p5);
-                ptr[6] = new JniArgumentValue(p6);
-                ptr[7] = new JniArgumentValue(p7);
-                ptr[8] = new JniArgumentValue(p8);
-                ptr[9] = new JniArgumentValue(intPtr3);
-                JniObjectReference val = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[10];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                __args[2] = new JniArgumentValue(p2);
+                __args[3] = new JniArgumentValue(p3);
+                __args[4] = new JniArgumentValue(native_p4);
+                __args[5] = new JniArgumentValue(p5);
+                __args[6] = new JniArgumentValue(p6);
+                __args[7] = new JniArgumentValue(p7);
+                __args[8] = new JniArgumentValue(p8);
+                __args[9] = new JniArgumentValue(native_p9);
+                JniObjectReference val = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
                 // Converts the returned Java char array into a managed copy and takes ownership of
                 // the local reference.
                 return (char[])JNIEnv.GetArray(val.Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
@@ -670,18 +670,18 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 // managed array is non-null.
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p4);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
                 if (p9 != null)
                 {
-                    JNIEnv.CopyArray(intPtr3, p9);
-                    JNIEnv.DeleteLocalRef(intPtr3);
+                    JNIEnv.CopyArray(native_p9, p9);
+                    JNIEnv.DeleteLocalRef(native_p9);
                 }
                 GC.KeepAlive(p0);
                 GC.KeepAlive(p4);
@@ -697,23 +697,23 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         public unsafe int UHFBlockWriteData(char[]? p0, char p1, int p2, int p3, char[]? p4, char p5, int p6, int p7, char[]? p8)
         {
             const string __id = "UHFBlockWriteData.([CCII[CCII[C)I";
-            IntPtr intPtr = JNIEnv.NewArray(p0);
-            IntPtr intPtr2 = JNIEnv.NewArray(p4);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
             // Three Java arrays are created in order for p0, p4 and p8.
-            IntPtr intPtr3 = JNIEnv.NewArray(p8);
+            IntPtr native_p8 = JNIEnv.NewArray(p8);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[9];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                ptr[2] = new JniArgumentValue(p2);
-                ptr[3] = new JniArgumentValue(p3);
-                ptr[4] = new JniArgumentValue(intPtr2);
-                ptr[5] = new JniArgumentValue(p5);
-                ptr[6] = new JniArgumentValue(p6);
-                ptr[7] = new JniArgumentValue(p7);
-                ptr[8] = new JniArgumentValue(intPtr3);
-                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[9];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                __args[2] = new JniArgumentValue(p2);
+                __args[3] = new JniArgumentValue(p3);
+                __args[4] = new JniArgumentValue(native_p4);
+                __args[5] = new JniArgumentValue(p5);
+                __args[6] = new JniArgumentValue(p6);
+                __args[7] = new JniArgumentValue(p7);
+                __args[8] = new JniArgumentValue(native_p8);
+                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, __args);
                 return result;
             }
             finally
@@ -722,18 +722,18 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 // managed array is non-null.
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p4);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
                 if (p8 != null)
                 {
-                    JNIEnv.CopyArray(intPtr3, p8);
-                    JNIEnv.DeleteLocalRef(intPtr3);
+                    JNIEnv.CopyArray(native_p8, p8);
+                    JNIEnv.DeleteLocalRef(native_p8);
                 }
                 GC.KeepAlive(p0);
                 GC.KeepAlive(p4);
@@ -748,21 +748,21 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         public unsafe int UHFBlockWriteDataRecvData(byte[]? p0, int p1)
         {
             const string __id = "UHFBlockWriteDataRecvData.([BI)I";
-            IntPtr intPtr = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, __args);
                 return result;
             }
             finally
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 GC.KeepAlive(p0);
             }
@@ -776,23 +776,23 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         public unsafe byte[] UHFBlockWriteDataSendData(byte[]? p0, char p1, int p2, int p3, byte[]? p4, char p5, int p6, char p7, byte[]? p8)
         {
             const string __id = "UHFBlockWriteDataSendData.([BCII[BCIC[B)[B";
-            IntPtr intPtr = JNIEnv.NewArray(p0);
-            IntPtr intPtr2 = JNIEnv.NewArray(p4);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
             // Three Java arrays are created in order for p0, p4 and p8.
-            IntPtr intPtr3 = JNIEnv.NewArray(p8);
+            IntPtr native_p8 = JNIEnv.NewArray(p8);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[9];
-                ptr[0] = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(p1);
-                ptr[2] = new JniArgumentValue(p2);
-                ptr[3] = new JniArgumentValue(p3);
-                ptr[4] = new JniArgumentValue(intPtr2);
-                ptr[5] = new JniArgumentValue(p5);
-                ptr[6] = new JniArgumentValue(p6);
-                ptr[7] = new JniArgumentValue(p7);
-                ptr[8] = new JniArgumentValue(intPtr3);
-                JniObjectReference val = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[9];
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(p1);
+                __args[2] = new JniArgumentValue(p2);
+                __args[3] = new JniArgumentValue(p3);
+                __args[4] = new JniArgumentValue(native_p4);
+                __args[5] = new JniArgumentValue(p5);
+                __args[6] = new JniArgumentValue(p6);
+                __args[7] = new JniArgumentValue(p7);
+                __args[8] = new JniArgumentValue(native_p8);
+                JniObjectReference val = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
                 // GetArray takes the returned local reference and produces an independent managed
                 // byte[].
                 return (byte[])JNIEnv.GetArray(val.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
@@ -803,18 +803,18 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 // managed array is non-null.
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p0);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p4);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
                 if (p8 != null)
                 {
-                    JNIEnv.CopyArray(intPtr3, p8);
-                    JNIEnv.DeleteLocalRef(intPtr3);
+                    JNIEnv.CopyArray(native_p8, p8);
+                    JNIEnv.DeleteLocalRef(native_p8);
                 }
                 GC.KeepAlive(p0);
                 GC.KeepAlive(p4);
@@ -831,23 +831,23 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         {
             const string __id = "UHFCheckOpMode.(III[B)I";
             // When p3 is null, Java receives null and nothing is copied back.
-            IntPtr intPtr = JNIEnv.NewArray(p3);
+            IntPtr native_p3 = JNIEnv.NewArray(p3);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[4];
-                ptr[0] = new JniArgumentValue(p0);
-                ptr[1] = new JniArgumentValue(p1);
-                ptr[2] = new JniArgumentValue(p2);
-                ptr[3] = new JniArgumentValue(intPtr);
-                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[4];
+                __args[0] = new JniArgumentValue(p0);
+                __args[1] = new JniArgumentValue(p1);
+                __args[2] = new JniArgumentValue(p2);
+                __args[3] = new JniArgumentValue(native_p3);
+                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, __args);
                 return result;
             }
             finally
             {
                 if (p3 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p3);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p3, p3);
+                    JNIEnv.DeleteLocalRef(native_p3);
                 }
                 GC.KeepAlive(p3);
             }
@@ -880,18 +880,18 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         {
             const string __id = "UHFDeactivate.(I[CCII[C)I";
             // Two Java arrays are created, for p1 and p5.
-            IntPtr intPtr = JNIEnv.NewArray(p1);
-            IntPtr intPtr2 = JNIEnv.NewArray(p5);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
+            IntPtr native_p5 = JNIEnv.NewArray(p5);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[6];
-                ptr[0] = new JniArgumentValue(p0);
-                ptr[1] = new JniArgumentValue(intPtr);
-                ptr[2] = new JniArgumentValue(p2);
-                ptr[3] = new JniArgumentValue(p3);
-                ptr[4] = new JniArgumentValue(p4);
-                ptr[5] = new JniArgumentValue(intPtr2);
-                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[6];
+                __args[0] = new JniArgumentValue(p0);
+                __args[1] = new JniArgumentValue(native_p1);
+                __args[2] = new JniArgumentValue(p2);
+                __args[3] = new JniArgumentValue(p3);
+                __args[4] = new JniArgumentValue(p4);
+                __args[5] = new JniArgumentValue(native_p5);
+                int result = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, __args);
                 return result;
             }
             finally
@@ -900,13 +900,13 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 // managed array is non-null.
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(intPtr, p1);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
                 if (p5 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p5);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p5, p5);
+                    JNIEnv.DeleteLocalRef(native_p5);
                 }
                 // Both managed arrays are kept reachable until the copy-back has finished.
                 GC.KeepAlive(p1);
