@@ -37,8 +37,8 @@ namespace Com.Dorvivex.Deviceapi
                 };
                 // TransferLocalRef hands ownership of the returned local reference to GetArray,
                 // which copies it into a new managed byte[] and releases the Java reference. The
-                // cast through object is needed because GetArray returns Array.
-                return (byte[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFBlockEraseDataSendData.([BCII[BCIC)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
+                // cast to byte[] is needed because GetArray returns Array.
+                return (byte[])JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFBlockEraseDataSendData.([BCII[BCIC)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
             finally
             {
@@ -95,7 +95,7 @@ namespace Com.Dorvivex.Deviceapi
                     new JniArgumentValue(p8),
                     new JniArgumentValue(native_p9)
                 };
-                return (char[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFBlockPermalock.([CCCC[CCCCC[C)[C", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
+                return (char[])JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFBlockPermalock.([CCCC[CCCCC[C)[C", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
             }
             finally
             {
@@ -149,7 +149,7 @@ namespace Com.Dorvivex.Deviceapi
                     new JniArgumentValue(p8),
                     new JniArgumentValue(native_p9)
                 };
-                return (char[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFBlockPermalock_Ex.([CCII[CCCIC[B)[C", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
+                return (char[])JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFBlockPermalock_Ex.([CCII[CCCIC[B)[C", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
             }
             finally
             {
@@ -286,7 +286,7 @@ namespace Com.Dorvivex.Deviceapi
                     new JniArgumentValue(p7),
                     new JniArgumentValue(native_p8)
                 };
-                return (byte[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFBlockWriteDataSendData.([BCII[BCIC[B)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
+                return (byte[])JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFBlockWriteDataSendData.([BCII[BCIC[B)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
             finally
             {
@@ -378,7 +378,7 @@ namespace Com.Dorvivex.Deviceapi
                     new JniArgumentValue(native_p0),
                     new JniArgumentValue(p1)
                 };
-                return (byte[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFDecSM4.([BI)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
+                return (byte[])JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFDecSM4.([BI)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
             finally
             {
@@ -404,7 +404,7 @@ namespace Com.Dorvivex.Deviceapi
                 new JniArgumentValue(p0),
                 new JniArgumentValue(p1)
             };
-            return (byte[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFDecUSER.(II)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
+            return (byte[])JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFDecUSER.(II)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
         }
 
         /// <summary>
@@ -470,7 +470,7 @@ namespace Com.Dorvivex.Deviceapi
                     new JniArgumentValue(native_p0),
                     new JniArgumentValue(p1)
                 };
-                return (byte[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFEncSM4.([BI)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
+                return (byte[])JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFEncSM4.([BI)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
             finally
             {
@@ -641,7 +641,7 @@ namespace Com.Dorvivex.Deviceapi
                     new JniArgumentValue(p2),
                     new JniArgumentValue(p3)
                 };
-                return (char[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFEraseDataSingle.([CCIC)[C", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
+                return (char[])JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFEraseDataSingle.([CCIC)[C", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
             }
             finally
             {
@@ -783,7 +783,7 @@ namespace Com.Dorvivex.Deviceapi
                     new JniArgumentValue(p6),
                     new JniArgumentValue(p7)
                 };
-                return (byte[])(object)JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFGBTagLockSendData.([BCII[BCCC)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
+                return (byte[])JNIEnv.GetArray(_members.InstanceMethods.InvokeAbstractObjectMethod("UHFGBTagLockSendData.([BCII[BCCC)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
             finally
             {
