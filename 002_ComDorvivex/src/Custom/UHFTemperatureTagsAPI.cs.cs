@@ -146,7 +146,7 @@ namespace Com.Dorvivex.Custom
         {
             // A new Java string is created for the call and deleted in finally, so it is released
             // even if the call throws.
-            IntPtr nativeP3 = JNIEnv.NewString(p3);
+            IntPtr native_p3 = JNIEnv.NewString(p3);
             try
             {
                 // The argument order must match the JNI signature (IIILjava/lang/String;) exactly.
@@ -154,13 +154,13 @@ namespace Com.Dorvivex.Custom
                 args[0] = new JniArgumentValue(p0);
                 args[1] = new JniArgumentValue(p1);
                 args[2] = new JniArgumentValue(p2);
-                args[3] = new JniArgumentValue(nativeP3);
+                args[3] = new JniArgumentValue(native_p3);
                 JniObjectReference listRef = _members.InstanceMethods.InvokeVirtualObjectMethod("checkTagState.(IIILjava/lang/String;)Ljava/util/List;", this, args);
                 return global::Android.Runtime.JavaList<TagState>.FromJniHandle(listRef.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(nativeP3);
+                JNIEnv.DeleteLocalRef(native_p3);
             }
         }
 
@@ -181,19 +181,19 @@ namespace Com.Dorvivex.Custom
         [Register("initRegFile", "(IIILjava/lang/String;)Z", "GetInitRegFile_IIILjava_lang_String_Handler")]
         public virtual unsafe bool InitRegFile(int p0, int p1, int p2, string p3)
         {
-            IntPtr nativeP3 = JNIEnv.NewString(p3);
+            IntPtr native_p3 = JNIEnv.NewString(p3);
             try
             {
                 JniArgumentValue* args = stackalloc JniArgumentValue[4];
                 args[0] = new JniArgumentValue(p0);
                 args[1] = new JniArgumentValue(p1);
                 args[2] = new JniArgumentValue(p2);
-                args[3] = new JniArgumentValue(nativeP3);
+                args[3] = new JniArgumentValue(native_p3);
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod("initRegFile.(IIILjava/lang/String;)Z", this, args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(nativeP3);
+                JNIEnv.DeleteLocalRef(native_p3);
             }
         }
 
@@ -222,30 +222,30 @@ namespace Com.Dorvivex.Custom
         [Register("readTagTemp", "(IIILjava/lang/String;[F)Z", "GetReadTagTemp_IIILjava_lang_String_arrayFHandler")]
         public virtual unsafe bool ReadTagTemp(int p0, int p1, int p2, string p3, float[] p4)
         {
-            IntPtr nativeP3 = JNIEnv.NewString(p3);
+            IntPtr native_p3 = JNIEnv.NewString(p3);
             // The managed array is copied into a new Java array so the Java method can read and
             // fill it.
-            IntPtr nativeP4 = JNIEnv.NewArray(p4);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
             try
             {
                 JniArgumentValue* args = stackalloc JniArgumentValue[5];
                 args[0] = new JniArgumentValue(p0);
                 args[1] = new JniArgumentValue(p1);
                 args[2] = new JniArgumentValue(p2);
-                args[3] = new JniArgumentValue(nativeP3);
-                args[4] = new JniArgumentValue(nativeP4);
+                args[3] = new JniArgumentValue(native_p3);
+                args[4] = new JniArgumentValue(native_p4);
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod("readTagTemp.(IIILjava/lang/String;[F)Z", this, args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(nativeP3);
+                JNIEnv.DeleteLocalRef(native_p3);
                 if (p4 != null)
                 {
                     // The Java side may have filled the temperature array, so its contents are
                     // copied back into the caller's managed array before the local reference is
                     // released; without this the caller would see only the values it passed in.
-                    JNIEnv.CopyArray(nativeP4, p4);
-                    JNIEnv.DeleteLocalRef(nativeP4);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
                 // Keeps the managed array reachable until the copy-back above has finished.
                 GC.KeepAlive(p4);
@@ -347,7 +347,7 @@ namespace Com.Dorvivex.Custom
         [Register("startLogging", "(IIILjava/lang/String;FFII)Z", "GetStartLogging_IIILjava_lang_String_FFIIHandler")]
         public virtual unsafe bool StartLogging(int p0, int p1, int p2, string p3, float p4, float p5, int p6, int p7)
         {
-            IntPtr nativeP3 = JNIEnv.NewString(p3);
+            IntPtr native_p3 = JNIEnv.NewString(p3);
             try
             {
                 // Eight arguments, ordered to match the signature (IIILjava/lang/String;FFII).
@@ -355,7 +355,7 @@ namespace Com.Dorvivex.Custom
                 args[0] = new JniArgumentValue(p0);
                 args[1] = new JniArgumentValue(p1);
                 args[2] = new JniArgumentValue(p2);
-                args[3] = new JniArgumentValue(nativeP3);
+                args[3] = new JniArgumentValue(native_p3);
                 args[4] = new JniArgumentValue(p4);
                 args[5] = new JniArgumentValue(p5);
                 args[6] = new JniArgumentValue(p6);
@@ -364,7 +364,7 @@ namespace Com.Dorvivex.Custom
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(nativeP3);
+                JNIEnv.DeleteLocalRef(native_p3);
             }
         }
 
@@ -387,22 +387,22 @@ namespace Com.Dorvivex.Custom
         public virtual unsafe bool StopLogging(int p0, int p1, int p2, string p3, string p4)
         {
             // Both strings get their own local references, and both are deleted in finally.
-            IntPtr nativeP3 = JNIEnv.NewString(p3);
-            IntPtr nativeP4 = JNIEnv.NewString(p4);
+            IntPtr native_p3 = JNIEnv.NewString(p3);
+            IntPtr native_p4 = JNIEnv.NewString(p4);
             try
             {
                 JniArgumentValue* args = stackalloc JniArgumentValue[5];
                 args[0] = new JniArgumentValue(p0);
                 args[1] = new JniArgumentValue(p1);
                 args[2] = new JniArgumentValue(p2);
-                args[3] = new JniArgumentValue(nativeP3);
-                args[4] = new JniArgumentValue(nativeP4);
+                args[3] = new JniArgumentValue(native_p3);
+                args[4] = new JniArgumentValue(native_p4);
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod("stopLogging.(IIILjava/lang/String;Ljava/lang/String;)Z", this, args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(nativeP3);
-                JNIEnv.DeleteLocalRef(nativeP4);
+                JNIEnv.DeleteLocalRef(native_p3);
+                JNIEnv.DeleteLocalRef(native_p4);
             }
         }
 
@@ -424,16 +424,16 @@ namespace Com.Dorvivex.Custom
         public virtual unsafe bool StopLogging(string p0)
         {
             // The string reference is released in finally whether or not the call succeeds.
-            IntPtr nativeP0 = JNIEnv.NewString(p0);
+            IntPtr native_p0 = JNIEnv.NewString(p0);
             try
             {
                 JniArgumentValue* args = stackalloc JniArgumentValue[1];
-                args[0] = new JniArgumentValue(nativeP0);
+                args[0] = new JniArgumentValue(native_p0);
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod("stopLogging.(Ljava/lang/String;)Z", this, args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(nativeP0);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
         }
 
@@ -578,17 +578,17 @@ namespace Com.Dorvivex.Custom
             [Register("valueOf", "(Ljava/lang/String;)Lcom/dorvivex/custom/UHFTemperatureTagsAPI$TagState;", "")]
             public static unsafe TagState ValueOf(string p0)
             {
-                IntPtr nativeP0 = JNIEnv.NewString(p0);
+                IntPtr native_p0 = JNIEnv.NewString(p0);
                 try
                 {
                     JniArgumentValue* args = stackalloc JniArgumentValue[1];
-                    args[0] = new JniArgumentValue(nativeP0);
+                    args[0] = new JniArgumentValue(native_p0);
                     JniObjectReference stateRef = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lcom/dorvivex/custom/UHFTemperatureTagsAPI$TagState;", args);
                     return Java.Lang.Object.GetObject<TagState>(stateRef.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(nativeP0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
             }
 

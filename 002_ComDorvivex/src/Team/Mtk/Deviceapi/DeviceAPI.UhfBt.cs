@@ -14,10 +14,10 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 		{
 			// NewArray copies the managed buffer into a new Java array; the Java side writes into
 			// that copy, never into p0 itself.
-			var __p0 = JNIEnv.NewArray (p0);
+			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (__p0);
+				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("UHFBTDeleteAllTagToFlashRecvData.([BI)I", this, __args);
 				return __rm;
@@ -26,11 +26,11 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 				// receive buffer see the result only after this step. The null check keeps a null
 				// argument from being copied or released.
 				if (p0 != null) {
-					JNIEnv.CopyArray (__p0, p0);
+					JNIEnv.CopyArray (native_p0, p0);
 					// The local reference is deleted after copying back; deleting it first would
 					// leave CopyArray with a dead handle, and skipping it leaks a JNI local
 					// reference per call.
-					JNIEnv.DeleteLocalRef (__p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				// KeepAlive keeps p0 reachable until the copy-back has finished, so it cannot be
 				// collected while the Java call is still using its contents.
@@ -61,18 +61,18 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 		[Register ("UHFBTEncReadUser", "(II[B)I", "")]
 		public unsafe int UHFBTEncReadUser (int p0, int p1, byte[] p2)
 		{
-			var __p2 = JNIEnv.NewArray (p2);
+			var native_p2 = JNIEnv.NewArray (p2);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (p0);
 				__args [1] = new JniArgumentValue (p1);
-				__args [2] = new JniArgumentValue (__p2);
+				__args [2] = new JniArgumentValue (native_p2);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("UHFBTEncReadUser.(II[B)I", this, __args);
 				return __rm;
 			} finally {
 				if (p2 != null) {
-					JNIEnv.CopyArray (__p2, p2);
-					JNIEnv.DeleteLocalRef (__p2);
+					JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.DeleteLocalRef (native_p2);
 				}
 				GC.KeepAlive (p2);
 			}
@@ -81,18 +81,18 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 		[Register ("UHFBTEncWriteUser", "(II[B)I", "")]
 		public unsafe int UHFBTEncWriteUser (int p0, int p1, byte[] p2)
 		{
-			var __p2 = JNIEnv.NewArray (p2);
+			var native_p2 = JNIEnv.NewArray (p2);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (p0);
 				__args [1] = new JniArgumentValue (p1);
-				__args [2] = new JniArgumentValue (__p2);
+				__args [2] = new JniArgumentValue (native_p2);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("UHFBTEncWriteUser.(II[B)I", this, __args);
 				return __rm;
 			} finally {
 				if (p2 != null) {
-					JNIEnv.CopyArray (__p2, p2);
-					JNIEnv.DeleteLocalRef (__p2);
+					JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.DeleteLocalRef (native_p2);
 				}
 				GC.KeepAlive (p2);
 			}
@@ -119,15 +119,15 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 			// Both Java arrays are created before the try block. If creating the second one
 			// throws, the first has no finally to release it, so the order of these two lines
 			// matters.
-			var __p0 = JNIEnv.NewArray (p0);
-			var __p4 = JNIEnv.NewArray (p4);
+			var native_p0 = JNIEnv.NewArray (p0);
+			var native_p4 = JNIEnv.NewArray (p4);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [8];
-				__args [0] = new JniArgumentValue (__p0);
+				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				__args [2] = new JniArgumentValue (p2);
 				__args [3] = new JniArgumentValue (p3);
-				__args [4] = new JniArgumentValue (__p4);
+				__args [4] = new JniArgumentValue (native_p4);
 				__args [5] = new JniArgumentValue (p5);
 				__args [6] = new JniArgumentValue (p6);
 				__args [7] = new JniArgumentValue (p7);
@@ -137,12 +137,12 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 				// Copy-back order between p0 and p4 does not matter, because each refers to its
 				// own Java array.
 				if (p0 != null) {
-					JNIEnv.CopyArray (__p0, p0);
-					JNIEnv.DeleteLocalRef (__p0);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				if (p4 != null) {
-					JNIEnv.CopyArray (__p4, p4);
-					JNIEnv.DeleteLocalRef (__p4);
+					JNIEnv.CopyArray (native_p4, p4);
+					JNIEnv.DeleteLocalRef (native_p4);
 				}
 				GC.KeepAlive (p0);
 				GC.KeepAlive (p4);
@@ -182,17 +182,17 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 		[Register ("UHFBTGetAllTagNumFromFlashRecvData", "([BI)I", "")]
 		public unsafe int UHFBTGetAllTagNumFromFlashRecvData (byte[] p0, int p1)
 		{
-			var __p0 = JNIEnv.NewArray (p0);
+			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (__p0);
+				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("UHFBTGetAllTagNumFromFlashRecvData.([BI)I", this, __args);
 				return __rm;
 			} finally {
 				if (p0 != null) {
-					JNIEnv.CopyArray (__p0, p0);
-					JNIEnv.DeleteLocalRef (__p0);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				GC.KeepAlive (p0);
 			}
@@ -215,16 +215,16 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 		[Register ("UHFBTGetBarcode", "([B)I", "")]
 		public unsafe int UHFBTGetBarcode (byte[] p0)
 		{
-			var __p0 = JNIEnv.NewArray (p0);
+			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (__p0);
+				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("UHFBTGetBarcode.([B)I", this, __args);
 				return __rm;
 			} finally {
 				if (p0 != null) {
-					JNIEnv.CopyArray (__p0, p0);
-					JNIEnv.DeleteLocalRef (__p0);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				GC.KeepAlive (p0);
 			}
@@ -253,16 +253,16 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 		[Register ("UHFBTGetGen2", "([B)I", "")]
 		public unsafe int UHFBTGetGen2 (byte[] p0)
 		{
-			var __p0 = JNIEnv.NewArray (p0);
+			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (__p0);
+				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("UHFBTGetGen2.([B)I", this, __args);
 				return __rm;
 			} finally {
 				if (p0 != null) {
-					JNIEnv.CopyArray (__p0, p0);
-					JNIEnv.DeleteLocalRef (__p0);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				GC.KeepAlive (p0);
 			}
@@ -281,17 +281,17 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 		[Register ("UHFBTGetPowerValueRecvData", "([BI)I", "")]
 		public unsafe int UHFBTGetPowerValueRecvData (byte[] p0, int p1)
 		{
-			var __p0 = JNIEnv.NewArray (p0);
+			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (__p0);
+				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("UHFBTGetPowerValueRecvData.([BI)I", this, __args);
 				return __rm;
 			} finally {
 				if (p0 != null) {
-					JNIEnv.CopyArray (__p0, p0);
-					JNIEnv.DeleteLocalRef (__p0);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				GC.KeepAlive (p0);
 			}
@@ -300,16 +300,16 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 		[Register ("UHFBTGetSendCmd", "([B)I", "")]
 		public unsafe int UHFBTGetSendCmd (byte[] p0)
 		{
-			var __p0 = JNIEnv.NewArray (p0);
+			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (__p0);
+				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("UHFBTGetSendCmd.([B)I", this, __args);
 				return __rm;
 			} finally {
 				if (p0 != null) {
-					JNIEnv.CopyArray (__p0, p0);
-					JNIEnv.DeleteLocalRef (__p0);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				GC.KeepAlive (p0);
 			}
@@ -318,17 +318,17 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 		[Register ("UHFBTGetTag", "([BI)I", "")]
 		public unsafe int UHFBTGetTag (byte[] p0, int p1)
 		{
-			var __p0 = JNIEnv.NewArray (p0);
+			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (__p0);
+				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("UHFBTGetTag.([BI)I", this, __args);
 				return __rm;
 			} finally {
 				if (p0 != null) {
-					JNIEnv.CopyArray (__p0, p0);
-					JNIEnv.DeleteLocalRef (__p0);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				GC.KeepAlive (p0);
 			}
@@ -337,16 +337,16 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 		[Register ("UHFBTGetTagDataFromFlash", "([B)I", "")]
 		public unsafe int UHFBTGetTagDataFromFlash (byte[] p0)
 		{
-			var __p0 = JNIEnv.NewArray (p0);
+			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (__p0);
+				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("UHFBTGetTagDataFromFlash.([B)I", this, __args);
 				return __rm;
 			} finally {
 				if (p0 != null) {
-					JNIEnv.CopyArray (__p0, p0);
-					JNIEnv.DeleteLocalRef (__p0);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				GC.KeepAlive (p0);
 			}
@@ -359,10 +359,10 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 		[Register ("UHFBTGetTagDataFromFlashRecvData", "([BI)[B", "")]
 		public unsafe byte[] UHFBTGetTagDataFromFlashRecvData (byte[] p0, int p1)
 		{
-			var __p0 = JNIEnv.NewArray (p0);
+			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (__p0);
+				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("UHFBTGetTagDataFromFlashRecvData.([BI)[B", this, __args);
 				// GetArray runs before the finally block, so the returned array is complete before
@@ -370,8 +370,8 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 				return (byte[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
 			} finally {
 				if (p0 != null) {
-					JNIEnv.CopyArray (__p0, p0);
-					JNIEnv.DeleteLocalRef (__p0);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				GC.KeepAlive (p0);
 			}
@@ -390,16 +390,16 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 		[Register ("UHFBTInventorySingle", "([B)I", "")]
 		public unsafe int UHFBTInventorySingle (byte[] p0)
 		{
-			var __p0 = JNIEnv.NewArray (p0);
+			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (__p0);
+				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("UHFBTInventorySingle.([B)I", this, __args);
 				return __rm;
 			} finally {
 				if (p0 != null) {
-					JNIEnv.CopyArray (__p0, p0);
-					JNIEnv.DeleteLocalRef (__p0);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				GC.KeepAlive (p0);
 			}
@@ -412,22 +412,22 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 		[Register ("UHFBTKeydataMac", "([B[B)I", "")]
 		public unsafe int UHFBTKeydataMac (byte[] p0, byte[] p1)
 		{
-			var __p0 = JNIEnv.NewArray (p0);
-			var __p1 = JNIEnv.NewArray (p1);
+			var native_p0 = JNIEnv.NewArray (p0);
+			var native_p1 = JNIEnv.NewArray (p1);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (__p0);
-				__args [1] = new JniArgumentValue (__p1);
+				__args [0] = new JniArgumentValue (native_p0);
+				__args [1] = new JniArgumentValue (native_p1);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("UHFBTKeydataMac.([B[B)I", this, __args);
 				return __rm;
 			} finally {
 				if (p0 != null) {
-					JNIEnv.CopyArray (__p0, p0);
-					JNIEnv.DeleteLocalRef (__p0);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				if (p1 != null) {
-					JNIEnv.CopyArray (__p1, p1);
-					JNIEnv.DeleteLocalRef (__p1);
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
 				}
 				GC.KeepAlive (p0);
 				GC.KeepAlive (p1);
@@ -441,25 +441,25 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 		[Register ("UHFBTKill", "([CCII[C)I", "")]
 		public unsafe int UHFBTKill (char[] p0, char p1, int p2, int p3, char[] p4)
 		{
-			var __p0 = JNIEnv.NewArray (p0);
-			var __p4 = JNIEnv.NewArray (p4);
+			var native_p0 = JNIEnv.NewArray (p0);
+			var native_p4 = JNIEnv.NewArray (p4);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [5];
-				__args [0] = new JniArgumentValue (__p0);
+				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				__args [2] = new JniArgumentValue (p2);
 				__args [3] = new JniArgumentValue (p3);
-				__args [4] = new JniArgumentValue (__p4);
+				__args [4] = new JniArgumentValue (native_p4);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("UHFBTKill.([CCII[C)I", this, __args);
 				return __rm;
 			} finally {
 				if (p0 != null) {
-					JNIEnv.CopyArray (__p0, p0);
-					JNIEnv.DeleteLocalRef (__p0);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				if (p4 != null) {
-					JNIEnv.CopyArray (__p4, p4);
-					JNIEnv.DeleteLocalRef (__p4);
+					JNIEnv.CopyArray (native_p4, p4);
+					JNIEnv.DeleteLocalRef (native_p4);
 				}
 				GC.KeepAlive (p0);
 				GC.KeepAlive (p4);
@@ -474,31 +474,31 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 		[Register ("UHFBTLockMemEx", "([CCII[C[C)I", "")]
 		public unsafe int UHFBTLockMemEx (char[] p0, char p1, int p2, int p3, char[] p4, char[] p5)
 		{
-			var __p0 = JNIEnv.NewArray (p0);
-			var __p4 = JNIEnv.NewArray (p4);
-			var __p5 = JNIEnv.NewArray (p5);
+			var native_p0 = JNIEnv.NewArray (p0);
+			var native_p4 = JNIEnv.NewArray (p4);
+			var native_p5 = JNIEnv.NewArray (p5);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [6];
-				__args [0] = new JniArgumentValue (__p0);
+				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				__args [2] = new JniArgumentValue (p2);
 				__args [3] = new JniArgumentValue (p3);
-				__args [4] = new JniArgumentValue (__p4);
-				__args [5] = new JniArgumentValue (__p5);
+				__args [4] = new JniArgumentValue (native_p4);
+				__args [5] = new JniArgumentValue (native_p5);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("UHFBTLockMemEx.([CCII[C[C)I", this, __args);
 				return __rm;
 			} finally {
 				if (p0 != null) {
-					JNIEnv.CopyArray (__p0, p0);
-					JNIEnv.DeleteLocalRef (__p0);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				if (p4 != null) {
-					JNIEnv.CopyArray (__p4, p4);
-					JNIEnv.DeleteLocalRef (__p4);
+					JNIEnv.CopyArray (native_p4, p4);
+					JNIEnv.DeleteLocalRef (native_p4);
 				}
 				if (p5 != null) {
-					JNIEnv.CopyArray (__p5, p5);
-					JNIEnv.DeleteLocalRef (__p5);
+					JNIEnv.CopyArray (native_p5, p5);
+					JNIEnv.DeleteLocalRef (native_p5);
 				}
 				GC.KeepAlive (p0);
 				GC.KeepAlive (p4);
@@ -513,17 +513,17 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 		[Register ("UHFBTOpen2DRecvData", "([BI)[B", "")]
 		public unsafe byte[] UHFBTOpen2DRecvData (byte[] p0, int p1)
 		{
-			var __p0 = JNIEnv.NewArray (p0);
+			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (__p0);
+				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("UHFBTOpen2DRecvData.([BI)[B", this, __args);
 				return (byte[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
 			} finally {
 				if (p0 != null) {
-					JNIEnv.CopyArray (__p0, p0);
-					JNIEnv.DeleteLocalRef (__p0);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				GC.KeepAlive (p0);
 			}
@@ -532,16 +532,16 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 		[Register ("UHFBTR2000Temperature", "([B)I", "")]
 		public unsafe int UHFBTR2000Temperature (byte[] p0)
 		{
-			var __p0 = JNIEnv.NewArray (p0);
+			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (__p0);
+				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("UHFBTR2000Temperature.([B)I", this, __args);
 				return __rm;
 			} finally {
 				if (p0 != null) {
-					JNIEnv.CopyArray (__p0, p0);
-					JNIEnv.DeleteLocalRef (__p0);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				GC.KeepAlive (p0);
 			}
@@ -550,16 +550,16 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 		[Register ("UHFBTR2000Version", "([B)I", "")]
 		public unsafe int UHFBTR2000Version (byte[] p0)
 		{
-			var __p0 = JNIEnv.NewArray (p0);
+			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (__p0);
+				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("UHFBTR2000Version.([B)I", this, __args);
 				return __rm;
 			} finally {
 				if (p0 != null) {
-					JNIEnv.CopyArray (__p0, p0);
-					JNIEnv.DeleteLocalRef (__p0);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				GC.KeepAlive (p0);
 			}
@@ -587,15 +587,15 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 		[Register ("UHFBTReadData", "([CCII[CCIC)[C", "")]
 		public unsafe char[] UHFBTReadData (char[] p0, char p1, int p2, int p3, char[] p4, char p5, int p6, char p7)
 		{
-			var __p0 = JNIEnv.NewArray (p0);
-			var __p4 = JNIEnv.NewArray (p4);
+			var native_p0 = JNIEnv.NewArray (p0);
+			var native_p4 = JNIEnv.NewArray (p4);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [8];
-				__args [0] = new JniArgumentValue (__p0);
+				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				__args [2] = new JniArgumentValue (p2);
 				__args [3] = new JniArgumentValue (p3);
-				__args [4] = new JniArgumentValue (__p4);
+				__args [4] = new JniArgumentValue (native_p4);
 				__args [5] = new JniArgumentValue (p5);
 				__args [6] = new JniArgumentValue (p6);
 				__args [7] = new JniArgumentValue (p7);
@@ -603,12 +603,12 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 				return (char[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (char));
 			} finally {
 				if (p0 != null) {
-					JNIEnv.CopyArray (__p0, p0);
-					JNIEnv.DeleteLocalRef (__p0);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				if (p4 != null) {
-					JNIEnv.CopyArray (__p4, p4);
-					JNIEnv.DeleteLocalRef (__p4);
+					JNIEnv.CopyArray (native_p4, p4);
+					JNIEnv.DeleteLocalRef (native_p4);
 				}
 				GC.KeepAlive (p0);
 				GC.KeepAlive (p4);
@@ -618,18 +618,18 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 		[Register ("UHFBTReadEpcTidUserMode", "(II[B)I", "")]
 		public unsafe int UHFBTReadEpcTidUserMode (int p0, int p1, byte[] p2)
 		{
-			var __p2 = JNIEnv.NewArray (p2);
+			var native_p2 = JNIEnv.NewArray (p2);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (p0);
 				__args [1] = new JniArgumentValue (p1);
-				__args [2] = new JniArgumentValue (__p2);
+				__args [2] = new JniArgumentValue (native_p2);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("UHFBTReadEpcTidUserMode.(II[B)I", this, __args);
 				return __rm;
 			} finally {
 				if (p2 != null) {
-					JNIEnv.CopyArray (__p2, p2);
-					JNIEnv.DeleteLocalRef (__p2);
+					JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.DeleteLocalRef (native_p2);
 				}
 				GC.KeepAlive (p2);
 			}
@@ -638,16 +638,16 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 		[Register ("UHFBTSTM32Version", "([B)I", "")]
 		public unsafe int UHFBTSTM32Version (byte[] p0)
 		{
-			var __p0 = JNIEnv.NewArray (p0);
+			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (__p0);
+				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("UHFBTSTM32Version.([B)I", this, __args);
 				return __rm;
 			} finally {
 				if (p0 != null) {
-					JNIEnv.CopyArray (__p0, p0);
-					JNIEnv.DeleteLocalRef (__p0);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				GC.KeepAlive (p0);
 			}
@@ -672,17 +672,17 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi {
 		[Register ("UHFBTSetBeepRecvData", "([BI)I", "")]
 		public unsafe int UHFBTSetBeepRecvData (byte[] p0, int p1)
 		{
-			var __p0 = JNIEnv.NewArray (p0);
+			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (__p0);
+				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("UHFBTSetBeepRecvData.([BI)I", this, __args);
 				return __rm;
 			} finally {
 				if (p0 != null) {
-					JNIEnv.CopyArray (__p0, p0);
-					JNIEnv.DeleteLocalRef (__p0);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				GC.KeepAlive (p0);
 			}

@@ -16,9 +16,9 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         {
             // Every array argument is copied into a new Java array here. The Java side works on
             // that copy, not on the caller's managed array.
-            IntPtr local_p0 = JNIEnv.NewArray (p0);
-            IntPtr local_p1 = JNIEnv.NewArray (p1);
-            IntPtr local_p2 = JNIEnv.NewString (p2);
+            IntPtr native_p0 = JNIEnv.NewArray (p0);
+            IntPtr native_p1 = JNIEnv.NewArray (p1);
+            IntPtr native_p2 = JNIEnv.NewString (p2);
             // The try starts only after all local references exist, so the finally always has
             // handles to release, even when the Java call throws.
             try {
@@ -26,9 +26,9 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
                 // the parameter count in the signature, and the indices must follow the signature
                 // order.
                 JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-                __args [0] = new JniArgumentValue (local_p0);
-                __args [1] = new JniArgumentValue (local_p1);
-                __args [2] = new JniArgumentValue (local_p2);
+                __args [0] = new JniArgumentValue (native_p0);
+                __args [1] = new JniArgumentValue (native_p1);
+                __args [2] = new JniArgumentValue (native_p2);
                 __args [3] = new JniArgumentValue (p3);
                 // The member key is "name.signature", and it must agree with the Register
                 // attribute above. InvokeAbstractObjectMethod dispatches virtually, so a Java
@@ -43,16 +43,16 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
                 // arrays in/out buffers. Copy-back is skipped when the caller passed null, because
                 // there is no managed array to fill.
                 if (p0 != null) {
-                    JNIEnv.CopyArray (local_p0, p0);
-                    JNIEnv.DeleteLocalRef (local_p0);
+                    JNIEnv.CopyArray (native_p0, p0);
+                    JNIEnv.DeleteLocalRef (native_p0);
                 }
                 if (p1 != null) {
-                    JNIEnv.CopyArray (local_p1, p1);
-                    JNIEnv.DeleteLocalRef (local_p1);
+                    JNIEnv.CopyArray (native_p1, p1);
+                    JNIEnv.DeleteLocalRef (native_p1);
                 }
                 // Strings are immutable on both sides, so the String argument is only released and
                 // never copied back.
-                JNIEnv.DeleteLocalRef (local_p2);
+                JNIEnv.DeleteLocalRef (native_p2);
                 // Keeps the caller's arrays reachable until the copy-back above has finished.
                 GC.KeepAlive (p0);
                 GC.KeepAlive (p1);
@@ -66,30 +66,30 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register ("CardConsumeConfirm", "([B[C[C)[B", "")]
         public unsafe byte[] CardConsumeConfirm (byte[] p0, char[] p1, char[] p2)
         {
-            IntPtr local_p0 = JNIEnv.NewArray (p0);
-            IntPtr local_p1 = JNIEnv.NewArray (p1);
+            IntPtr native_p0 = JNIEnv.NewArray (p0);
+            IntPtr native_p1 = JNIEnv.NewArray (p1);
             // Three local references are created here, and each is freed only inside its own null
             // check below. Adding a parameter means adding a matching copy-back and delete block.
-            IntPtr local_p2 = JNIEnv.NewArray (p2);
+            IntPtr native_p2 = JNIEnv.NewArray (p2);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-                __args [0] = new JniArgumentValue (local_p0);
-                __args [1] = new JniArgumentValue (local_p1);
-                __args [2] = new JniArgumentValue (local_p2);
+                __args [0] = new JniArgumentValue (native_p0);
+                __args [1] = new JniArgumentValue (native_p1);
+                __args [2] = new JniArgumentValue (native_p2);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("CardConsumeConfirm.([B[C[C)[B", this, __args);
                 return (byte[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray (local_p0, p0);
-                    JNIEnv.DeleteLocalRef (local_p0);
+                    JNIEnv.CopyArray (native_p0, p0);
+                    JNIEnv.DeleteLocalRef (native_p0);
                 }
                 if (p1 != null) {
-                    JNIEnv.CopyArray (local_p1, p1);
-                    JNIEnv.DeleteLocalRef (local_p1);
+                    JNIEnv.CopyArray (native_p1, p1);
+                    JNIEnv.DeleteLocalRef (native_p1);
                 }
                 if (p2 != null) {
-                    JNIEnv.CopyArray (local_p2, p2);
-                    JNIEnv.DeleteLocalRef (local_p2);
+                    JNIEnv.CopyArray (native_p2, p2);
+                    JNIEnv.DeleteLocalRef (native_p2);
                 }
                 GC.KeepAlive (p0);
                 GC.KeepAlive (p1);
@@ -117,24 +117,24 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register ("ConfigFDXTag", "([C[C)I", "")]
         public unsafe int ConfigFDXTag (char[] p0, char[] p1)
         {
-            IntPtr local_p0 = JNIEnv.NewArray (p0);
-            IntPtr local_p1 = JNIEnv.NewArray (p1);
+            IntPtr native_p0 = JNIEnv.NewArray (p0);
+            IntPtr native_p1 = JNIEnv.NewArray (p1);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-                __args [0] = new JniArgumentValue (local_p0);
-                __args [1] = new JniArgumentValue (local_p1);
+                __args [0] = new JniArgumentValue (native_p0);
+                __args [1] = new JniArgumentValue (native_p1);
                 // The Int32 variant returns a plain value with no JNI reference, so the result
                 // needs no cleanup. Only the argument arrays do.
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("ConfigFDXTag.([C[C)I", this, __args);
                 return __rm;
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray (local_p0, p0);
-                    JNIEnv.DeleteLocalRef (local_p0);
+                    JNIEnv.CopyArray (native_p0, p0);
+                    JNIEnv.DeleteLocalRef (native_p0);
                 }
                 if (p1 != null) {
-                    JNIEnv.CopyArray (local_p1, p1);
-                    JNIEnv.DeleteLocalRef (local_p1);
+                    JNIEnv.CopyArray (native_p1, p1);
+                    JNIEnv.DeleteLocalRef (native_p1);
                 }
                 GC.KeepAlive (p0);
                 GC.KeepAlive (p1);
@@ -190,20 +190,20 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         {
             // Only p2 is an object, so it is the only argument that needs a local reference, a
             // copy-back and a delete.
-            IntPtr local_p2 = JNIEnv.NewArray (p2);
+            IntPtr native_p2 = JNIEnv.NewArray (p2);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
                 __args [0] = new JniArgumentValue (p0);
                 __args [1] = new JniArgumentValue (p1);
-                __args [2] = new JniArgumentValue (local_p2);
+                __args [2] = new JniArgumentValue (native_p2);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("Config_SetPara.(IB[B)I", this, __args);
                 return __rm;
             } finally {
                 if (p2 != null) {
                     // The copy-back happens even on a setter, so p2 may come back changed if Java
                     // wrote into it.
-                    JNIEnv.CopyArray (local_p2, p2);
-                    JNIEnv.DeleteLocalRef (local_p2);
+                    JNIEnv.CopyArray (native_p2, p2);
+                    JNIEnv.DeleteLocalRef (native_p2);
                 }
                 GC.KeepAlive (p2);
             }
@@ -216,16 +216,16 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register ("Config_SetRTC", "([B)I", "")]
         public unsafe int Config_SetRTC (byte[] p0)
         {
-            IntPtr local_p0 = JNIEnv.NewArray (p0);
+            IntPtr native_p0 = JNIEnv.NewArray (p0);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (local_p0);
+                __args [0] = new JniArgumentValue (native_p0);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("Config_SetRTC.([B)I", this, __args);
                 return __rm;
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray (local_p0, p0);
-                    JNIEnv.DeleteLocalRef (local_p0);
+                    JNIEnv.CopyArray (native_p0, p0);
+                    JNIEnv.DeleteLocalRef (native_p0);
                 }
                 GC.KeepAlive (p0);
             }
@@ -237,17 +237,17 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register ("Config_SetWorkMode", "(B[B)I", "")]
         public unsafe int Config_SetWorkMode (sbyte p0, byte[] p1)
         {
-            IntPtr local_p1 = JNIEnv.NewArray (p1);
+            IntPtr native_p1 = JNIEnv.NewArray (p1);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                 __args [0] = new JniArgumentValue (p0);
-                __args [1] = new JniArgumentValue (local_p1);
+                __args [1] = new JniArgumentValue (native_p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("Config_SetWorkMode.(B[B)I", this, __args);
                 return __rm;
             } finally {
                 if (p1 != null) {
-                    JNIEnv.CopyArray (local_p1, p1);
-                    JNIEnv.DeleteLocalRef (local_p1);
+                    JNIEnv.CopyArray (native_p1, p1);
+                    JNIEnv.DeleteLocalRef (native_p1);
                 }
                 GC.KeepAlive (p1);
             }
@@ -260,14 +260,14 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register ("DAJFingerFree", "(Ljava/lang/String;)I", "")]
         public unsafe int DAJFingerFree (string p0)
         {
-            IntPtr local_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p0 = JNIEnv.NewString (p0);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (local_p0);
+                __args [0] = new JniArgumentValue (native_p0);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("DAJFingerFree.(Ljava/lang/String;)I", this, __args);
                 return __rm;
             } finally {
-                JNIEnv.DeleteLocalRef (local_p0);
+                JNIEnv.DeleteLocalRef (native_p0);
             }
         }
 
@@ -278,18 +278,18 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register ("DAJFingerInit", "(Ljava/lang/String;Ljava/lang/String;I)I", "")]
         public unsafe int DAJFingerInit (string p0, string p1, int p2)
         {
-            IntPtr local_p0 = JNIEnv.NewString (p0);
-            IntPtr local_p1 = JNIEnv.NewString (p1);
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-                __args [0] = new JniArgumentValue (local_p0);
-                __args [1] = new JniArgumentValue (local_p1);
+                __args [0] = new JniArgumentValue (native_p0);
+                __args [1] = new JniArgumentValue (native_p1);
                 __args [2] = new JniArgumentValue (p2);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("DAJFingerInit.(Ljava/lang/String;Ljava/lang/String;I)I", this, __args);
                 return __rm;
             } finally {
-                JNIEnv.DeleteLocalRef (local_p0);
-                JNIEnv.DeleteLocalRef (local_p1);
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
             }
         }
 
@@ -320,17 +320,17 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register ("DAJfingerDELTemplate", "(C[C)I", "")]
         public unsafe int DAJfingerDELTemplate (char p0, char[] p1)
         {
-            IntPtr local_p1 = JNIEnv.NewArray (p1);
+            IntPtr native_p1 = JNIEnv.NewArray (p1);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                 __args [0] = new JniArgumentValue (p0);
-                __args [1] = new JniArgumentValue (local_p1);
+                __args [1] = new JniArgumentValue (native_p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("DAJfingerDELTemplate.(C[C)I", this, __args);
                 return __rm;
             } finally {
                 if (p1 != null) {
-                    JNIEnv.CopyArray (local_p1, p1);
-                    JNIEnv.DeleteLocalRef (local_p1);
+                    JNIEnv.CopyArray (native_p1, p1);
+                    JNIEnv.DeleteLocalRef (native_p1);
                 }
                 GC.KeepAlive (p1);
             }
@@ -342,23 +342,23 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register ("DAJfingerDOWNTemplate", "(C[C[C)I", "")]
         public unsafe int DAJfingerDOWNTemplate (char p0, char[] p1, char[] p2)
         {
-            IntPtr local_p1 = JNIEnv.NewArray (p1);
-            IntPtr local_p2 = JNIEnv.NewArray (p2);
+            IntPtr native_p1 = JNIEnv.NewArray (p1);
+            IntPtr native_p2 = JNIEnv.NewArray (p2);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
                 __args [0] = new JniArgumentValue (p0);
-                __args [1] = new JniArgumentValue (local_p1);
-                __args [2] = new JniArgumentValue (local_p2);
+                __args [1] = new JniArgumentValue (native_p1);
+                __args [2] = new JniArgumentValue (native_p2);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("DAJfingerDOWNTemplate.(C[C[C)I", this, __args);
                 return __rm;
             } finally {
                 if (p1 != null) {
-                    JNIEnv.CopyArray (local_p1, p1);
-                    JNIEnv.DeleteLocalRef (local_p1);
+                    JNIEnv.CopyArray (native_p1, p1);
+                    JNIEnv.DeleteLocalRef (native_p1);
                 }
                 if (p2 != null) {
-                    JNIEnv.CopyArray (local_p2, p2);
-                    JNIEnv.DeleteLocalRef (local_p2);
+                    JNIEnv.CopyArray (native_p2, p2);
+                    JNIEnv.DeleteLocalRef (native_p2);
                 }
                 GC.KeepAlive (p1);
                 GC.KeepAlive (p2);
@@ -436,24 +436,24 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register ("DAJfingerPKTemplate", "(C[CC[C)I", "")]
         public unsafe int DAJfingerPKTemplate (char p0, char[] p1, char p2, char[] p3)
         {
-            IntPtr local_p1 = JNIEnv.NewArray (p1);
-            IntPtr local_p3 = JNIEnv.NewArray (p3);
+            IntPtr native_p1 = JNIEnv.NewArray (p1);
+            IntPtr native_p3 = JNIEnv.NewArray (p3);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [4];
                 __args [0] = new JniArgumentValue (p0);
-                __args [1] = new JniArgumentValue (local_p1);
+                __args [1] = new JniArgumentValue (native_p1);
                 __args [2] = new JniArgumentValue (p2);
-                __args [3] = new JniArgumentValue (local_p3);
+                __args [3] = new JniArgumentValue (native_p3);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("DAJfingerPKTemplate.(C[CC[C)I", this, __args);
                 return __rm;
             } finally {
                 if (p1 != null) {
-                    JNIEnv.CopyArray (local_p1, p1);
-                    JNIEnv.DeleteLocalRef (local_p1);
+                    JNIEnv.CopyArray (native_p1, p1);
+                    JNIEnv.DeleteLocalRef (native_p1);
                 }
                 if (p3 != null) {
-                    JNIEnv.CopyArray (local_p3, p3);
-                    JNIEnv.DeleteLocalRef (local_p3);
+                    JNIEnv.CopyArray (native_p3, p3);
+                    JNIEnv.DeleteLocalRef (native_p3);
                 }
                 GC.KeepAlive (p1);
                 GC.KeepAlive (p3);
@@ -467,28 +467,28 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register ("DAJfingerSearchTemplate", "([C[C[C)[C", "")]
         public unsafe char[] DAJfingerSearchTemplate (char[] p0, char[] p1, char[] p2)
         {
-            IntPtr local_p0 = JNIEnv.NewArray (p0);
-            IntPtr local_p1 = JNIEnv.NewArray (p1);
-            IntPtr local_p2 = JNIEnv.NewArray (p2);
+            IntPtr native_p0 = JNIEnv.NewArray (p0);
+            IntPtr native_p1 = JNIEnv.NewArray (p1);
+            IntPtr native_p2 = JNIEnv.NewArray (p2);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-                __args [0] = new JniArgumentValue (local_p0);
-                __args [1] = new JniArgumentValue (local_p1);
-                __args [2] = new JniArgumentValue (local_p2);
+                __args [0] = new JniArgumentValue (native_p0);
+                __args [1] = new JniArgumentValue (native_p1);
+                __args [2] = new JniArgumentValue (native_p2);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("DAJfingerSearchTemplate.([C[C[C)[C", this, __args);
                 return (char[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (char));
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray (local_p0, p0);
-                    JNIEnv.DeleteLocalRef (local_p0);
+                    JNIEnv.CopyArray (native_p0, p0);
+                    JNIEnv.DeleteLocalRef (native_p0);
                 }
                 if (p1 != null) {
-                    JNIEnv.CopyArray (local_p1, p1);
-                    JNIEnv.DeleteLocalRef (local_p1);
+                    JNIEnv.CopyArray (native_p1, p1);
+                    JNIEnv.DeleteLocalRef (native_p1);
                 }
                 if (p2 != null) {
-                    JNIEnv.CopyArray (local_p2, p2);
-                    JNIEnv.DeleteLocalRef (local_p2);
+                    JNIEnv.CopyArray (native_p2, p2);
+                    JNIEnv.DeleteLocalRef (native_p2);
                 }
                 GC.KeepAlive (p0);
                 GC.KeepAlive (p1);
@@ -512,17 +512,17 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register ("DAJfingerStoreChar", "(C[C)I", "")]
         public unsafe int DAJfingerStoreChar (char p0, char[] p1)
         {
-            IntPtr local_p1 = JNIEnv.NewArray (p1);
+            IntPtr native_p1 = JNIEnv.NewArray (p1);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                 __args [0] = new JniArgumentValue (p0);
-                __args [1] = new JniArgumentValue (local_p1);
+                __args [1] = new JniArgumentValue (native_p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("DAJfingerStoreChar.(C[C)I", this, __args);
                 return __rm;
             } finally {
                 if (p1 != null) {
-                    JNIEnv.CopyArray (local_p1, p1);
-                    JNIEnv.DeleteLocalRef (local_p1);
+                    JNIEnv.CopyArray (native_p1, p1);
+                    JNIEnv.DeleteLocalRef (native_p1);
                 }
                 GC.KeepAlive (p1);
             }
@@ -535,17 +535,17 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register ("DAJfingerUPTemplate", "(C[C)[C", "")]
         public unsafe char[] DAJfingerUPTemplate (char p0, char[] p1)
         {
-            IntPtr local_p1 = JNIEnv.NewArray (p1);
+            IntPtr native_p1 = JNIEnv.NewArray (p1);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                 __args [0] = new JniArgumentValue (p0);
-                __args [1] = new JniArgumentValue (local_p1);
+                __args [1] = new JniArgumentValue (native_p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("DAJfingerUPTemplate.(C[C)[C", this, __args);
                 return (char[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (char));
             } finally {
                 if (p1 != null) {
-                    JNIEnv.CopyArray (local_p1, p1);
-                    JNIEnv.DeleteLocalRef (local_p1);
+                    JNIEnv.CopyArray (native_p1, p1);
+                    JNIEnv.DeleteLocalRef (native_p1);
                 }
                 GC.KeepAlive (p1);
             }
@@ -619,17 +619,17 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register ("EM125k_Write4305", "(I[C)I", "")]
         public unsafe int EM125k_Write4305 (int p0, char[] p1)
         {
-            IntPtr local_p1 = JNIEnv.NewArray (p1);
+            IntPtr native_p1 = JNIEnv.NewArray (p1);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                 __args [0] = new JniArgumentValue (p0);
-                __args [1] = new JniArgumentValue (local_p1);
+                __args [1] = new JniArgumentValue (native_p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EM125k_Write4305.(I[C)I", this, __args);
                 return __rm;
             } finally {
                 if (p1 != null) {
-                    JNIEnv.CopyArray (local_p1, p1);
-                    JNIEnv.DeleteLocalRef (local_p1);
+                    JNIEnv.CopyArray (native_p1, p1);
+                    JNIEnv.DeleteLocalRef (native_p1);
                 }
                 GC.KeepAlive (p1);
             }
@@ -642,17 +642,17 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register ("EM125k_WriteHitagPage", "(I[C)I", "")]
         public unsafe int EM125k_WriteHitagPage (int p0, char[] p1)
         {
-            IntPtr local_p1 = JNIEnv.NewArray (p1);
+            IntPtr native_p1 = JNIEnv.NewArray (p1);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                 __args [0] = new JniArgumentValue (p0);
-                __args [1] = new JniArgumentValue (local_p1);
+                __args [1] = new JniArgumentValue (native_p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EM125k_WriteHitagPage.(I[C)I", this, __args);
                 return __rm;
             } finally {
                 if (p1 != null) {
-                    JNIEnv.CopyArray (local_p1, p1);
-                    JNIEnv.DeleteLocalRef (local_p1);
+                    JNIEnv.CopyArray (native_p1, p1);
+                    JNIEnv.DeleteLocalRef (native_p1);
                 }
                 GC.KeepAlive (p1);
             }
@@ -665,14 +665,14 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register ("EM125k_free", "(Ljava/lang/String;)I", "")]
         public unsafe int EM125k_free (string p0)
         {
-            IntPtr local_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p0 = JNIEnv.NewString (p0);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (local_p0);
+                __args [0] = new JniArgumentValue (native_p0);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EM125k_free.(Ljava/lang/String;)I", this, __args);
                 return __rm;
             } finally {
-                JNIEnv.DeleteLocalRef (local_p0);
+                JNIEnv.DeleteLocalRef (native_p0);
             }
         }
 
@@ -683,18 +683,18 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register ("EM125k_init", "(Ljava/lang/String;Ljava/lang/String;I)I", "")]
         public unsafe int EM125k_init (string p0, string p1, int p2)
         {
-            IntPtr local_p0 = JNIEnv.NewString (p0);
-            IntPtr local_p1 = JNIEnv.NewString (p1);
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-                __args [0] = new JniArgumentValue (local_p0);
-                __args [1] = new JniArgumentValue (local_p1);
+                __args [0] = new JniArgumentValue (native_p0);
+                __args [1] = new JniArgumentValue (native_p1);
                 __args [2] = new JniArgumentValue (p2);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EM125k_init.(Ljava/lang/String;Ljava/lang/String;I)I", this, __args);
                 return __rm;
             } finally {
-                JNIEnv.DeleteLocalRef (local_p0);
-                JNIEnv.DeleteLocalRef (local_p1);
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
             }
         }
 
@@ -704,18 +704,18 @@ namespace Com.Dorvivex.Team.Mtk.Deviceapi
         [Register ("EM125k_init_Ex", "(Ljava/lang/String;Ljava/lang/String;I)I", "")]
         public unsafe int EM125k_init_Ex (string p0, string p1, int p2)
         {
-            IntPtr local_p0 = JNIEnv.NewString (p0);
-            IntPtr local_p1 = JNIEnv.NewString (p1);
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-                __args [0] = new JniArgumentValue (local_p0);
-                __args [1] = new JniArgumentValue (local_p1);
+                __args [0] = new JniArgumentValue (native_p0);
+                __args [1] = new JniArgumentValue (native_p1);
                 __args [2] = new JniArgumentValue (p2);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EM125k_init_Ex.(Ljava/lang/String;Ljava/lang/String;I)I", this, __args);
                 return __rm;
             } finally {
-                JNIEnv.DeleteLocalRef (local_p0);
-                JNIEnv.DeleteLocalRef (local_p1);
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
             }
         }
 

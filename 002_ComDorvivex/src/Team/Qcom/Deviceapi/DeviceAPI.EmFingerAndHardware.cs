@@ -13,7 +13,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		{
 			// The managed array is copied into a new Java char array, so the Java side works on
 			// that copy and not on p3 itself.
-			var __a = JNIEnv.NewArray (p3);
+			var native_p3 = JNIEnv.NewArray (p3);
 			try {
 				// This count must equal the number of parameters in the JNI signature "(CII[C)[B".
 				// The slots below must follow the signature's order.
@@ -24,7 +24,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 				__d [2] = new JniArgumentValue (p2);
 				// The Java array handle is passed, not p3. A JNI call cannot take a managed array
 				// directly.
-				__d [3] = new JniArgumentValue (__a);
+				__d [3] = new JniArgumentValue (native_p3);
 				// The lookup key is the Java method name, a dot, then the JNI signature. It must
 				// match the Register attribute exactly, or the method lookup fails at runtime.
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("EM4325SensorData.(CII[C)[B", this, __d);
@@ -39,10 +39,10 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 					// Copying back after the call makes any values the Java side wrote into its
 					// array visible in p3. This is what lets a char[] argument act as an out
 					// buffer.
-					JNIEnv.CopyArray (__a, p3);
+					JNIEnv.CopyArray (native_p3, p3);
 					// The reference is released here because a long-running caller on the same
 					// thread could otherwise fill the JNI local reference table.
-					JNIEnv.DeleteLocalRef (__a);
+					JNIEnv.DeleteLocalRef (native_p3);
 				}
 				// Keeps p3 reachable until the copy-back above has finished.
 				GC.KeepAlive (p3);
@@ -97,12 +97,12 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		{
 			// p1 is copied into a Java array. Any change the Java side makes reaches p1 only
 			// through the CopyArray step in finally.
-			var __a = JNIEnv.NewArray (p1);
+			var native_p1 = JNIEnv.NewArray (p1);
 			try {
 				const int __sizeOfArray = 2;
 				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
 				__d [0] = new JniArgumentValue (p0);
-				__d [1] = new JniArgumentValue (__a);
+				__d [1] = new JniArgumentValue (native_p1);
 				// The result is read before finally runs. The copy-back into p1 still happens on
 				// both the return path and the exception path.
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMDownChar.(I[C)I", this, __d);
@@ -111,8 +111,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 				if (p1 != null) {
 					// Writes the Java array's contents back into p1. That array is the same length
 					// as p1, so p1 keeps its length.
-					JNIEnv.CopyArray (__a, p1);
-					JNIEnv.DeleteLocalRef (__a);
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
 				}
 				GC.KeepAlive (p1);
 			}
@@ -133,17 +133,17 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		{
 			// Creates a Java string from p0. The local reference must be freed in finally whatever
 			// the outcome of the call.
-			var __a = JNIEnv.NewString (p0);
+			var native_p0 = JNIEnv.NewString (p0);
 			try {
 				const int __sizeOfArray = 1;
 				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (__a);
+				__d [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMFingerFree.(Ljava/lang/String;)I", this, __d);
 				return __rm;
 			} finally {
 				// Strings are immutable, so unlike the array wrappers nothing is copied back. The
 				// reference is only released.
-				JNIEnv.DeleteLocalRef (__a);
+				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
 
@@ -153,20 +153,20 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		{
 			// Both strings are created before the try. If the second creation throws, the first
 			// reference is not released by this method.
-			var __a = JNIEnv.NewString (p0);
-			var __b = JNIEnv.NewString (p1);
+			var native_p0 = JNIEnv.NewString (p0);
+			var native_p1 = JNIEnv.NewString (p1);
 			try {
 				const int __sizeOfArray = 3;
 				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (__a);
-				__d [1] = new JniArgumentValue (__b);
+				__d [0] = new JniArgumentValue (native_p0);
+				__d [1] = new JniArgumentValue (native_p1);
 				__d [2] = new JniArgumentValue (p2);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMFingerInit.(Ljava/lang/String;Ljava/lang/String;I)I", this, __d);
 				return __rm;
 			} finally {
 				// Both string references are freed, in the order they were made.
-				JNIEnv.DeleteLocalRef (__a);
-				JNIEnv.DeleteLocalRef (__b);
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
 			}
 		}
 
@@ -283,19 +283,19 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		{
 			// The array is passed through a Java copy. Any change made on the Java side is written
 			// back to p0 afterwards.
-			var __a = JNIEnv.NewArray (p0);
+			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				const int __sizeOfArray = 1;
 				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (__a);
+				__d [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMSetDeviceName.([C)I", this, __d);
 				return __rm;
 			} finally {
 				if (p0 != null) {
 					// Copy-back runs even though the name suggests input only. Whatever the Java
 					// side leaves in its array overwrites p0.
-					JNIEnv.CopyArray (__a, p0);
-					JNIEnv.DeleteLocalRef (__a);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				// Keeps p0 alive through the native call and the copy-back.
 				GC.KeepAlive (p0);
@@ -306,17 +306,17 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		[Register ("EMSetManuFacture", "([C)I", "")]
 		public unsafe int EMSetManuFacture (char[] p0)
 		{
-			var __a = JNIEnv.NewArray (p0);
+			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				const int __sizeOfArray = 1;
 				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (__a);
+				__d [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMSetManuFacture.([C)I", this, __d);
 				return __rm;
 			} finally {
 				if (p0 != null) {
-					JNIEnv.CopyArray (__a, p0);
-					JNIEnv.DeleteLocalRef (__a);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				GC.KeepAlive (p0);
 			}
@@ -328,19 +328,19 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		{
 			// p0 is copied into a Java char array before the call. The managed array is not passed
 			// by reference.
-			var __a = JNIEnv.NewArray (p0);
+			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				const int __sizeOfArray = 1;
 				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (__a);
+				__d [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMSetPSW.([C)I", this, __d);
 				return __rm;
 			} finally {
 				if (p0 != null) {
 					// Copy-back means any change the Java side makes to its array also changes the
 					// caller's p0 buffer.
-					JNIEnv.CopyArray (__a, p0);
-					JNIEnv.DeleteLocalRef (__a);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				GC.KeepAlive (p0);
 			}
@@ -386,18 +386,18 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		public unsafe int[] EMUpImage (int p0, string p1)
 		{
 			// Only the string is marshalled. p0 goes straight into a slot as a primitive.
-			var __a = JNIEnv.NewString (p1);
+			var native_p1 = JNIEnv.NewString (p1);
 			try {
 				const int __sizeOfArray = 2;
 				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
 				__d [0] = new JniArgumentValue (p0);
-				__d [1] = new JniArgumentValue (__a);
+				__d [1] = new JniArgumentValue (native_p1);
 				// The string is still referenced while the call runs. It is released only in
 				// finally, after the result array has been copied.
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("EMUpImage.(ILjava/lang/String;)[I", this, __d);
 				return (int[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (int));
 			} finally {
-				JNIEnv.DeleteLocalRef (__a);
+				JNIEnv.DeleteLocalRef (native_p1);
 			}
 		}
 
@@ -406,16 +406,16 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		public unsafe int[] EMUpImageISO (int p0, string p1)
 		{
 			// Same marshalling as EMUpImage: an int, then a Java string, with the same signature.
-			var __a = JNIEnv.NewString (p1);
+			var native_p1 = JNIEnv.NewString (p1);
 			try {
 				const int __sizeOfArray = 2;
 				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
 				__d [0] = new JniArgumentValue (p0);
-				__d [1] = new JniArgumentValue (__a);
+				__d [1] = new JniArgumentValue (native_p1);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("EMUpImageISO.(ILjava/lang/String;)[I", this, __d);
 				return (int[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (int));
 			} finally {
-				JNIEnv.DeleteLocalRef (__a);
+				JNIEnv.DeleteLocalRef (native_p1);
 			}
 		}
 
@@ -434,17 +434,17 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		{
 			// p0 is copied into a Java array for the call and copied back afterwards, so p0 may
 			// change.
-			var __a = JNIEnv.NewArray (p0);
+			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				const int __sizeOfArray = 1;
 				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (__a);
+				__d [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMVfyPSW.([C)I", this, __d);
 				return __rm;
 			} finally {
 				if (p0 != null) {
-					JNIEnv.CopyArray (__a, p0);
-					JNIEnv.DeleteLocalRef (__a);
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
 				}
 				GC.KeepAlive (p0);
 			}
@@ -472,15 +472,15 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		public unsafe int FingerprintSwitchUart (string p0)
 		{
 			// The string reference is created before try, so finally can always release it.
-			var __a = JNIEnv.NewString (p0);
+			var native_p0 = JNIEnv.NewString (p0);
 			try {
 				const int __sizeOfArray = 1;
 				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (__a);
+				__d [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("FingerprintSwitchUart.(Ljava/lang/String;)I", this, __d);
 				return __rm;
 			} finally {
-				JNIEnv.DeleteLocalRef (__a);
+				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
 
@@ -488,15 +488,15 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		[Register ("FingerprintSwitchUsb", "(Ljava/lang/String;)I", "")]
 		public unsafe int FingerprintSwitchUsb (string p0)
 		{
-			var __a = JNIEnv.NewString (p0);
+			var native_p0 = JNIEnv.NewString (p0);
 			try {
 				const int __sizeOfArray = 1;
 				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (__a);
+				__d [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("FingerprintSwitchUsb.(Ljava/lang/String;)I", this, __d);
 				return __rm;
 			} finally {
-				JNIEnv.DeleteLocalRef (__a);
+				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
 
@@ -547,16 +547,16 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		public unsafe int HardwareFree (string p0, int p1)
 		{
 			// Only the string argument needs a local reference. p1 is passed by value.
-			var __a = JNIEnv.NewString (p0);
+			var native_p0 = JNIEnv.NewString (p0);
 			try {
 				const int __sizeOfArray = 2;
 				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (__a);
+				__d [0] = new JniArgumentValue (native_p0);
 				__d [1] = new JniArgumentValue (p1);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("HardwareFree.(Ljava/lang/String;I)I", this, __d);
 				return __rm;
 			} finally {
-				JNIEnv.DeleteLocalRef (__a);
+				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
 
@@ -566,16 +566,16 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		{
 			// Two separate string references are made, for p0 and p2. The int parameters between
 			// them pass by value.
-			var __a = JNIEnv.NewString (p0);
-			var __b = JNIEnv.NewString (p2);
+			var native_p0 = JNIEnv.NewString (p0);
+			var native_p2 = JNIEnv.NewString (p2);
 			try {
 				// Seven slots in signature order: string, int, string, then four ints. Reordering
 				// the slots would send values to the wrong Java parameters.
 				const int __sizeOfArray = 7;
 				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (__a);
+				__d [0] = new JniArgumentValue (native_p0);
 				__d [1] = new JniArgumentValue (p1);
-				__d [2] = new JniArgumentValue (__b);
+				__d [2] = new JniArgumentValue (native_p2);
 				__d [3] = new JniArgumentValue (p3);
 				__d [4] = new JniArgumentValue (p4);
 				__d [5] = new JniArgumentValue (p5);
@@ -584,8 +584,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 				return __rm;
 			} finally {
 				// Both string references are released even when the call throws.
-				JNIEnv.DeleteLocalRef (__a);
-				JNIEnv.DeleteLocalRef (__b);
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
 			}
 		}
 
@@ -606,11 +606,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		public unsafe int HardwareSerailOpen (string p0, int p1, int p2, int p3, int p4)
 		{
 			// Only p0 needs conversion. The four ints after it pass by value in the next slots.
-			var __a = JNIEnv.NewString (p0);
+			var native_p0 = JNIEnv.NewString (p0);
 			try {
 				const int __sizeOfArray = 5;
 				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (__a);
+				__d [0] = new JniArgumentValue (native_p0);
 				__d [1] = new JniArgumentValue (p1);
 				__d [2] = new JniArgumentValue (p2);
 				__d [3] = new JniArgumentValue (p3);
@@ -618,7 +618,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("HardwareSerailOpen.(Ljava/lang/String;IIII)I", this, __d);
 				return __rm;
 			} finally {
-				JNIEnv.DeleteLocalRef (__a);
+				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
 
@@ -628,13 +628,13 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		{
 			// p1 is the receive buffer. Data reaches the caller only through the CopyArray in
 			// finally, not through the call itself.
-			var __a = JNIEnv.NewArray (p1);
+			var native_p1 = JNIEnv.NewArray (p1);
 			try {
 				const int __sizeOfArray = 3;
 				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
 				// p0 is the first int in "(I[BI)I". It comes before the buffer slot.
 				__d [0] = new JniArgumentValue (p0);
-				__d [1] = new JniArgumentValue (__a);
+				__d [1] = new JniArgumentValue (native_p1);
 				// p2 is passed unchanged. Nothing in this wrapper checks it against p1's length.
 				__d [2] = new JniArgumentValue (p2);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("HardwareSerailReceive.(I[BI)I", this, __d);
@@ -643,8 +643,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 				if (p1 != null) {
 					// After the call, this step moves the bytes the Java side wrote into p1.
 					// Without it, p1 would keep its old contents.
-					JNIEnv.CopyArray (__a, p1);
-					JNIEnv.DeleteLocalRef (__a);
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
 				}
 				GC.KeepAlive (p1);
 			}
@@ -656,19 +656,19 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		{
 			// The send buffer is still copied back after the call. Any change the Java side makes
 			// to its copy overwrites p1.
-			var __a = JNIEnv.NewArray (p1);
+			var native_p1 = JNIEnv.NewArray (p1);
 			try {
 				const int __sizeOfArray = 3;
 				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
 				__d [0] = new JniArgumentValue (p0);
-				__d [1] = new JniArgumentValue (__a);
+				__d [1] = new JniArgumentValue (native_p1);
 				__d [2] = new JniArgumentValue (p2);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("HardwareSerailSend.(I[BI)I", this, __d);
 				return __rm;
 			} finally {
 				if (p1 != null) {
-					JNIEnv.CopyArray (__a, p1);
-					JNIEnv.DeleteLocalRef (__a);
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
 				}
 				GC.KeepAlive (p1);
 			}
@@ -680,16 +680,16 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		{
 			// Two arrays are made before the try. If the second creation throws, the first is not
 			// released here.
-			var __a = JNIEnv.NewArray (p1);
-			var __b = JNIEnv.NewArray (p3);
+			var native_p1 = JNIEnv.NewArray (p1);
+			var native_p3 = JNIEnv.NewArray (p3);
 			try {
 				const int __sizeOfArray = 5;
 				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
 				__d [0] = new JniArgumentValue (p0);
 				// Slot order follows "(I[BI[BI)I": int, first array, int, second array, int.
-				__d [1] = new JniArgumentValue (__a);
+				__d [1] = new JniArgumentValue (native_p1);
 				__d [2] = new JniArgumentValue (p2);
-				__d [3] = new JniArgumentValue (__b);
+				__d [3] = new JniArgumentValue (native_p3);
 				__d [4] = new JniArgumentValue (p4);
 				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("HardwareSerailSendAndReceive.(I[BI[BI)I", this, __d);
 				return __rm;
@@ -697,13 +697,13 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 				// Each buffer is copied back and released on its own, so a null p1 does not stop
 				// p3 from being handled.
 				if (p1 != null) {
-					JNIEnv.CopyArray (__a, p1);
-					JNIEnv.DeleteLocalRef (__a);
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
 				}
 				// p3 gets the Java side's writes only through this copy-back.
 				if (p3 != null) {
-					JNIEnv.CopyArray (__b, p3);
-					JNIEnv.DeleteLocalRef (__b);
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
 				}
 				// Both buffers stay reachable until both copy-backs have finished.
 				GC.KeepAlive (p1);

@@ -17,12 +17,12 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         {
             // The Java side works on a copy of p0. Changes it makes reach the caller only through
             // the CopyArray in the finally block.
-            IntPtr ptr_p0_array = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
                 // Argument order must follow the signature ([BI): array reference first, then the
                 // int. Swapping entries passes a wrong type to Java.
-                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(ptr_p0_array), new JniArgumentValue(p1) };
+                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(native_p0), new JniArgumentValue(p1) };
                 var result = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFDecSM4.([BI)[B", this, p_0);
                 // TransferLocalRef hands the returned local reference to GetArray, which releases
                 // it. So the result must not also be deleted here, and the returned array is a new
@@ -38,8 +38,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                     // The copy back must come before DeleteLocalRef, because the handle is invalid
                     // once the reference is deleted. Because this sits in finally, it also runs
                     // when the Java call throws, so the caller may see partly written data.
-                    JNIEnv.CopyArray(ptr_p0_array, p0);
-                    JNIEnv.DeleteLocalRef(ptr_p0_array);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 // Keeps the managed array reachable until the native call and copy-back have
@@ -74,13 +74,13 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [Register("UHFDecryptSM4", "(C[C[B)I", "")]
         public unsafe int UHFDecryptSM4(char p0, char[] p1, byte[] p2)
         {
-            IntPtr ptr_p1_array = JNIEnv.NewArray(p1);
-            IntPtr ptr_p2_array = JNIEnv.NewArray(p2);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
+            IntPtr native_p2 = JNIEnv.NewArray(p2);
             try
             {
                 // The order is char, char[], byte[], matching (C[C[B). The char is passed by value
                 // and is not copied back.
-                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(p0), new JniArgumentValue(ptr_p1_array), new JniArgumentValue(ptr_p2_array) };
+                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(p0), new JniArgumentValue(native_p1), new JniArgumentValue(native_p2) };
                 int result = _members.InstanceMethods.InvokeAbstractInt32Method("UHFDecryptSM4.(C[C[B)I", this, p_0);
                 return result;
             }
@@ -90,14 +90,14 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 {
                     // p1 is copied back before p2. The two arrays are independent, so this order
                     // only matters if a copy throws and leaves p2 unreleased.
-                    JNIEnv.CopyArray(ptr_p1_array, p1);
-                    JNIEnv.DeleteLocalRef(ptr_p1_array);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 if (p2 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p2_array, p2);
-                    JNIEnv.DeleteLocalRef(ptr_p2_array);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
 
                 GC.KeepAlive(p1);
@@ -130,10 +130,10 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [Register("UHFEncSM4", "([BI)[B", "")]
         public unsafe byte[] UHFEncSM4(byte[] p0, int p1)
         {
-            IntPtr ptr_p0_array = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(ptr_p0_array), new JniArgumentValue(p1) };
+                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(native_p0), new JniArgumentValue(p1) };
                 var result = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFEncSM4.([BI)[B", this, p_0);
                 return (byte[])JNIEnv.GetArray(result.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
@@ -141,8 +141,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p0_array, p0);
-                    JNIEnv.DeleteLocalRef(ptr_p0_array);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 GC.KeepAlive(p0);
@@ -155,10 +155,10 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [Register("UHFEncUSER", "(II[B)I", "")]
         public unsafe int UHFEncUSER(int p0, int p1, byte[] p2)
         {
-            IntPtr ptr_p2_array = JNIEnv.NewArray(p2);
+            IntPtr native_p2 = JNIEnv.NewArray(p2);
             try
             {
-                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(p0), new JniArgumentValue(p1), new JniArgumentValue(ptr_p2_array) };
+                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(p0), new JniArgumentValue(p1), new JniArgumentValue(native_p2) };
                 int result = _members.InstanceMethods.InvokeAbstractInt32Method("UHFEncUSER.(II[B)I", this, p_0);
                 return result;
             }
@@ -166,8 +166,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p2 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p2_array, p2);
-                    JNIEnv.DeleteLocalRef(ptr_p2_array);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
 
                 GC.KeepAlive(p2);
@@ -181,11 +181,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [Register("UHFEncryptSM4", "(C[C[B)I", "")]
         public unsafe int UHFEncryptSM4(char p0, char[] p1, byte[] p2)
         {
-            IntPtr ptr_p1_array = JNIEnv.NewArray(p1);
-            IntPtr ptr_p2_array = JNIEnv.NewArray(p2);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
+            IntPtr native_p2 = JNIEnv.NewArray(p2);
             try
             {
-                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(p0), new JniArgumentValue(ptr_p1_array), new JniArgumentValue(ptr_p2_array) };
+                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(p0), new JniArgumentValue(native_p1), new JniArgumentValue(native_p2) };
                 int result = _members.InstanceMethods.InvokeAbstractInt32Method("UHFEncryptSM4.(C[C[B)I", this, p_0);
                 return result;
             }
@@ -193,14 +193,14 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p1_array, p1);
-                    JNIEnv.DeleteLocalRef(ptr_p1_array);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 if (p2 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p2_array, p2);
-                    JNIEnv.DeleteLocalRef(ptr_p2_array);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
 
                 GC.KeepAlive(p1);
@@ -215,13 +215,13 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [Register("UHFEraseData", "([CCIC[C)I", "")]
         public unsafe int UHFEraseData(char[] p0, char p1, int p2, char p3, char[] p4)
         {
-            IntPtr ptr_p0_array = JNIEnv.NewArray(p0);
-            IntPtr ptr_p4_array = JNIEnv.NewArray(p4);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
             try
             {
                 // Five entries for the signature ([CCIC[C). Adding or dropping one mismatches the
                 // Java method.
-                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(ptr_p0_array), new JniArgumentValue(p1), new JniArgumentValue(p2), new JniArgumentValue(p3), new JniArgumentValue(ptr_p4_array) };
+                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(native_p0), new JniArgumentValue(p1), new JniArgumentValue(p2), new JniArgumentValue(p3), new JniArgumentValue(native_p4) };
                 int result = _members.InstanceMethods.InvokeAbstractInt32Method("UHFEraseData.([CCIC[C)I", this, p_0);
                 return result;
             }
@@ -229,14 +229,14 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p0_array, p0);
-                    JNIEnv.DeleteLocalRef(ptr_p0_array);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p4_array, p4);
-                    JNIEnv.DeleteLocalRef(ptr_p4_array);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
 
                 GC.KeepAlive(p0);
@@ -251,11 +251,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [Register("UHFEraseDataEx", "([CCIC[CCII)I", "")]
         public unsafe int UHFEraseDataEx(char[] p0, char p1, int p2, char p3, char[] p4, char p5, int p6, int p7)
         {
-            IntPtr ptr_p0_array = JNIEnv.NewArray(p0);
-            IntPtr ptr_p4_array = JNIEnv.NewArray(p4);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
             try
             {
-                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(ptr_p0_array), new JniArgumentValue(p1), new JniArgumentValue(p2), new JniArgumentValue(p3), new JniArgumentValue(ptr_p4_array), new JniArgumentValue(p5), new JniArgumentValue(p6), new JniArgumentValue(p7) };
+                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(native_p0), new JniArgumentValue(p1), new JniArgumentValue(p2), new JniArgumentValue(p3), new JniArgumentValue(native_p4), new JniArgumentValue(p5), new JniArgumentValue(p6), new JniArgumentValue(p7) };
                 int result = _members.InstanceMethods.InvokeAbstractInt32Method("UHFEraseDataEx.([CCIC[CCII)I", this, p_0);
                 return result;
             }
@@ -263,14 +263,14 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p0_array, p0);
-                    JNIEnv.DeleteLocalRef(ptr_p0_array);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p4_array, p4);
-                    JNIEnv.DeleteLocalRef(ptr_p4_array);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
 
                 GC.KeepAlive(p0);
@@ -285,10 +285,10 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [Register("UHFEraseDataSingle", "([CCIC)[C", "")]
         public unsafe char[] UHFEraseDataSingle(char[] p0, char p1, int p2, char p3)
         {
-            IntPtr ptr_p0_array = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(ptr_p0_array), new JniArgumentValue(p1), new JniArgumentValue(p2), new JniArgumentValue(p3) };
+                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(native_p0), new JniArgumentValue(p1), new JniArgumentValue(p2), new JniArgumentValue(p3) };
                 var result = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFEraseDataSingle.([CCIC)[C", this, p_0);
                 return (char[])JNIEnv.GetArray(result.Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
             }
@@ -296,8 +296,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p0_array, p0);
-                    JNIEnv.DeleteLocalRef(ptr_p0_array);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 GC.KeepAlive(p0);
@@ -359,11 +359,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [Register("UHFGBTagLock", "([CCII[CIII)I", "")]
         public unsafe int UHFGBTagLock(char[] p0, char p1, int p2, int p3, char[] p4, int p5, int p6, int p7)
         {
-            IntPtr ptr_p0_array = JNIEnv.NewArray(p0);
-            IntPtr ptr_p4_array = JNIEnv.NewArray(p4);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
             try
             {
-                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(ptr_p0_array), new JniArgumentValue(p1), new JniArgumentValue(p2), new JniArgumentValue(p3), new JniArgumentValue(ptr_p4_array), new JniArgumentValue(p5), new JniArgumentValue(p6), new JniArgumentValue(p7) };
+                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(native_p0), new JniArgumentValue(p1), new JniArgumentValue(p2), new JniArgumentValue(p3), new JniArgumentValue(native_p4), new JniArgumentValue(p5), new JniArgumentValue(p6), new JniArgumentValue(p7) };
                 int result = _members.InstanceMethods.InvokeAbstractInt32Method("UHFGBTagLock.([CCII[CIII)I", this, p_0);
                 return result;
             }
@@ -371,14 +371,14 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p0_array, p0);
-                    JNIEnv.DeleteLocalRef(ptr_p0_array);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p4_array, p4);
-                    JNIEnv.DeleteLocalRef(ptr_p4_array);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
 
                 GC.KeepAlive(p0);
@@ -392,10 +392,10 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [Register("UHFGBTagLockRecvData", "([BI)I", "")]
         public unsafe int UHFGBTagLockRecvData(byte[] p0, int p1)
         {
-            IntPtr ptr_p0_array = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(ptr_p0_array), new JniArgumentValue(p1) };
+                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(native_p0), new JniArgumentValue(p1) };
                 int result = _members.InstanceMethods.InvokeAbstractInt32Method("UHFGBTagLockRecvData.([BI)I", this, p_0);
                 return result;
             }
@@ -403,8 +403,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p0_array, p0);
-                    JNIEnv.DeleteLocalRef(ptr_p0_array);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 GC.KeepAlive(p0);
@@ -418,11 +418,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [Register("UHFGBTagLockSendData", "([BCII[BCCC)[B", "")]
         public unsafe byte[] UHFGBTagLockSendData(byte[] p0, char p1, int p2, int p3, byte[] p4, char p5, char p6, char p7)
         {
-            IntPtr ptr_p0_array = JNIEnv.NewArray(p0);
-            IntPtr ptr_p4_array = JNIEnv.NewArray(p4);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p4 = JNIEnv.NewArray(p4);
             try
             {
-                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(ptr_p0_array), new JniArgumentValue(p1), new JniArgumentValue(p2), new JniArgumentValue(p3), new JniArgumentValue(ptr_p4_array), new JniArgumentValue(p5), new JniArgumentValue(p6), new JniArgumentValue(p7) };
+                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(native_p0), new JniArgumentValue(p1), new JniArgumentValue(p2), new JniArgumentValue(p3), new JniArgumentValue(native_p4), new JniArgumentValue(p5), new JniArgumentValue(p6), new JniArgumentValue(p7) };
                 var result = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGBTagLockSendData.([BCII[BCCC)[B", this, p_0);
                 return (byte[])JNIEnv.GetArray(result.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
@@ -430,14 +430,14 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p0_array, p0);
-                    JNIEnv.DeleteLocalRef(ptr_p0_array);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p4 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p4_array, p4);
-                    JNIEnv.DeleteLocalRef(ptr_p4_array);
+                    JNIEnv.CopyArray(native_p4, p4);
+                    JNIEnv.DeleteLocalRef(native_p4);
                 }
 
                 GC.KeepAlive(p0);
@@ -452,12 +452,12 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [Register("UHFGETSM4", "([B[B[B)I", "")]
         public unsafe int UHFGETSM4(byte[] p0, byte[] p1, byte[] p2)
         {
-            IntPtr ptr_p0_array = JNIEnv.NewArray(p0);
-            IntPtr ptr_p1_array = JNIEnv.NewArray(p1);
-            IntPtr ptr_p2_array = JNIEnv.NewArray(p2);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
+            IntPtr native_p2 = JNIEnv.NewArray(p2);
             try
             {
-                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(ptr_p0_array), new JniArgumentValue(ptr_p1_array), new JniArgumentValue(ptr_p2_array) };
+                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(native_p0), new JniArgumentValue(native_p1), new JniArgumentValue(native_p2) };
                 int result = _members.InstanceMethods.InvokeAbstractInt32Method("UHFGETSM4.([B[B[B)I", this, p_0);
                 return result;
             }
@@ -465,20 +465,20 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p0_array, p0);
-                    JNIEnv.DeleteLocalRef(ptr_p0_array);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p1_array, p1);
-                    JNIEnv.DeleteLocalRef(ptr_p1_array);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 if (p2 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p2_array, p2);
-                    JNIEnv.DeleteLocalRef(ptr_p2_array);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
 
                 GC.KeepAlive(p0);
@@ -494,10 +494,10 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [Register("UHFGetANT", "([B)I", "")]
         public unsafe int UHFGetANT(byte[] p0)
         {
-            IntPtr ptr_p0_array = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(ptr_p0_array) };
+                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(native_p0) };
                 int result = _members.InstanceMethods.InvokeAbstractInt32Method("UHFGetANT.([B)I", this, p_0);
                 return result;
             }
@@ -505,8 +505,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p0_array, p0);
-                    JNIEnv.DeleteLocalRef(ptr_p0_array);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 GC.KeepAlive(p0);
@@ -520,11 +520,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [Register("UHFGetANTPower", "([B[I)I", "")]
         public unsafe int UHFGetANTPower(byte[] p0, int[] p1)
         {
-            IntPtr ptr_p0_array = JNIEnv.NewArray(p0);
-            IntPtr ptr_p1_array = JNIEnv.NewArray(p1);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
             try
             {
-                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(ptr_p0_array), new JniArgumentValue(ptr_p1_array) };
+                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(native_p0), new JniArgumentValue(native_p1) };
                 int result = _members.InstanceMethods.InvokeAbstractInt32Method("UHFGetANTPower.([B[I)I", this, p_0);
                 return result;
             }
@@ -532,14 +532,14 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p0_array, p0);
-                    JNIEnv.DeleteLocalRef(ptr_p0_array);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p1_array, p1);
-                    JNIEnv.DeleteLocalRef(ptr_p1_array);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 GC.KeepAlive(p0);
@@ -553,10 +553,10 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [Register("UHFGetANTRecvData", "([BI)[B", "")]
         public unsafe byte[] UHFGetANTRecvData(byte[] p0, int p1)
         {
-            IntPtr ptr_p0_array = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(ptr_p0_array), new JniArgumentValue(p1) };
+                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(native_p0), new JniArgumentValue(p1) };
                 var result = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetANTRecvData.([BI)[B", this, p_0);
                 return (byte[])JNIEnv.GetArray(result.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
@@ -564,8 +564,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p0_array, p0);
-                    JNIEnv.DeleteLocalRef(ptr_p0_array);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 GC.KeepAlive(p0);
@@ -595,10 +595,10 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [Register("UHFGetANTWorkTime", "(B[I)I", "")]
         public unsafe int UHFGetANTWorkTime(sbyte p0, int[] p1)
         {
-            IntPtr ptr_p1_array = JNIEnv.NewArray(p1);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
             try
             {
-                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(p0), new JniArgumentValue(ptr_p1_array) };
+                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(p0), new JniArgumentValue(native_p1) };
                 int result = _members.InstanceMethods.InvokeAbstractInt32Method("UHFGetANTWorkTime.(B[I)I", this, p_0);
                 return result;
             }
@@ -606,8 +606,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p1_array, p1);
-                    JNIEnv.DeleteLocalRef(ptr_p1_array);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 GC.KeepAlive(p1);
@@ -678,10 +678,10 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [Register("UHFGetCWRecvData", "([BI)[B", "")]
         public unsafe byte[] UHFGetCWRecvData(byte[] p0, int p1)
         {
-            IntPtr ptr_p0_array = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(ptr_p0_array), new JniArgumentValue(p1) };
+                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(native_p0), new JniArgumentValue(p1) };
                 var result = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetCWRecvData.([BI)[B", this, p_0);
                 return (byte[])JNIEnv.GetArray(result.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
@@ -689,8 +689,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p0_array, p0);
-                    JNIEnv.DeleteLocalRef(ptr_p0_array);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 GC.KeepAlive(p0);
@@ -717,11 +717,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [Register("UHFGetCalibrationData", "([CC[C)[C", "")]
         public unsafe char[] UHFGetCalibrationData(char[] p0, char p1, char[] p2)
         {
-            IntPtr ptr_p0_array = JNIEnv.NewArray(p0);
-            IntPtr ptr_p2_array = JNIEnv.NewArray(p2);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p2 = JNIEnv.NewArray(p2);
             try
             {
-                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(ptr_p0_array), new JniArgumentValue(p1), new JniArgumentValue(ptr_p2_array) };
+                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(native_p0), new JniArgumentValue(p1), new JniArgumentValue(native_p2) };
                 var result = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetCalibrationData.([CC[C)[C", this, p_0);
                 return (char[])JNIEnv.GetArray(result.Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
             }
@@ -729,14 +729,14 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p0_array, p0);
-                    JNIEnv.DeleteLocalRef(ptr_p0_array);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p2 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p2_array, p2);
-                    JNIEnv.DeleteLocalRef(ptr_p2_array);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
 
                 GC.KeepAlive(p0);
@@ -751,11 +751,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [Register("UHFGetDestIP", "([B[I)I", "")]
         public unsafe int UHFGetDestIP(byte[] p0, int[] p1)
         {
-            IntPtr ptr_p0_array = JNIEnv.NewArray(p0);
-            IntPtr ptr_p1_array = JNIEnv.NewArray(p1);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
             try
             {
-                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(ptr_p0_array), new JniArgumentValue(ptr_p1_array) };
+                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(native_p0), new JniArgumentValue(native_p1) };
                 int result = _members.InstanceMethods.InvokeAbstractInt32Method("UHFGetDestIP.([B[I)I", this, p_0);
                 return result;
             }
@@ -763,14 +763,14 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p0_array, p0);
-                    JNIEnv.DeleteLocalRef(ptr_p0_array);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p1_array, p1);
-                    JNIEnv.DeleteLocalRef(ptr_p1_array);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 GC.KeepAlive(p0);
@@ -802,10 +802,10 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [Register("UHFGetEPCTIDModeRecvData", "([BI)[B", "")]
         public unsafe byte[] UHFGetEPCTIDModeRecvData(byte[] p0, int p1)
         {
-            IntPtr ptr_p0_array = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
-                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(ptr_p0_array), new JniArgumentValue(p1) };
+                JniArgumentValue* p_0 = stackalloc[] { new JniArgumentValue(native_p0), new JniArgumentValue(p1) };
                 var result = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetEPCTIDModeRecvData.([BI)[B", this, p_0);
                 return (byte[])JNIEnv.GetArray(result.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
             }
@@ -813,8 +813,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(ptr_p0_array, p0);
-                    JNIEnv.DeleteLocalRef(ptr_p0_array);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 GC.KeepAlive(p0);

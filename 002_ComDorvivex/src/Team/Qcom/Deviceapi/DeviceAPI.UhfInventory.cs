@@ -14,11 +14,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         {
             // The managed array is copied into a new Java array here. Anything the Java side
             // writes goes only into that copy until it is copied back in the finally block.
-            var __id_p0 = JNIEnv.NewArray(p0);
+            var native_p0 = JNIEnv.NewArray(p0);
             try
             {
                 var __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(__id_p0);
+                __args[0] = new JniArgumentValue(native_p0);
                 __args[1] = new JniArgumentValue(p1);
                 // The JNI signature string must match the Java method exactly, as name plus
                 // descriptor. "([BI)[B" means it takes a byte array and an int and returns a byte
@@ -38,8 +38,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                     // This copies back before the reference is deleted. Once it is deleted the
                     // Java array cannot be reached, and any bytes the call wrote into the buffer
                     // would be lost to the caller.
-                    JNIEnv.CopyArray(__id_p0, p0);
-                    JNIEnv.DeleteLocalRef(__id_p0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 // This keeps the managed buffer reachable until the native call and the copy-back
                 // have both finished.
@@ -77,11 +77,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         {
             // The same copy-in and copy-back pattern as the other RecvData methods. The caller's
             // array may be changed by the call.
-            var __id_p0 = JNIEnv.NewArray(p0);
+            var native_p0 = JNIEnv.NewArray(p0);
             try
             {
                 var __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(__id_p0);
+                __args[0] = new JniArgumentValue(native_p0);
                 __args[1] = new JniArgumentValue(p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetSoftwareVersionRecvData.([BI)[B", this, __args);
                 return (byte[])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
@@ -92,8 +92,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 {
                     // The caller's buffer is overwritten with the Java array's contents, even when
                     // the call changed nothing.
-                    JNIEnv.CopyArray(__id_p0, p0);
-                    JNIEnv.DeleteLocalRef(__id_p0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 global::System.GC.KeepAlive(p0);
             }
@@ -127,11 +127,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         {
             // The received bytes are copied into Java before the call. Pass the same buffer that
             // was filled by the transport.
-            var __id_p0 = JNIEnv.NewArray(p0);
+            var native_p0 = JNIEnv.NewArray(p0);
             try
             {
                 var __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(__id_p0);
+                __args[0] = new JniArgumentValue(native_p0);
                 __args[1] = new JniArgumentValue(p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetTagfocusRecvData.([BI)[B", this, __args);
                 return (byte[])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
@@ -142,8 +142,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 {
                     // This copies any changes back into the caller's buffer before the local
                     // reference is freed.
-                    JNIEnv.CopyArray(__id_p0, p0);
-                    JNIEnv.DeleteLocalRef(__id_p0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 global::System.GC.KeepAlive(p0);
             }
@@ -175,11 +175,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         public unsafe byte[] UHFGetTagsDataRecvData(byte[] p0, int p1)
         {
             // This is only valid after UHFInit has succeeded, as the Java-side summary says.
-            var __id_p0 = JNIEnv.NewArray(p0);
+            var native_p0 = JNIEnv.NewArray(p0);
             try
             {
                 var __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(__id_p0);
+                __args[0] = new JniArgumentValue(native_p0);
                 __args[1] = new JniArgumentValue(p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetTagsDataRecvData.([BI)[B", this, __args);
                 return (byte[])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
@@ -190,8 +190,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 {
                     // The copy-back runs whether or not the call threw, because it sits in the
                     // finally block.
-                    JNIEnv.CopyArray(__id_p0, p0);
-                    JNIEnv.DeleteLocalRef(__id_p0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 global::System.GC.KeepAlive(p0);
             }
@@ -246,11 +246,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         {
             // Here the char array is a buffer passed to Java. The int result comes back directly,
             // not through an array.
-            var __id_p0 = JNIEnv.NewArray(p0);
+            var native_p0 = JNIEnv.NewArray(p0);
             try
             {
                 var __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(__id_p0);
+                __args[0] = new JniArgumentValue(native_p0);
                 // InvokeAbstractInt32Method returns the Java int as is. There is no handle to
                 // release for a primitive result.
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("UHFGetTempTagReceived.([C)I", this, __args);
@@ -262,8 +262,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 {
                     // Anything written into p0 by the Java side appears in the caller's array only
                     // after this copy.
-                    JNIEnv.CopyArray(__id_p0, p0);
-                    JNIEnv.DeleteLocalRef(__id_p0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 global::System.GC.KeepAlive(p0);
             }
@@ -277,11 +277,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         public unsafe int UHFGetTempTagReceived2(char[] p0)
         {
             // This mirrors UHFGetTempTagReceived, but calls the "2" variant on the Java side.
-            var __id_p0 = JNIEnv.NewArray(p0);
+            var native_p0 = JNIEnv.NewArray(p0);
             try
             {
                 var __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(__id_p0);
+                __args[0] = new JniArgumentValue(native_p0);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("UHFGetTempTagReceived2.([C)I", this, __args);
                 return __rm;
             }
@@ -291,8 +291,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 {
                     // This copies back before releasing, for the same reason as in
                     // UHFGetTempTagReceived.
-                    JNIEnv.CopyArray(__id_p0, p0);
-                    JNIEnv.DeleteLocalRef(__id_p0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 global::System.GC.KeepAlive(p0);
             }
@@ -307,11 +307,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         {
             // The received temperature bytes go in as p0, and p1 is passed through unchanged as a
             // Java int.
-            var __id_p0 = JNIEnv.NewArray(p0);
+            var native_p0 = JNIEnv.NewArray(p0);
             try
             {
                 var __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(__id_p0);
+                __args[0] = new JniArgumentValue(native_p0);
                 __args[1] = new JniArgumentValue(p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetTemperatureRecvData.([BI)[B", this, __args);
                 return (byte[])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
@@ -321,8 +321,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 if (p0 != null)
                 {
                     // This copies changes back into p0, then frees the Java copy.
-                    JNIEnv.CopyArray(__id_p0, p0);
-                    JNIEnv.DeleteLocalRef(__id_p0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 global::System.GC.KeepAlive(p0);
             }
@@ -356,16 +356,16 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         {
             // Each array argument gets its own Java copy. Both must be cleaned up separately in
             // the finally block.
-            var __id_p0 = JNIEnv.NewArray(p0);
-            var __id_p2 = JNIEnv.NewArray(p2);
+            var native_p0 = JNIEnv.NewArray(p0);
+            var native_p2 = JNIEnv.NewArray(p2);
             try
             {
                 var __args = stackalloc JniArgumentValue[3];
-                __args[0] = new JniArgumentValue(__id_p0);
+                __args[0] = new JniArgumentValue(native_p0);
                 // The single char p1 is passed by value. Only the array arguments can carry data
                 // back.
                 __args[1] = new JniArgumentValue(p1);
-                __args[2] = new JniArgumentValue(__id_p2);
+                __args[2] = new JniArgumentValue(native_p2);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFGetTempertureCode.([CC[C)[C", this, __args);
                 return (char[])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
             }
@@ -375,13 +375,13 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 // cleanup of the other.
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(__id_p0, p0);
-                    JNIEnv.DeleteLocalRef(__id_p0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p2 != null)
                 {
-                    JNIEnv.CopyArray(__id_p2, p2);
-                    JNIEnv.DeleteLocalRef(__id_p2);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
                 // Both buffers are kept alive until every copy-back has finished.
                 global::System.GC.KeepAlive(p0);
@@ -398,17 +398,17 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         {
             // Four separate Java arrays are created, and each must be released. The int arrays and
             // byte arrays likely act as out-parameters, since each is copied back afterwards.
-            var __id_p0 = JNIEnv.NewArray(p0);
-            var __id_p1 = JNIEnv.NewArray(p1);
-            var __id_p2 = JNIEnv.NewArray(p2);
-            var __id_p3 = JNIEnv.NewArray(p3);
+            var native_p0 = JNIEnv.NewArray(p0);
+            var native_p1 = JNIEnv.NewArray(p1);
+            var native_p2 = JNIEnv.NewArray(p2);
+            var native_p3 = JNIEnv.NewArray(p3);
             try
             {
                 var __args = stackalloc JniArgumentValue[4];
-                __args[0] = new JniArgumentValue(__id_p0);
-                __args[1] = new JniArgumentValue(__id_p1);
-                __args[2] = new JniArgumentValue(__id_p2);
-                __args[3] = new JniArgumentValue(__id_p3);
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(native_p1);
+                __args[2] = new JniArgumentValue(native_p2);
+                __args[3] = new JniArgumentValue(native_p3);
                 // The argument order in __args must match the descriptor "([B[I[I[B)I" exactly.
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("UHFGetTriggerWorkModePara.([B[I[I[B)I", this, __args);
                 return __rm;
@@ -419,23 +419,23 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 // caller's arrays after this block runs.
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(__id_p0, p0);
-                    JNIEnv.DeleteLocalRef(__id_p0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(__id_p1, p1);
-                    JNIEnv.DeleteLocalRef(__id_p1);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
                 if (p2 != null)
                 {
-                    JNIEnv.CopyArray(__id_p2, p2);
-                    JNIEnv.DeleteLocalRef(__id_p2);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
                 if (p3 != null)
                 {
-                    JNIEnv.CopyArray(__id_p3, p3);
-                    JNIEnv.DeleteLocalRef(__id_p3);
+                    JNIEnv.CopyArray(native_p3, p3);
+                    JNIEnv.DeleteLocalRef(native_p3);
                 }
                 // All four buffers are kept reachable until after the copy-backs.
                 global::System.GC.KeepAlive(p0);
@@ -492,11 +492,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         {
             // The managed string becomes a new Java string local reference. It is used only for
             // the duration of the call.
-            var __id_p0 = JNIEnv.NewString(p0);
+            var native_p0 = JNIEnv.NewString(p0);
             try
             {
                 var __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(__id_p0);
+                __args[0] = new JniArgumentValue(native_p0);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("UHFInit.(Ljava/lang/String;)I", this, __args);
                 return __rm;
             }
@@ -504,7 +504,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 // The reference is deleted unconditionally here, unlike the arrays elsewhere,
                 // because there is no copy-back for a string.
-                JNIEnv.DeleteLocalRef(__id_p0);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
         }
 
@@ -516,14 +516,14 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         public unsafe int UHFInitRegFile(int p0, int p1, int p2, byte[] p3)
         {
             // Only p3 needs marshaling. The three ints are passed by value.
-            var __id_p3 = JNIEnv.NewArray(p3);
+            var native_p3 = JNIEnv.NewArray(p3);
             try
             {
                 var __args = stackalloc JniArgumentValue[4];
                 __args[0] = new JniArgumentValue(p0);
                 __args[1] = new JniArgumentValue(p1);
                 __args[2] = new JniArgumentValue(p2);
-                __args[3] = new JniArgumentValue(__id_p3);
+                __args[3] = new JniArgumentValue(native_p3);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("UHFInitRegFile.(III[B)I", this, __args);
                 return __rm;
             }
@@ -532,8 +532,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 if (p3 != null)
                 {
                     // Any bytes the Java side wrote into p3 are copied back to the caller.
-                    JNIEnv.CopyArray(__id_p3, p3);
-                    JNIEnv.DeleteLocalRef(__id_p3);
+                    JNIEnv.CopyArray(native_p3, p3);
+                    JNIEnv.DeleteLocalRef(native_p3);
                 }
                 global::System.GC.KeepAlive(p3);
             }
@@ -589,11 +589,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         public unsafe int UHFInventoryBank(char[] p0, char p1, int p2, int p3)
         {
             // p0 may be used to return inventory data, since it is copied back after the call.
-            var __id_p0 = JNIEnv.NewArray(p0);
+            var native_p0 = JNIEnv.NewArray(p0);
             try
             {
                 var __args = stackalloc JniArgumentValue[4];
-                __args[0] = new JniArgumentValue(__id_p0);
+                __args[0] = new JniArgumentValue(native_p0);
                 __args[1] = new JniArgumentValue(p1);
                 __args[2] = new JniArgumentValue(p2);
                 __args[3] = new JniArgumentValue(p3);
@@ -605,8 +605,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 if (p0 != null)
                 {
                     // This copies the Java char array back into p0 before its reference is freed.
-                    JNIEnv.CopyArray(__id_p0, p0);
-                    JNIEnv.DeleteLocalRef(__id_p0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 global::System.GC.KeepAlive(p0);
             }
@@ -620,11 +620,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         public unsafe byte[] UHFInventoryRecvData(byte[] p0, int p1)
         {
             // This follows the same receive pattern as the other RecvData methods.
-            var __id_p0 = JNIEnv.NewArray(p0);
+            var native_p0 = JNIEnv.NewArray(p0);
             try
             {
                 var __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(__id_p0);
+                __args[0] = new JniArgumentValue(native_p0);
                 __args[1] = new JniArgumentValue(p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFInventoryRecvData.([BI)[B", this, __args);
                 return (byte[])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
@@ -633,8 +633,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(__id_p0, p0);
-                    JNIEnv.DeleteLocalRef(__id_p0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 global::System.GC.KeepAlive(p0);
             }
@@ -697,11 +697,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         {
             // This is the receive half of the single-inventory exchange. It pairs with
             // UHFInventorySingleSendData.
-            var __id_p0 = JNIEnv.NewArray(p0);
+            var native_p0 = JNIEnv.NewArray(p0);
             try
             {
                 var __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(__id_p0);
+                __args[0] = new JniArgumentValue(native_p0);
                 __args[1] = new JniArgumentValue(p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod("UHFInventorySingleRecvData.([BI)[B", this, __args);
                 return (byte[])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(byte));
@@ -710,8 +710,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(__id_p0, p0);
-                    JNIEnv.DeleteLocalRef(__id_p0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 global::System.GC.KeepAlive(p0);
             }
@@ -822,12 +822,12 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         public unsafe int UHFInventoryTempTag(char p0, char[] p1)
         {
             // Only the array argument p1 needs a Java copy and cleanup. p0 is passed by value.
-            var __id_p1 = JNIEnv.NewArray(p1);
+            var native_p1 = JNIEnv.NewArray(p1);
             try
             {
                 var __args = stackalloc JniArgumentValue[2];
                 __args[0] = new JniArgumentValue(p0);
-                __args[1] = new JniArgumentValue(__id_p1);
+                __args[1] = new JniArgumentValue(native_p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("UHFInventoryTempTag.(C[C)I", this, __args);
                 return __rm;
             }
@@ -837,8 +837,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 {
                     // Whatever the temperature tag inventory writes into p1 becomes visible to the
                     // caller here.
-                    JNIEnv.CopyArray(__id_p1, p1);
-                    JNIEnv.DeleteLocalRef(__id_p1);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
                 global::System.GC.KeepAlive(p1);
             }
@@ -852,12 +852,12 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         public unsafe int UHFInventoryTempTag2(char p0, char[] p1)
         {
             // This is the same pattern as UHFInventoryTempTag, calling the "2" Java method.
-            var __id_p1 = JNIEnv.NewArray(p1);
+            var native_p1 = JNIEnv.NewArray(p1);
             try
             {
                 var __args = stackalloc JniArgumentValue[2];
                 __args[0] = new JniArgumentValue(p0);
-                __args[1] = new JniArgumentValue(__id_p1);
+                __args[1] = new JniArgumentValue(native_p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("UHFInventoryTempTag2.(C[C)I", this, __args);
                 return __rm;
             }
@@ -865,8 +865,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(__id_p1, p1);
-                    JNIEnv.DeleteLocalRef(__id_p1);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
                 global::System.GC.KeepAlive(p1);
             }

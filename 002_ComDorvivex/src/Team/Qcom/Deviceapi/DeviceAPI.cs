@@ -16,18 +16,18 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             // NewArray copies the managed contents into a fresh Java array, so the Java method
             // works on a copy. Anything it writes into that array reaches the caller only through
             // the CopyArray step in the finally block.
-            var __p0 = JNIEnv.NewArray(p0);
-            var __p1 = JNIEnv.NewArray(p1);
-            IntPtr __p2 = JNIEnv.NewString(p2);
+            var native_p0 = JNIEnv.NewArray(p0);
+            var native_p1 = JNIEnv.NewArray(p1);
+            IntPtr native_p2 = JNIEnv.NewString(p2);
             try
             {
                 // The slots are filled in the order of the JNI signature
                 // "([B[CLjava/lang/String;I)". The stackalloc size must equal the parameter count,
                 // so any new or reordered parameter needs both changed together.
                 JniArgumentValue* __args = stackalloc JniArgumentValue[4];
-                __args[0] = new JniArgumentValue(__p0);
-                __args[1] = new JniArgumentValue(__p1);
-                __args[2] = new JniArgumentValue(__p2);
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(native_p1);
+                __args[2] = new JniArgumentValue(native_p2);
                 __args[3] = new JniArgumentValue(p3);
                 // The descriptor string must match the Register attribute above character for
                 // character, including the case of the method name. A mismatch fails the method
@@ -48,21 +48,21 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                     // This overwrites p0 with the Java array's contents, which makes p0 an in/out
                     // buffer. Removing this line silently drops any output the Java side placed in
                     // it.
-                    JNIEnv.CopyArray(__p0, p0);
+                    JNIEnv.CopyArray(native_p0, p0);
                     // Local references come from a limited per-thread table, and this wrapper may
                     // be called in a loop. Each one is released once it has been copied back.
-                    JNIEnv.DeleteLocalRef(__p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(__p1, p1);
-                    JNIEnv.DeleteLocalRef(__p1);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 // Java strings are immutable, so p2 needs no copy-back and only its local
                 // reference is released.
-                JNIEnv.DeleteLocalRef(__p2);
+                JNIEnv.DeleteLocalRef(native_p2);
                 // These keep the managed arrays reachable until the marshalling in this finally
                 // block has finished.
                 GC.KeepAlive(p0);
@@ -77,15 +77,15 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [global::Android.Runtime.Register("CardConsumeConfirm", "([B[C[C)[B", "")]
         public unsafe byte[] CardConsumeConfirm(byte[] p0, char[] p1, char[] p2)
         {
-            var __p0 = JNIEnv.NewArray(p0);
-            var __p1 = JNIEnv.NewArray(p1);
-            var __p2 = JNIEnv.NewArray(p2);
+            var native_p0 = JNIEnv.NewArray(p0);
+            var native_p1 = JNIEnv.NewArray(p1);
+            var native_p2 = JNIEnv.NewArray(p2);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[3];
-                __args[0] = new JniArgumentValue(__p0);
-                __args[1] = new JniArgumentValue(__p1);
-                __args[2] = new JniArgumentValue(__p2);
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(native_p1);
+                __args[2] = new JniArgumentValue(native_p2);
                 // InvokeAbstract* dispatches virtually, so the Java type's own implementation
                 // runs. The descriptor must stay identical to the one in the Register attribute.
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod("CardConsumeConfirm.([B[C[C)[B", this, __args);
@@ -97,20 +97,20 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 // position does not affect the others.
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(__p0, p0);
-                    JNIEnv.DeleteLocalRef(__p0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(__p1, p1);
-                    JNIEnv.DeleteLocalRef(__p1);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 if (p2 != null)
                 {
-                    JNIEnv.CopyArray(__p2, p2);
-                    JNIEnv.DeleteLocalRef(__p2);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
 
                 GC.KeepAlive(p0);
@@ -141,14 +141,14 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [global::Android.Runtime.Register("ConfigFDXTag", "([C[C)I", "")]
         public unsafe int ConfigFDXTag(char[] p0, char[] p1)
         {
-            var __p0 = JNIEnv.NewArray(p0);
-            var __p1 = JNIEnv.NewArray(p1);
+            var native_p0 = JNIEnv.NewArray(p0);
+            var native_p1 = JNIEnv.NewArray(p1);
             try
             {
                 // The slot order follows "([C[C)I": p0 goes first and p1 second.
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(__p0);
-                __args[1] = new JniArgumentValue(__p1);
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(native_p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("ConfigFDXTag.([C[C)I", this, __args);
                 return __rm;
             }
@@ -156,14 +156,14 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(__p0, p0);
-                    JNIEnv.DeleteLocalRef(__p0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(__p1, p1);
-                    JNIEnv.DeleteLocalRef(__p1);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 GC.KeepAlive(p0);
@@ -229,7 +229,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [global::Android.Runtime.Register("Config_SetPara", "(IB[B)I", "")]
         public unsafe int Config_SetPara(int p0, sbyte p1, byte[] p2)
         {
-            var __p2 = JNIEnv.NewArray(p2);
+            var native_p2 = JNIEnv.NewArray(p2);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[3];
@@ -237,7 +237,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 // p1 goes into slot 1 to match the 'B' in the signature. p2's Java array goes into
                 // slot 2.
                 __args[1] = new JniArgumentValue(p1);
-                __args[2] = new JniArgumentValue(__p2);
+                __args[2] = new JniArgumentValue(native_p2);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("Config_SetPara.(IB[B)I", this, __args);
                 return __rm;
             }
@@ -247,8 +247,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
                 {
                     // p2 is copied back, so the Java method can report data through it as well as
                     // through the int result.
-                    JNIEnv.CopyArray(__p2, p2);
-                    JNIEnv.DeleteLocalRef(__p2);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
 
                 GC.KeepAlive(p2);
@@ -262,11 +262,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [global::Android.Runtime.Register("Config_SetRTC", "([B)I", "")]
         public unsafe int Config_SetRTC(byte[] p0)
         {
-            var __p0 = JNIEnv.NewArray(p0);
+            var native_p0 = JNIEnv.NewArray(p0);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(__p0);
+                __args[0] = new JniArgumentValue(native_p0);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("Config_SetRTC.([B)I", this, __args);
                 return __rm;
             }
@@ -274,8 +274,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(__p0, p0);
-                    JNIEnv.DeleteLocalRef(__p0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 GC.KeepAlive(p0);
@@ -288,12 +288,12 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [global::Android.Runtime.Register("Config_SetWorkMode", "(B[B)I", "")]
         public unsafe int Config_SetWorkMode(sbyte p0, byte[] p1)
         {
-            var __p1 = JNIEnv.NewArray(p1);
+            var native_p1 = JNIEnv.NewArray(p1);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
                 __args[0] = new JniArgumentValue(p0);
-                __args[1] = new JniArgumentValue(__p1);
+                __args[1] = new JniArgumentValue(native_p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("Config_SetWorkMode.(B[B)I", this, __args);
                 return __rm;
             }
@@ -301,8 +301,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(__p1, p1);
-                    JNIEnv.DeleteLocalRef(__p1);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 GC.KeepAlive(p1);
@@ -316,18 +316,18 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [global::Android.Runtime.Register("DAJFingerFree", "(Ljava/lang/String;)I", "")]
         public unsafe int DAJFingerFree(string p0)
         {
-            IntPtr __p0 = JNIEnv.NewString(p0);
+            IntPtr native_p0 = JNIEnv.NewString(p0);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(__p0);
+                __args[0] = new JniArgumentValue(native_p0);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("DAJFingerFree.(Ljava/lang/String;)I", this, __args);
                 return __rm;
             }
             finally
             {
                 // This is released whether or not the call threw.
-                JNIEnv.DeleteLocalRef(__p0);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
         }
 
@@ -337,21 +337,21 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [global::Android.Runtime.Register("DAJFingerInit", "(Ljava/lang/String;Ljava/lang/String;I)I", "")]
         public unsafe int DAJFingerInit(string p0, string p1, int p2)
         {
-            IntPtr __p0 = JNIEnv.NewString(p0);
-            IntPtr __p1 = JNIEnv.NewString(p1);
+            IntPtr native_p0 = JNIEnv.NewString(p0);
+            IntPtr native_p1 = JNIEnv.NewString(p1);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[3];
-                __args[0] = new JniArgumentValue(__p0);
-                __args[1] = new JniArgumentValue(__p1);
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(native_p1);
                 __args[2] = new JniArgumentValue(p2);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("DAJFingerInit.(Ljava/lang/String;Ljava/lang/String;I)I", this, __args);
                 return __rm;
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(__p0);
-                JNIEnv.DeleteLocalRef(__p1);
+                JNIEnv.DeleteLocalRef(native_p0);
+                JNIEnv.DeleteLocalRef(native_p1);
             }
         }
 
@@ -400,12 +400,12 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [global::Android.Runtime.Register("DAJfingerDELTemplate", "(C[C)I", "")]
         public unsafe int DAJfingerDELTemplate(char p0, char[] p1)
         {
-            var __p1 = JNIEnv.NewArray(p1);
+            var native_p1 = JNIEnv.NewArray(p1);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
                 __args[0] = new JniArgumentValue(p0);
-                __args[1] = new JniArgumentValue(__p1);
+                __args[1] = new JniArgumentValue(native_p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("DAJfingerDELTemplate.(C[C)I", this, __args);
                 return __rm;
             }
@@ -413,8 +413,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(__p1, p1);
-                    JNIEnv.DeleteLocalRef(__p1);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 GC.KeepAlive(p1);
@@ -427,14 +427,14 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [global::Android.Runtime.Register("DAJfingerDOWNTemplate", "(C[C[C)I", "")]
         public unsafe int DAJfingerDOWNTemplate(char p0, char[] p1, char[] p2)
         {
-            var __p1 = JNIEnv.NewArray(p1);
-            var __p2 = JNIEnv.NewArray(p2);
+            var native_p1 = JNIEnv.NewArray(p1);
+            var native_p2 = JNIEnv.NewArray(p2);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[3];
                 __args[0] = new JniArgumentValue(p0);
-                __args[1] = new JniArgumentValue(__p1);
-                __args[2] = new JniArgumentValue(__p2);
+                __args[1] = new JniArgumentValue(native_p1);
+                __args[2] = new JniArgumentValue(native_p2);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("DAJfingerDOWNTemplate.(C[C[C)I", this, __args);
                 return __rm;
             }
@@ -442,14 +442,14 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(__p1, p1);
-                    JNIEnv.DeleteLocalRef(__p1);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 if (p2 != null)
                 {
-                    JNIEnv.CopyArray(__p2, p2);
-                    JNIEnv.DeleteLocalRef(__p2);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
 
                 GC.KeepAlive(p1);
@@ -507,15 +507,15 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [global::Android.Runtime.Register("DAJfingerPKTemplate", "(C[CC[C)I", "")]
         public unsafe int DAJfingerPKTemplate(char p0, char[] p1, char p2, char[] p3)
         {
-            var __p1 = JNIEnv.NewArray(p1);
-            var __p3 = JNIEnv.NewArray(p3);
+            var native_p1 = JNIEnv.NewArray(p1);
+            var native_p3 = JNIEnv.NewArray(p3);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[4];
                 __args[0] = new JniArgumentValue(p0);
-                __args[1] = new JniArgumentValue(__p1);
+                __args[1] = new JniArgumentValue(native_p1);
                 __args[2] = new JniArgumentValue(p2);
-                __args[3] = new JniArgumentValue(__p3);
+                __args[3] = new JniArgumentValue(native_p3);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("DAJfingerPKTemplate.(C[CC[C)I", this, __args);
                 return __rm;
             }
@@ -523,14 +523,14 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(__p1, p1);
-                    JNIEnv.DeleteLocalRef(__p1);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 if (p3 != null)
                 {
-                    JNIEnv.CopyArray(__p3, p3);
-                    JNIEnv.DeleteLocalRef(__p3);
+                    JNIEnv.CopyArray(native_p3, p3);
+                    JNIEnv.DeleteLocalRef(native_p3);
                 }
 
                 GC.KeepAlive(p1);
@@ -545,15 +545,15 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [global::Android.Runtime.Register("DAJfingerSearchTemplate", "([C[C[C)[C", "")]
         public unsafe char[] DAJfingerSearchTemplate(char[] p0, char[] p1, char[] p2)
         {
-            var __p0 = JNIEnv.NewArray(p0);
-            var __p1 = JNIEnv.NewArray(p1);
-            var __p2 = JNIEnv.NewArray(p2);
+            var native_p0 = JNIEnv.NewArray(p0);
+            var native_p1 = JNIEnv.NewArray(p1);
+            var native_p2 = JNIEnv.NewArray(p2);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[3];
-                __args[0] = new JniArgumentValue(__p0);
-                __args[1] = new JniArgumentValue(__p1);
-                __args[2] = new JniArgumentValue(__p2);
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(native_p1);
+                __args[2] = new JniArgumentValue(native_p2);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod("DAJfingerSearchTemplate.([C[C[C)[C", this, __args);
                 return (char[])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
             }
@@ -561,20 +561,20 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(__p0, p0);
-                    JNIEnv.DeleteLocalRef(__p0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
 
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(__p1, p1);
-                    JNIEnv.DeleteLocalRef(__p1);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 if (p2 != null)
                 {
-                    JNIEnv.CopyArray(__p2, p2);
-                    JNIEnv.DeleteLocalRef(__p2);
+                    JNIEnv.CopyArray(native_p2, p2);
+                    JNIEnv.DeleteLocalRef(native_p2);
                 }
 
                 GC.KeepAlive(p0);
@@ -586,12 +586,12 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [global::Android.Runtime.Register("DAJfingerStoreChar", "(C[C)I", "")]
         public unsafe int DAJfingerStoreChar(char p0, char[] p1)
         {
-            var __p1 = JNIEnv.NewArray(p1);
+            var native_p1 = JNIEnv.NewArray(p1);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
                 __args[0] = new JniArgumentValue(p0);
-                __args[1] = new JniArgumentValue(__p1);
+                __args[1] = new JniArgumentValue(native_p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("DAJfingerStoreChar.(C[C)I", this, __args);
                 return __rm;
             }
@@ -599,8 +599,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(__p1, p1);
-                    JNIEnv.DeleteLocalRef(__p1);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 GC.KeepAlive(p1);
@@ -613,12 +613,12 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [global::Android.Runtime.Register("DAJfingerUPImage", "(B[B)I", "")]
         public unsafe int DAJfingerUPImage(sbyte p0, byte[] p1)
         {
-            var __p1 = JNIEnv.NewArray(p1);
+            var native_p1 = JNIEnv.NewArray(p1);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
                 __args[0] = new JniArgumentValue(p0);
-                __args[1] = new JniArgumentValue(__p1);
+                __args[1] = new JniArgumentValue(native_p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("DAJfingerUPImage.(B[B)I", this, __args);
                 return __rm;
             }
@@ -626,8 +626,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(__p1, p1);
-                    JNIEnv.DeleteLocalRef(__p1);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 GC.KeepAlive(p1);
@@ -657,12 +657,12 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [global::Android.Runtime.Register("DAJfingerUPTemplate", "(C[C)[C", "")]
         public unsafe char[] DAJfingerUPTemplate(char p0, char[] p1)
         {
-            var __p1 = JNIEnv.NewArray(p1);
+            var native_p1 = JNIEnv.NewArray(p1);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
                 __args[0] = new JniArgumentValue(p0);
-                __args[1] = new JniArgumentValue(__p1);
+                __args[1] = new JniArgumentValue(native_p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod("DAJfingerUPTemplate.(C[C)[C", this, __args);
                 return (char[])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
             }
@@ -670,8 +670,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(__p1, p1);
-                    JNIEnv.DeleteLocalRef(__p1);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 GC.KeepAlive(p1);
@@ -757,12 +757,12 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [global::Android.Runtime.Register("EM125k_Write4305", "(I[C)I", "")]
         public unsafe int EM125k_Write4305(int p0, char[] p1)
         {
-            var __p1 = JNIEnv.NewArray(p1);
+            var native_p1 = JNIEnv.NewArray(p1);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
                 __args[0] = new JniArgumentValue(p0);
-                __args[1] = new JniArgumentValue(__p1);
+                __args[1] = new JniArgumentValue(native_p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("EM125k_Write4305.(I[C)I", this, __args);
                 return __rm;
             }
@@ -770,8 +770,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(__p1, p1);
-                    JNIEnv.DeleteLocalRef(__p1);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 GC.KeepAlive(p1);
@@ -784,12 +784,12 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [global::Android.Runtime.Register("EM125k_WriteHitagPage", "(I[C)I", "")]
         public unsafe int EM125k_WriteHitagPage(int p0, char[] p1)
         {
-            var __p1 = JNIEnv.NewArray(p1);
+            var native_p1 = JNIEnv.NewArray(p1);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
                 __args[0] = new JniArgumentValue(p0);
-                __args[1] = new JniArgumentValue(__p1);
+                __args[1] = new JniArgumentValue(native_p1);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("EM125k_WriteHitagPage.(I[C)I", this, __args);
                 return __rm;
             }
@@ -797,8 +797,8 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
             {
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(__p1, p1);
-                    JNIEnv.DeleteLocalRef(__p1);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
 
                 GC.KeepAlive(p1);
@@ -808,17 +808,17 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [global::Android.Runtime.Register("EM125k_free", "(Ljava/lang/String;)I", "")]
         public unsafe int EM125k_free(string p0)
         {
-            IntPtr __p0 = JNIEnv.NewString(p0);
+            IntPtr native_p0 = JNIEnv.NewString(p0);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(__p0);
+                __args[0] = new JniArgumentValue(native_p0);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("EM125k_free.(Ljava/lang/String;)I", this, __args);
                 return __rm;
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(__p0);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
         }
 
@@ -828,21 +828,21 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [global::Android.Runtime.Register("EM125k_init", "(Ljava/lang/String;Ljava/lang/String;I)I", "")]
         public unsafe int EM125k_init(string p0, string p1, int p2)
         {
-            IntPtr __p0 = JNIEnv.NewString(p0);
-            IntPtr __p1 = JNIEnv.NewString(p1);
+            IntPtr native_p0 = JNIEnv.NewString(p0);
+            IntPtr native_p1 = JNIEnv.NewString(p1);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[3];
-                __args[0] = new JniArgumentValue(__p0);
-                __args[1] = new JniArgumentValue(__p1);
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(native_p1);
                 __args[2] = new JniArgumentValue(p2);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("EM125k_init.(Ljava/lang/String;Ljava/lang/String;I)I", this, __args);
                 return __rm;
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(__p0);
-                JNIEnv.DeleteLocalRef(__p1);
+                JNIEnv.DeleteLocalRef(native_p0);
+                JNIEnv.DeleteLocalRef(native_p1);
             }
         }
 
@@ -853,21 +853,21 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
         [global::Android.Runtime.Register("EM125k_init_Ex", "(Ljava/lang/String;Ljava/lang/String;I)I", "")]
         public unsafe int EM125k_init_Ex(string p0, string p1, int p2)
         {
-            IntPtr __p0 = JNIEnv.NewString(p0);
-            IntPtr __p1 = JNIEnv.NewString(p1);
+            IntPtr native_p0 = JNIEnv.NewString(p0);
+            IntPtr native_p1 = JNIEnv.NewString(p1);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[3];
-                __args[0] = new JniArgumentValue(__p0);
-                __args[1] = new JniArgumentValue(__p1);
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(native_p1);
                 __args[2] = new JniArgumentValue(p2);
                 var __rm = _members.InstanceMethods.InvokeAbstractInt32Method("EM125k_init_Ex.(Ljava/lang/String;Ljava/lang/String;I)I", this, __args);
                 return __rm;
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(__p0);
-                JNIEnv.DeleteLocalRef(__p1);
+                JNIEnv.DeleteLocalRef(native_p0);
+                JNIEnv.DeleteLocalRef(native_p1);
             }
         }
 
