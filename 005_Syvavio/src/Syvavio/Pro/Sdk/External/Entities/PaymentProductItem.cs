@@ -119,11 +119,11 @@ namespace Syvavio.Pro.Sdk.External.Entities
                 return;
             // The string is copied into a new JNI local reference before the try block, so the
             // finally block always has a handle to release.
-            IntPtr nativeP0 = JNIEnv.NewString(p0);
+            IntPtr native_p0 = JNIEnv.NewString(p0);
             try
             {
                 JniArgumentValue* args = stackalloc JniArgumentValue[1];
-                args[0] = new JniArgumentValue(nativeP0);
+                args[0] = new JniArgumentValue(native_p0);
                 JniObjectReference reference = _members.InstanceMethods.StartCreateInstance(signature, GetType(), args);
                 SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance(signature, this, args);
@@ -133,7 +133,7 @@ namespace Syvavio.Pro.Sdk.External.Entities
                 // The string's local reference is released on both success and failure. Repeated
                 // construction inside one long native frame would otherwise fill the local
                 // reference table.
-                JNIEnv.DeleteLocalRef(nativeP0);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
         }
 
@@ -494,11 +494,11 @@ namespace Syvavio.Pro.Sdk.External.Entities
             {
                 // A null name is passed through as a null Java string. Java's valueOf then throws,
                 // and that exception surfaces as a managed Java exception.
-                IntPtr nativeP0 = JNIEnv.NewString(p0);
+                IntPtr native_p0 = JNIEnv.NewString(p0);
                 try
                 {
                     JniArgumentValue* args = stackalloc JniArgumentValue[1];
-                    args[0] = new JniArgumentValue(nativeP0);
+                    args[0] = new JniArgumentValue(native_p0);
                     // The Java valueOf also throws for a name that matches no constant exactly,
                     // including a case mismatch.
                     JniObjectReference reference = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lsyvavio/pro/sdk/external/entities/PaymentProductItem$PaymentType;", args);
@@ -506,7 +506,7 @@ namespace Syvavio.Pro.Sdk.External.Entities
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(nativeP0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
             }
 
@@ -590,17 +590,17 @@ namespace Syvavio.Pro.Sdk.External.Entities
             {
                 // The local reference for the name is released in finally even when valueOf
                 // throws.
-                IntPtr nativeP0 = JNIEnv.NewString(p0);
+                IntPtr native_p0 = JNIEnv.NewString(p0);
                 try
                 {
                     JniArgumentValue* args = stackalloc JniArgumentValue[1];
-                    args[0] = new JniArgumentValue(nativeP0);
+                    args[0] = new JniArgumentValue(native_p0);
                     JniObjectReference reference = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lsyvavio/pro/sdk/external/entities/PaymentProductItem$RecurrentMode;", args);
                     return Java.Lang.Object.GetObject<RecurrentMode>(reference.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(nativeP0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
             }
 
@@ -674,17 +674,17 @@ namespace Syvavio.Pro.Sdk.External.Entities
             {
                 // The same ownership rule as in the other valueOf methods applies: the result
                 // takes over the returned reference, and the argument string is released here.
-                IntPtr nativeP0 = JNIEnv.NewString(p0);
+                IntPtr native_p0 = JNIEnv.NewString(p0);
                 try
                 {
                     JniArgumentValue* args = stackalloc JniArgumentValue[1];
-                    args[0] = new JniArgumentValue(nativeP0);
+                    args[0] = new JniArgumentValue(native_p0);
                     JniObjectReference reference = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lsyvavio/pro/sdk/external/entities/PaymentProductItem$State;", args);
                     return Java.Lang.Object.GetObject<State>(reference.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(nativeP0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
             }
 
