@@ -109,17 +109,17 @@ namespace RU.Zendaren.Drivers10.Fptr.Settings
 							// A null name becomes a null Java string. Java's valueOf then throws
 							// NullPointerException, and an unknown name throws
 							// IllegalArgumentException.
-							var __id1 = JNIEnv.NewString (p0);
+							var native_p0 = JNIEnv.NewString (p0);
 						try {
 								const string __id = "valueOf.(Ljava/lang/String;)Lru/zendaren/drivers10/fptr/settings/OptionItem$itemType;";
 								JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-								__args [0] = new JniArgumentValue (__id1);
+								__args [0] = new JniArgumentValue (native_p0);
 								var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 								return global::Java.Lang.Object.GetObject<global::RU.Zendaren.Drivers10.Fptr.Settings.OptionItem.ItemType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 							} finally {
 							// The string is only needed for the call, so its local reference is
 							// released even when valueOf throws.
-							JNIEnv.DeleteLocalRef (__id1);
+							JNIEnv.DeleteLocalRef (native_p0);
 							}
 					}
 
@@ -352,16 +352,16 @@ namespace RU.Zendaren.Drivers10.Fptr.Settings
 				return;
 
 			// Null arguments become null Java strings.
-			var __id1 = JNIEnv.NewString (p0);
-			var __id2 = JNIEnv.NewString (p1);
-			var __id3 = JNIEnv.NewString (p2);
+			var native_p0 = JNIEnv.NewString (p0);
+			var native_p1 = JNIEnv.NewString (p1);
+			var native_p2 = JNIEnv.NewString (p2);
 
 			try {
 				const string __id = "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (__id1);
-				__args [1] = new JniArgumentValue (__id2);
-				__args [2] = new JniArgumentValue (__id3);
+				__args [0] = new JniArgumentValue (native_p0);
+				__args [1] = new JniArgumentValue (native_p1);
+				__args [2] = new JniArgumentValue (native_p2);
 				// Passing the runtime type lets a managed subclass get an instance of its own Java
 				// class, not a plain OptionItem.
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
@@ -372,9 +372,9 @@ namespace RU.Zendaren.Drivers10.Fptr.Settings
 			} finally {
 				// These local references only serve the constructor call. They are freed even when
 				// construction throws.
-				JNIEnv.DeleteLocalRef (__id1);
-				JNIEnv.DeleteLocalRef (__id2);
-				JNIEnv.DeleteLocalRef (__id3);
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
 			}
 		}
 
@@ -500,13 +500,13 @@ namespace RU.Zendaren.Drivers10.Fptr.Settings
 				const string __id = "setValueAsString.(Ljava/lang/String;)V";
 				// A null value reaches Java as a null string. The local reference is freed once
 				// the call returns or throws.
-				var __id1 = JNIEnv.NewString (value);
+				var native_value = JNIEnv.NewString (value);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (__id1);
+					__args [0] = new JniArgumentValue (native_value);
 					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 				} finally {
-				JNIEnv.DeleteLocalRef (__id1);
+				JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

@@ -100,16 +100,16 @@ namespace RU.Zendaren.Drivers10.Fptr.Settings
 			if (Handle != IntPtr.Zero)
 				return;
 
-			var __id1 = JNIEnv.NewString (p0);
-			var __id2 = JNIEnv.NewString (p1);
-			var __id3 = JNIEnv.NewString (p2);
+			var native_p0 = JNIEnv.NewString (p0);
+			var native_p1 = JNIEnv.NewString (p1);
+			var native_p2 = JNIEnv.NewString (p2);
 
 			try {
 				const string __id = "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (__id1);
-				__args [1] = new JniArgumentValue (__id2);
-				__args [2] = new JniArgumentValue (__id3);
+				__args [0] = new JniArgumentValue (native_p0);
+				__args [1] = new JniArgumentValue (native_p1);
+				__args [2] = new JniArgumentValue (native_p2);
 				// Passing the runtime type gives a managed subclass an instance of its own Java
 				// class.
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
@@ -120,9 +120,9 @@ namespace RU.Zendaren.Drivers10.Fptr.Settings
 			} finally {
 				// These local string references only serve the constructor call and are freed even
 				// if it throws.
-				JNIEnv.DeleteLocalRef (__id1);
-				JNIEnv.DeleteLocalRef (__id2);
-				JNIEnv.DeleteLocalRef (__id3);
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
 			}
 		}
 
@@ -205,13 +205,13 @@ namespace RU.Zendaren.Drivers10.Fptr.Settings
 				const string __id = "setValueAsString.(Ljava/lang/String;)V";
 				// A null value becomes a null Java string. The local reference is freed after the
 				// call, even on failure.
-				var __id1 = JNIEnv.NewString (value);
+				var native_value = JNIEnv.NewString (value);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (__id1);
+					__args [0] = new JniArgumentValue (native_value);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
-				JNIEnv.DeleteLocalRef (__id1);
+				JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
