@@ -49,7 +49,7 @@ namespace Com.Soltalin.Nurapi
             const string __id = "openStateLock.(III[BII)V";
             // The Java side receives a fresh Java array filled from p3, not p3 itself. Any writes
             // the Java method makes land in that copy first.
-            var __a3 = JNIEnv.NewArray(p3);
+            var native_p3 = JNIEnv.NewArray(p3);
             try
             {
                 // The slot count must equal the number of Java parameters, and the slots must
@@ -58,7 +58,7 @@ namespace Com.Soltalin.Nurapi
                 __args[0] = new JniArgumentValue(p0);
                 __args[1] = new JniArgumentValue(p1);
                 __args[2] = new JniArgumentValue(p2);
-                __args[3] = new JniArgumentValue(__a3);
+                __args[3] = new JniArgumentValue(native_p3);
                 __args[4] = new JniArgumentValue(p4);
                 __args[5] = new JniArgumentValue(p5);
                 // This is a virtual dispatch, so a Java subclass override is honoured.
@@ -72,8 +72,8 @@ namespace Com.Soltalin.Nurapi
                 // or free.
                 if (p3 != null)
                 {
-                    JNIEnv.CopyArray(__a3, p3);
-                    JNIEnv.DeleteLocalRef(__a3);
+                    JNIEnv.CopyArray(native_p3, p3);
+                    JNIEnv.DeleteLocalRef(native_p3);
                 }
                 // This keeps p3 reachable until the Java call and the copy-back are done.
                 GC.KeepAlive(p3);
@@ -102,11 +102,11 @@ namespace Com.Soltalin.Nurapi
             const string __id = "openStateLockByEpc.([BIII)V";
             // This uses the same copy-in, copy-back pattern as OpenStateLock, with the array
             // first.
-            var __a0 = JNIEnv.NewArray(p0);
+            var native_p0 = JNIEnv.NewArray(p0);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[4];
-                __args[0] = new JniArgumentValue(__a0);
+                __args[0] = new JniArgumentValue(native_p0);
                 __args[1] = new JniArgumentValue(p1);
                 __args[2] = new JniArgumentValue(p2);
                 __args[3] = new JniArgumentValue(p3);
@@ -118,8 +118,8 @@ namespace Com.Soltalin.Nurapi
                 // is skipped when p0 is null.
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(__a0, p0);
-                    JNIEnv.DeleteLocalRef(__a0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 GC.KeepAlive(p0);
             }
@@ -146,14 +146,14 @@ namespace Com.Soltalin.Nurapi
         {
             const string __id = "openStateLockRaw.(III[BII)V";
             // This raw variant shares the OpenStateLock signature and marshals p3 the same way.
-            var __a3 = JNIEnv.NewArray(p3);
+            var native_p3 = JNIEnv.NewArray(p3);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[6];
                 __args[0] = new JniArgumentValue(p0);
                 __args[1] = new JniArgumentValue(p1);
                 __args[2] = new JniArgumentValue(p2);
-                __args[3] = new JniArgumentValue(__a3);
+                __args[3] = new JniArgumentValue(native_p3);
                 __args[4] = new JniArgumentValue(p4);
                 __args[5] = new JniArgumentValue(p5);
                 _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
@@ -162,8 +162,8 @@ namespace Com.Soltalin.Nurapi
             {
                 if (p3 != null)
                 {
-                    JNIEnv.CopyArray(__a3, p3);
-                    JNIEnv.DeleteLocalRef(__a3);
+                    JNIEnv.CopyArray(native_p3, p3);
+                    JNIEnv.DeleteLocalRef(native_p3);
                 }
                 GC.KeepAlive(p3);
             }
@@ -189,16 +189,16 @@ namespace Com.Soltalin.Nurapi
         {
             const string __id = "physicalAntennaToNurAntennaId.(Ljava/lang/String;)I";
             // Unlike the array methods, the local string reference is freed without a null check.
-            var __p0 = JNIEnv.NewString(p0);
+            var native_p0 = JNIEnv.NewString(p0);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(__p0);
+                __args[0] = new JniArgumentValue(native_p0);
                 return _members.InstanceMethods.InvokeVirtualInt32Method(__id, this, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(__p0);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
         }
 
@@ -247,11 +247,11 @@ namespace Com.Soltalin.Nurapi
             const string __id = "programApplication.([BI)V";
             // The image bytes are copied into a new Java array before the call. p1 goes across
             // unchanged.
-            var __a0 = JNIEnv.NewArray(p0);
+            var native_p0 = JNIEnv.NewArray(p0);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(__a0);
+                __args[0] = new JniArgumentValue(native_p0);
                 __args[1] = new JniArgumentValue(p1);
                 _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
             }
@@ -261,8 +261,8 @@ namespace Com.Soltalin.Nurapi
                 // the reference is freed.
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(__a0, p0);
-                    JNIEnv.DeleteLocalRef(__a0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 GC.KeepAlive(p0);
             }
@@ -288,16 +288,16 @@ namespace Com.Soltalin.Nurapi
             const string __id = "programApplicationFile.(Ljava/lang/String;)V";
             // This becomes a Java string, and its local reference is released in finally even when
             // the call throws.
-            var __p0 = JNIEnv.NewString(p0);
+            var native_p0 = JNIEnv.NewString(p0);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(__p0);
+                __args[0] = new JniArgumentValue(native_p0);
                 _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(__p0);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
         }
 
@@ -323,11 +323,11 @@ namespace Com.Soltalin.Nurapi
             const string __id = "programBootLoader.([BI)V";
             // This uses the same copy-in, copy-back marshalling as ProgramApplication. Only the
             // Java method id differs.
-            var __a0 = JNIEnv.NewArray(p0);
+            var native_p0 = JNIEnv.NewArray(p0);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(__a0);
+                __args[0] = new JniArgumentValue(native_p0);
                 __args[1] = new JniArgumentValue(p1);
                 _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
             }
@@ -335,8 +335,8 @@ namespace Com.Soltalin.Nurapi
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(__a0, p0);
-                    JNIEnv.DeleteLocalRef(__a0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 GC.KeepAlive(p0);
             }
@@ -360,16 +360,16 @@ namespace Com.Soltalin.Nurapi
         public virtual unsafe void ProgramBootloaderFile(string p0)
         {
             const string __id = "programBootloaderFile.(Ljava/lang/String;)V";
-            var __p0 = JNIEnv.NewString(p0);
+            var native_p0 = JNIEnv.NewString(p0);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(__p0);
+                __args[0] = new JniArgumentValue(native_p0);
                 _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(__p0);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
         }
 
@@ -395,19 +395,19 @@ namespace Com.Soltalin.Nurapi
             const string __id = "programSecChipBuffer.([B)V";
             // This is the single-argument form. The whole security-chip buffer is copied across,
             // and any changes are copied back after the call.
-            var __a0 = JNIEnv.NewArray(p0);
+            var native_p0 = JNIEnv.NewArray(p0);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(__a0);
+                __args[0] = new JniArgumentValue(native_p0);
                 _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
             }
             finally
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(__a0, p0);
-                    JNIEnv.DeleteLocalRef(__a0);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 GC.KeepAlive(p0);
             }
@@ -432,16 +432,16 @@ namespace Com.Soltalin.Nurapi
         {
             const string __id = "programSecChipFile.(Ljava/lang/String;)V";
             // The file path is passed as a Java string. Its local reference is freed in finally.
-            var __p0 = JNIEnv.NewString(p0);
+            var native_p0 = JNIEnv.NewString(p0);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(__p0);
+                __args[0] = new JniArgumentValue(native_p0);
                 _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(__p0);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
         }
 
@@ -595,7 +595,7 @@ namespace Com.Soltalin.Nurapi
         {
             const string __id = "readCustomTag.(IIIIIII[BII)[B";
             // p7 is copied into a new Java array, which is read back after the call in finally.
-            var __a7 = JNIEnv.NewArray(p7);
+            var native_p7 = JNIEnv.NewArray(p7);
             try
             {
                 // There are ten slots: seven ints, the p7 array, then p8 and p9, matching
@@ -608,7 +608,7 @@ namespace Com.Soltalin.Nurapi
                 __args[4] = new JniArgumentValue(p4);
                 __args[5] = new JniArgumentValue(p5);
                 __args[6] = new JniArgumentValue(p6);
-                __args[7] = new JniArgumentValue(__a7);
+                __args[7] = new JniArgumentValue(native_p7);
                 __args[8] = new JniArgumentValue(p8);
                 __args[9] = new JniArgumentValue(p9);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
@@ -622,8 +622,8 @@ namespace Com.Soltalin.Nurapi
                 // free.
                 if (p7 != null)
                 {
-                    JNIEnv.CopyArray(__a7, p7);
-                    JNIEnv.DeleteLocalRef(__a7);
+                    JNIEnv.CopyArray(native_p7, p7);
+                    JNIEnv.DeleteLocalRef(native_p7);
                 }
                 GC.KeepAlive(p7);
             }
