@@ -43,11 +43,11 @@ namespace Com.Silionmodule {
 
 			// The managed plans are copied into a new Java ReadPlan[] to pass to the Java
 			// constructor.
-			var __a = JNIEnv.NewArray (plans);
+			var native_plans = JNIEnv.NewArray (plans);
 			try {
 				const string __id = "([Lcom/silionmodule/ReadPlan;)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (__a);
+				__args [0] = new JniArgumentValue (native_plans);
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				// The new Java object is bound to this wrapper before FinishCreateInstance runs.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -56,8 +56,8 @@ namespace Com.Silionmodule {
 				// Elements are copied back so that any Java-side changes to the array show in
 				// plans. For a null plans there is no array to copy or free.
 				if (plans != null) {
-					JNIEnv.CopyArray (__a, plans);
-					JNIEnv.DeleteLocalRef (__a);
+					JNIEnv.CopyArray (native_plans, plans);
+					JNIEnv.DeleteLocalRef (native_plans);
 				}
 				// Keeps plans and their Java peers reachable until the Java constructor has
 				// finished with them.
@@ -71,19 +71,19 @@ namespace Com.Silionmodule {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			var __a = JNIEnv.NewArray (plans);
+			var native_plans = JNIEnv.NewArray (plans);
 			try {
 				const string __id = "([Lcom/silionmodule/ReadPlan;I)V";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (__a);
+				__args [0] = new JniArgumentValue (native_plans);
 				__args [1] = new JniArgumentValue (weight);
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 				if (plans != null) {
-					JNIEnv.CopyArray (__a, plans);
-					JNIEnv.DeleteLocalRef (__a);
+					JNIEnv.CopyArray (native_plans, plans);
+					JNIEnv.DeleteLocalRef (native_plans);
 				}
 				GC.KeepAlive (plans);
 			}
