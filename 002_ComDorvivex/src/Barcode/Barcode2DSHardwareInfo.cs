@@ -317,8 +317,7 @@ namespace Com.Dorvivex.Barcode {
 				// reference leaks even if setting the field throws.
 				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					var __w   = new JniObjectReference (native_value);
-					_members.StaticFields.SetValue (__id, __w);
+					_members.StaticFields.SetValue (__id, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
