@@ -69,9 +69,9 @@ namespace Com.Dorvivex.Deviceapi.Interfaces
 			// GetObjectClass returns a local reference, which is only valid in the current JNI
 			// frame. It is promoted to a global reference for the object's lifetime, then the
 			// local one is deleted so it does not occupy the local reference table.
-			IntPtr n_n_g_c_l_s = JNIEnv.GetObjectClass (Handle);
-			this.class_ref = JNIEnv.NewGlobalRef (n_n_g_c_l_s);
-			JNIEnv.DeleteLocalRef (n_n_g_c_l_s);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		static Delegate? cb_isPowerOn;

@@ -92,13 +92,13 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 		{
 			// GetObjectClass returns a local reference, which is only valid until the current
 			// native frame returns.
-			IntPtr c = JNIEnv.GetObjectClass (Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			// It is promoted to a global reference so that method lookups in later calls, on any
 			// thread, still have a valid class. Dispose deletes it.
-			class_ref = JNIEnv.NewGlobalRef (c);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
 			// The local reference is no longer needed once the global one exists. Keeping it would
 			// use up a local-reference slot.
-			JNIEnv.DeleteLocalRef (c);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		/// <summary>

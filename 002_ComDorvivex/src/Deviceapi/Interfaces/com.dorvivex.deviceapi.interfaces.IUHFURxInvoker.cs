@@ -251,14 +251,14 @@ namespace Com.Dorvivex.Deviceapi.Interfaces {
 			// The class comes from the instance, not from the interface, so every method ID below
 			// is resolved against the concrete Java class that implements IUHFURx for this
 			// particular object.
-			IntPtr local1 = JNIEnv.GetObjectClass (Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			// GetObjectClass returns a local reference that is only valid in the current JNI
 			// frame; promoting it to a global reference keeps the class usable for the whole life
 			// of this wrapper, and Dispose releases it.
-			this.class_ref = JNIEnv.NewGlobalRef (local1);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			// The local reference is redundant once the global one exists; deleting it now keeps
 			// the local reference table from growing when many wrappers are built on one thread.
-			JNIEnv.DeleteLocalRef (local1);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		static Delegate GetGetANTHandler ()

@@ -430,9 +430,9 @@ namespace Com.Dorvivex.Team.Mtk.Barcode {
 				// GetObjectClass returns a local reference that only lasts for the current JNI
 				// frame. It is promoted to a global reference so later OnDecodeComplete calls can
 				// use it, and the local one is freed right away.
-				IntPtr local_ref1 = JNIEnv.GetObjectClass (Handle);
-				class_ref = JNIEnv.NewGlobalRef (local_ref1);
-				JNIEnv.DeleteLocalRef (local_ref1);
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+				class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
 			static Delegate cb_onDecodeComplete_Lcom_dorvivex_deviceapi_entity_BarcodeEntity_;
