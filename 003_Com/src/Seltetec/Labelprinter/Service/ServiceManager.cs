@@ -3,7 +3,6 @@ using System;
 using Android.Content;
 using Android.Hardware.Usb;
 using Android.OS;
-using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
 
