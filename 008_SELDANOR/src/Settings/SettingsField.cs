@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
-using Android.Runtime;
 using Android.OS;
 
 namespace Settings

@@ -3,7 +3,6 @@ using System.Linq;
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
-using Android.Runtime;
 using Android.OS;
 
 namespace Java.Interop {
