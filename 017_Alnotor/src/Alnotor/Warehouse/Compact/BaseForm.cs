@@ -27,13 +27,10 @@ namespace Alnotor.Warehouse.Compact
         {
             var manufacturer = Build.Manufacturer.ToLowerInvariant();
             var model = Build.Model.ToLowerInvariant();
-            var apiVersion = (int)(Build.VERSION.SdkInt);
+            var apiVersion = Build.VERSION.SdkInt;
             var display = Build.Display.ToLowerInvariant();
             string compatiblePlugin = string.Empty;
             string pluginApk = string.Empty;
-#pragma warning disable CS0618 // Тип или член устарел
-            int androidVersion = (int)Build.VERSION.SdkInt;
-#pragma warning restore CS0618 // Тип или член устарел
             Log.LogCat($"{manufacturer}:{model}", "MOBILESMARTS");
 
             switch (manufacturer)
@@ -72,7 +69,7 @@ namespace Alnotor.Warehouse.Compact
                         {
                             // "idata i3" gets the iData plugin only below API level 30; on newer
                             // systems the result stays empty.
-                            if (apiVersion < 30)
+                            if (apiVersion < BuildVersionCodes.R)
                             {
                                 compatiblePlugin = "alnotor.com.plugin.idatabarcodescanner";
                                 pluginApk = "com.alnotor.android.MobileSMARTS.v3.iData.apk";
