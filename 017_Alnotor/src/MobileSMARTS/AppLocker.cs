@@ -87,7 +87,7 @@ namespace MobileSMARTS
                             _context.StopService(commandIntent);
 
                             // From API 26 a background app must use StartForegroundService.
-                            if ((int)Android.OS.Build.VERSION.SdkInt >= 26)
+                            if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.O)
                                 _context.StartForegroundService(commandIntent);
                             else
                                 _context.StartService(commandIntent);                            
