@@ -18,16 +18,16 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 				// This count must equal the number of parameters in the JNI signature "(CII[C)[B".
 				// The slots below must follow the signature's order.
 				const int __sizeOfArray = 4;
-				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (p0);
-				__d [1] = new JniArgumentValue (p1);
-				__d [2] = new JniArgumentValue (p2);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (p1);
+				__args [2] = new JniArgumentValue (p2);
 				// The Java array handle is passed, not p3. A JNI call cannot take a managed array
 				// directly.
-				__d [3] = new JniArgumentValue (native_p3);
+				__args [3] = new JniArgumentValue (native_p3);
 				// The lookup key is the Java method name, a dot, then the JNI signature. It must
 				// match the Register attribute exactly, or the method lookup fails at runtime.
-				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("EM4325SensorData.(CII[C)[B", this, __d);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("EM4325SensorData.(CII[C)[B", this, __args);
 				// TransferLocalRef hands the returned local reference to GetArray, which releases
 				// it after copying into a new byte[]. Deleting __rm here as well would free the
 				// reference twice.
@@ -55,10 +55,10 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		{
 			// Two slots, one for each int in "(II)[I".
 			const int __sizeOfArray = 2;
-			JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-			__d [0] = new JniArgumentValue (p0);
-			__d [1] = new JniArgumentValue (p1);
-			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("EMAutoEnroll.(II)[I", this, __d);
+			JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+			__args [0] = new JniArgumentValue (p0);
+			__args [1] = new JniArgumentValue (p1);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("EMAutoEnroll.(II)[I", this, __args);
 			// The returned int[] is a fresh managed copy, and the Java-side local reference has
 			// been released. Callers may keep or change the array freely.
 			return (int[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (int));
@@ -70,11 +70,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		{
 			// Three int slots matching "(III)[I". Arguments must keep the p0, p1, p2 order.
 			const int __sizeOfArray = 3;
-			JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-			__d [0] = new JniArgumentValue (p0);
-			__d [1] = new JniArgumentValue (p1);
-			__d [2] = new JniArgumentValue (p2);
-			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("EMAutoMatch.(III)[I", this, __d);
+			JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+			__args [0] = new JniArgumentValue (p0);
+			__args [1] = new JniArgumentValue (p1);
+			__args [2] = new JniArgumentValue (p2);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("EMAutoMatch.(III)[I", this, __args);
 			return (int[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (int));
 		}
 
@@ -83,11 +83,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		public unsafe int EMDeletChar (int p0, int p1)
 		{
 			const int __sizeOfArray = 2;
-			JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-			__d [0] = new JniArgumentValue (p0);
-			__d [1] = new JniArgumentValue (p1);
+			JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+			__args [0] = new JniArgumentValue (p0);
+			__args [1] = new JniArgumentValue (p1);
 			// The int result comes back directly, so there is no reference to release.
-			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMDeletChar.(II)I", this, __d);
+			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMDeletChar.(II)I", this, __args);
 			return __rm;
 		}
 
@@ -100,12 +100,12 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 			var native_p1 = JNIEnv.NewArray (p1);
 			try {
 				const int __sizeOfArray = 2;
-				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (p0);
-				__d [1] = new JniArgumentValue (native_p1);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (native_p1);
 				// The result is read before finally runs. The copy-back into p1 still happens on
 				// both the return path and the exception path.
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMDownChar.(I[C)I", this, __d);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMDownChar.(I[C)I", this, __args);
 				return __rm;
 			} finally {
 				if (p1 != null) {
@@ -136,9 +136,9 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 			var native_p0 = JNIEnv.NewString (p0);
 			try {
 				const int __sizeOfArray = 1;
-				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMFingerFree.(Ljava/lang/String;)I", this, __d);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+				__args [0] = new JniArgumentValue (native_p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMFingerFree.(Ljava/lang/String;)I", this, __args);
 				return __rm;
 			} finally {
 				// Strings are immutable, so unlike the array wrappers nothing is copied back. The
@@ -157,11 +157,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 			var native_p1 = JNIEnv.NewString (p1);
 			try {
 				const int __sizeOfArray = 3;
-				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (native_p0);
-				__d [1] = new JniArgumentValue (native_p1);
-				__d [2] = new JniArgumentValue (p2);
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMFingerInit.(Ljava/lang/String;Ljava/lang/String;I)I", this, __d);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+				__args [0] = new JniArgumentValue (native_p0);
+				__args [1] = new JniArgumentValue (native_p1);
+				__args [2] = new JniArgumentValue (p2);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMFingerInit.(Ljava/lang/String;Ljava/lang/String;I)I", this, __args);
 				return __rm;
 			} finally {
 				// Both string references are freed, in the order they were made.
@@ -175,9 +175,9 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		public unsafe int EMFingerMoudleSet (int p0)
 		{
 			const int __sizeOfArray = 1;
-			JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-			__d [0] = new JniArgumentValue (p0);
-			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMFingerMoudleSet.(I)I", this, __d);
+			JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+			__args [0] = new JniArgumentValue (p0);
+			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMFingerMoudleSet.(I)I", this, __args);
 			return __rm;
 		}
 
@@ -186,9 +186,9 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		public unsafe int EMGenChar (int p0)
 		{
 			const int __sizeOfArray = 1;
-			JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-			__d [0] = new JniArgumentValue (p0);
-			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMGenChar.(I)I", this, __d);
+			JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+			__args [0] = new JniArgumentValue (p0);
+			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMGenChar.(I)I", this, __args);
 			return __rm;
 		}
 
@@ -215,10 +215,10 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		public unsafe int EMLoadChar (int p0, int p1)
 		{
 			const int __sizeOfArray = 2;
-			JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-			__d [0] = new JniArgumentValue (p0);
-			__d [1] = new JniArgumentValue (p1);
-			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMLoadChar.(II)I", this, __d);
+			JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+			__args [0] = new JniArgumentValue (p0);
+			__args [1] = new JniArgumentValue (p1);
+			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMLoadChar.(II)I", this, __args);
 			return __rm;
 		}
 
@@ -269,11 +269,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		public unsafe int[] EMSearch (int p0, int p1, int p2)
 		{
 			const int __sizeOfArray = 3;
-			JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-			__d [0] = new JniArgumentValue (p0);
-			__d [1] = new JniArgumentValue (p1);
-			__d [2] = new JniArgumentValue (p2);
-			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("EMSearch.(III)[I", this, __d);
+			JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+			__args [0] = new JniArgumentValue (p0);
+			__args [1] = new JniArgumentValue (p1);
+			__args [2] = new JniArgumentValue (p2);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("EMSearch.(III)[I", this, __args);
 			return (int[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (int));
 		}
 
@@ -286,9 +286,9 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				const int __sizeOfArray = 1;
-				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMSetDeviceName.([C)I", this, __d);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+				__args [0] = new JniArgumentValue (native_p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMSetDeviceName.([C)I", this, __args);
 				return __rm;
 			} finally {
 				if (p0 != null) {
@@ -309,9 +309,9 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				const int __sizeOfArray = 1;
-				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMSetManuFacture.([C)I", this, __d);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+				__args [0] = new JniArgumentValue (native_p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMSetManuFacture.([C)I", this, __args);
 				return __rm;
 			} finally {
 				if (p0 != null) {
@@ -331,9 +331,9 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				const int __sizeOfArray = 1;
-				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMSetPSW.([C)I", this, __d);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+				__args [0] = new JniArgumentValue (native_p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMSetPSW.([C)I", this, __args);
 				return __rm;
 			} finally {
 				if (p0 != null) {
@@ -351,10 +351,10 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		public unsafe int EMSetReg (int p0, int p1)
 		{
 			const int __sizeOfArray = 2;
-			JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-			__d [0] = new JniArgumentValue (p0);
-			__d [1] = new JniArgumentValue (p1);
-			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMSetReg.(II)I", this, __d);
+			JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+			__args [0] = new JniArgumentValue (p0);
+			__args [1] = new JniArgumentValue (p1);
+			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMSetReg.(II)I", this, __args);
 			return __rm;
 		}
 
@@ -363,10 +363,10 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		public unsafe int EMStorChar (int p0, int p1)
 		{
 			const int __sizeOfArray = 2;
-			JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-			__d [0] = new JniArgumentValue (p0);
-			__d [1] = new JniArgumentValue (p1);
-			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMStorChar.(II)I", this, __d);
+			JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+			__args [0] = new JniArgumentValue (p0);
+			__args [1] = new JniArgumentValue (p1);
+			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMStorChar.(II)I", this, __args);
 			return __rm;
 		}
 
@@ -375,9 +375,9 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		public unsafe char[] EMUpChar (int p0)
 		{
 			const int __sizeOfArray = 1;
-			JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-			__d [0] = new JniArgumentValue (p0);
-			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("EMUpChar.(I)[C", this, __d);
+			JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+			__args [0] = new JniArgumentValue (p0);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("EMUpChar.(I)[C", this, __args);
 			return (char[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (char));
 		}
 
@@ -389,12 +389,12 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 			var native_p1 = JNIEnv.NewString (p1);
 			try {
 				const int __sizeOfArray = 2;
-				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (p0);
-				__d [1] = new JniArgumentValue (native_p1);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (native_p1);
 				// The string is still referenced while the call runs. It is released only in
 				// finally, after the result array has been copied.
-				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("EMUpImage.(ILjava/lang/String;)[I", this, __d);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("EMUpImage.(ILjava/lang/String;)[I", this, __args);
 				return (int[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (int));
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -409,10 +409,10 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 			var native_p1 = JNIEnv.NewString (p1);
 			try {
 				const int __sizeOfArray = 2;
-				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (p0);
-				__d [1] = new JniArgumentValue (native_p1);
-				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("EMUpImageISO.(ILjava/lang/String;)[I", this, __d);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (native_p1);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("EMUpImageISO.(ILjava/lang/String;)[I", this, __args);
 				return (int[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (int));
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -437,9 +437,9 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 			var native_p0 = JNIEnv.NewArray (p0);
 			try {
 				const int __sizeOfArray = 1;
-				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMVfyPSW.([C)I", this, __d);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+				__args [0] = new JniArgumentValue (native_p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("EMVfyPSW.([C)I", this, __args);
 				return __rm;
 			} finally {
 				if (p0 != null) {
@@ -475,9 +475,9 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 			var native_p0 = JNIEnv.NewString (p0);
 			try {
 				const int __sizeOfArray = 1;
-				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("FingerprintSwitchUart.(Ljava/lang/String;)I", this, __d);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+				__args [0] = new JniArgumentValue (native_p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("FingerprintSwitchUart.(Ljava/lang/String;)I", this, __args);
 				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -491,9 +491,9 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 			var native_p0 = JNIEnv.NewString (p0);
 			try {
 				const int __sizeOfArray = 1;
-				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("FingerprintSwitchUsb.(Ljava/lang/String;)I", this, __d);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+				__args [0] = new JniArgumentValue (native_p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("FingerprintSwitchUsb.(Ljava/lang/String;)I", this, __args);
 				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -550,10 +550,10 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 			var native_p0 = JNIEnv.NewString (p0);
 			try {
 				const int __sizeOfArray = 2;
-				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (native_p0);
-				__d [1] = new JniArgumentValue (p1);
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("HardwareFree.(Ljava/lang/String;I)I", this, __d);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+				__args [0] = new JniArgumentValue (native_p0);
+				__args [1] = new JniArgumentValue (p1);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("HardwareFree.(Ljava/lang/String;I)I", this, __args);
 				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -572,15 +572,15 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 				// Seven slots in signature order: string, int, string, then four ints. Reordering
 				// the slots would send values to the wrong Java parameters.
 				const int __sizeOfArray = 7;
-				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (native_p0);
-				__d [1] = new JniArgumentValue (p1);
-				__d [2] = new JniArgumentValue (native_p2);
-				__d [3] = new JniArgumentValue (p3);
-				__d [4] = new JniArgumentValue (p4);
-				__d [5] = new JniArgumentValue (p5);
-				__d [6] = new JniArgumentValue (p6);
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("HardwareInit.(Ljava/lang/String;ILjava/lang/String;IIII)I", this, __d);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+				__args [0] = new JniArgumentValue (native_p0);
+				__args [1] = new JniArgumentValue (p1);
+				__args [2] = new JniArgumentValue (native_p2);
+				__args [3] = new JniArgumentValue (p3);
+				__args [4] = new JniArgumentValue (p4);
+				__args [5] = new JniArgumentValue (p5);
+				__args [6] = new JniArgumentValue (p6);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("HardwareInit.(Ljava/lang/String;ILjava/lang/String;IIII)I", this, __args);
 				return __rm;
 			} finally {
 				// Both string references are released even when the call throws.
@@ -595,9 +595,9 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 		{
 			// One int slot for "(I)I".
 			const int __sizeOfArray = 1;
-			JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-			__d [0] = new JniArgumentValue (p0);
-			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("HardwareSerailClose.(I)I", this, __d);
+			JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+			__args [0] = new JniArgumentValue (p0);
+			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("HardwareSerailClose.(I)I", this, __args);
 			return __rm;
 		}
 
@@ -609,13 +609,13 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 			var native_p0 = JNIEnv.NewString (p0);
 			try {
 				const int __sizeOfArray = 5;
-				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (native_p0);
-				__d [1] = new JniArgumentValue (p1);
-				__d [2] = new JniArgumentValue (p2);
-				__d [3] = new JniArgumentValue (p3);
-				__d [4] = new JniArgumentValue (p4);
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("HardwareSerailOpen.(Ljava/lang/String;IIII)I", this, __d);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+				__args [0] = new JniArgumentValue (native_p0);
+				__args [1] = new JniArgumentValue (p1);
+				__args [2] = new JniArgumentValue (p2);
+				__args [3] = new JniArgumentValue (p3);
+				__args [4] = new JniArgumentValue (p4);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("HardwareSerailOpen.(Ljava/lang/String;IIII)I", this, __args);
 				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -631,13 +631,13 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 			var native_p1 = JNIEnv.NewArray (p1);
 			try {
 				const int __sizeOfArray = 3;
-				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
 				// p0 is the first int in "(I[BI)I". It comes before the buffer slot.
-				__d [0] = new JniArgumentValue (p0);
-				__d [1] = new JniArgumentValue (native_p1);
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (native_p1);
 				// p2 is passed unchanged. Nothing in this wrapper checks it against p1's length.
-				__d [2] = new JniArgumentValue (p2);
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("HardwareSerailReceive.(I[BI)I", this, __d);
+				__args [2] = new JniArgumentValue (p2);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("HardwareSerailReceive.(I[BI)I", this, __args);
 				return __rm;
 			} finally {
 				if (p1 != null) {
@@ -659,11 +659,11 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 			var native_p1 = JNIEnv.NewArray (p1);
 			try {
 				const int __sizeOfArray = 3;
-				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (p0);
-				__d [1] = new JniArgumentValue (native_p1);
-				__d [2] = new JniArgumentValue (p2);
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("HardwareSerailSend.(I[BI)I", this, __d);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (native_p1);
+				__args [2] = new JniArgumentValue (p2);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("HardwareSerailSend.(I[BI)I", this, __args);
 				return __rm;
 			} finally {
 				if (p1 != null) {
@@ -684,14 +684,14 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi
 			var native_p3 = JNIEnv.NewArray (p3);
 			try {
 				const int __sizeOfArray = 5;
-				JniArgumentValue* __d = stackalloc JniArgumentValue [__sizeOfArray];
-				__d [0] = new JniArgumentValue (p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [__sizeOfArray];
+				__args [0] = new JniArgumentValue (p0);
 				// Slot order follows "(I[BI[BI)I": int, first array, int, second array, int.
-				__d [1] = new JniArgumentValue (native_p1);
-				__d [2] = new JniArgumentValue (p2);
-				__d [3] = new JniArgumentValue (native_p3);
-				__d [4] = new JniArgumentValue (p4);
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("HardwareSerailSendAndReceive.(I[BI[BI)I", this, __d);
+				__args [1] = new JniArgumentValue (native_p1);
+				__args [2] = new JniArgumentValue (p2);
+				__args [3] = new JniArgumentValue (native_p3);
+				__args [4] = new JniArgumentValue (p4);
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("HardwareSerailSendAndReceive.(I[BI[BI)I", this, __args);
 				return __rm;
 			} finally {
 				// Each buffer is copied back and released on its own, so a null p1 does not stop
