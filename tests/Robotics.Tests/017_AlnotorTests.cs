@@ -88,6 +88,18 @@ namespace Robotics.Tests {
 		}
 
 		[Fact]
+		public void PluginChoice_PluginGoneWhileConnecting_UsesDefaultDevice ()
+		{
+			var plugin = new ResolveInfo { ServiceInfo = new ServiceInfo { PackageName = "alnotor.com.plugin.chainwaybarcodescanner", Name = "ScanService" } };
+			var asked = 0;
+			JavaVM.Answer ("queryIntentServices", _ => asked++ == 0 ? new List<ResolveInfo> { plugin } : new List<ResolveInfo> ());
+			WithDevice ("Chainway", "C4000", () => { Pref ("privacyPolicyAccepted", true); return Device.Launch (typeof (BaseForm)); });
+			Assert.DoesNotContain ("Hardware initialization error", Device.Screen ());
+			Assert.IsType<AndroidMobileComputer> (CommonDevice.Current);
+			Assert.IsType<ScannerServiceMainForm> (FormStack.Current);
+		}
+
+		[Fact]
 		public void Splash_ShowsLogoVersionAndMessage_SwallowsBack ()
 		{
 			var splash = Device.Launch (typeof (Splash))!;

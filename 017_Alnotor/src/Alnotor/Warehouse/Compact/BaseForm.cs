@@ -523,9 +523,7 @@ namespace Alnotor.Warehouse.Compact
 
                 Log.Write("LoadPlugin, computer " + (computerToBind == null ? "is null" : computerToBind.DeviceName) + " timeout: " + timeout.ToString(), Log.LogType.Debug);
 
-                // WaitForConnection is called on the result without a null check, so a null result
-                // throws here.
-                if (!computerToBind.WaitForConnection(timeout))
+                if (computerToBind == null || !computerToBind.WaitForConnection(timeout))
                 {
                     Log.Write("LoadPlugin, timeout is over ", Log.LogType.Debug);
 
